@@ -1,0 +1,47 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using Syncfusion.WELBETOR.RazorComponents.Charts;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+	/// <summary>
+	/// This property contains the value of font which is in text.
+	/// </summary>
+	public class AccumulationChartDataLabelFont : ChartCommonFont
+    {
+        /// <summary>
+        /// Cascades this font so nested blocks can reach it.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<AccumulationChartDataLabelFont>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)(builder2 =>
+            {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        private string JSNamespace = "font";
+
+        /// <summary>
+        /// Reflection lets this font attach to any parent with a Font property; a parent without
+        /// one makes GetProperty return null and the call throws.
+        /// </summary>
+        protected override void OnInit()
+        {
+            ((DynamicParent.GetType()).GetProperty("Font")).SetValue(DynamicParent, this);
+        }
+    }
+}

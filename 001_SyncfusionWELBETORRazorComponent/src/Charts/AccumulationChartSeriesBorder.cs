@@ -1,0 +1,67 @@
+#pragma warning disable 1573, 1591
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using System = global::System;
+using Syncfusion.WELBETOR.RazorComponents;
+using Syncfusion.WELBETOR.RazorComponents.Charts;
+using Syncfusion.WELBETOR.RazorComponents.Maps;
+using Syncfusion.WELBETOR.RazorComponents.Popups;
+using Syncfusion.WELBETOR.RazorComponents.PivotGrid;
+using Syncfusion.WELBETOR.RazorComponents.Schedule;
+using Syncfusion.WELBETOR.RazorComponents.Navigations;
+using Syncfusion.WELBETOR.RazorComponents.DropDowns;
+using Syncfusion.WELBETOR.RazorComponents.HeatMap;
+using Syncfusion.WELBETOR.RazorComponents.Lists;
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    using Microsoft.AspNetCore.Components;
+    using Newtonsoft.Json;
+    
+#pragma warning restore 1573, 1591
+    /// <summary>
+    /// Series border that attaches itself to any cascading parent exposing a Border property.
+    /// </summary>
+    public class AccumulationChartSeriesBorder : ChartCommonBorder
+    {
+        /// <summary>
+        /// Untyped so the same class works under any parent with a Border property.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        string JSNamespace = "border";
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        /// <summary>
+        /// Cascades this border so nested content can locate it by type.
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<AccumulationChartSeriesBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Binds to the parent through reflection rather than a typed Parent.
+        /// </summary>
+        protected override void OnInit()
+        {
+            // A parent lacking a public Border property makes SetValue throw on the null result. A
+            // null DynamicParent throws NullReferenceException.
+            this.DynamicParent.GetType()
+                .GetProperty("Border").SetValue(this.DynamicParent, this);
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,56 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+
+
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    /// <summary>
+    /// Represents the ChartDataLabelMargin Component.
+    /// </summary>
+    /// <example>
+    /// <code>
+    /// <EjsChart>
+    ///     <ChartSeriesCollection>
+    ///             <ChartSeries>
+    ///                 <ChartDataLabel>
+    ///                    <ChartDataLabelMargin Left="2"></ChartDataLabelMargin>
+    ///                </ChartDataLabel>
+    ///            </ChartSeries>
+    ///     </ChartSeriesCollection>
+    /// </EjsChart>
+    /// </code>
+    /// </example>
+    public class ChartDataLabelMargin : ChartCommonMargin
+    {
+        /// <summary>
+        /// Cascades this instance to any nested content.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<ChartDataLabelMargin>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) =>
+            {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        private string JSNamespace = "margin";
+        /// <summary>
+        /// Uses reflection to set the parent's "Margin" property. The cascading parent must expose
+        /// a writable Margin, otherwise this throws.
+        /// </summary>
+        protected override void OnInit()
+        {
+            this.DynamicParent.GetType().GetProperty("Margin").SetValue(this.DynamicParent, this);
+        }
+    }
+}

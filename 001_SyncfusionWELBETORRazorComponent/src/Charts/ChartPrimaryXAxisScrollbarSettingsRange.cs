@@ -1,0 +1,40 @@
+using Microsoft.AspNetCore.Components;
+using System;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    /// <summary>
+    /// Attaches itself as the Range of the cascaded parent, normally the scrollbar settings, during
+    /// initialisation.
+    /// </summary>
+    public class ChartPrimaryXAxisScrollbarSettingsRange : ChartCommonScrollbarSettingsRange
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Cascades this instance so nested children can register against it.
+            builder.OpenComponent(0, typeof(CascadingValue<ChartPrimaryXAxisScrollbarSettingsRange>));
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) =>
+            {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            )
+            );
+            builder.CloseComponent();
+        }
+        [CascadingParameter] protected object DynamicParent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+        protected override void OnInit()
+        {
+            // Depends on the parent exposing a writable Range property; a missing property or null
+            // parent throws here.
+            DynamicParent.GetType().GetProperty("Range").SetValue(DynamicParent, this);
+        }
+        private string JSNamespace = "range";
+        public ChartPrimaryXAxisScrollbarSettingsRange() : base()
+        {
+        }
+    }
+}

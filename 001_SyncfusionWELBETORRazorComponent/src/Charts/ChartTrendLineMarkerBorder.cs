@@ -1,0 +1,42 @@
+using System;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using Microsoft.JSInterop;
+using System.Runtime;
+
+#pragma warning disable
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    /// <summary>
+    /// Border settings for a trend line marker; on init it attaches itself to the cascaded object
+    /// parent.
+    /// </summary>
+    public class ChartTrendLineMarkerBorder : ChartCommonBorder
+    {
+        [CascadingParameter]
+        protected Object DynamicParent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+        builder.OpenComponent<CascadingValue<ChartTrendLineMarkerBorder>>(0);
+        builder.AddAttribute(1, "Value", this);
+        builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) => {
+            builder2.AddMarkupContent(3, "\r\n    ");
+            builder2.AddContent(4, ChildContent);
+            builder2.AddMarkupContent(5, "\r\n");
+        }
+        ));
+        builder.CloseComponent();
+        }
+        private string JSNamespace = "border";
+
+        protected override void OnInit()
+        {
+            // Found by reflection, so the parent must have a public "Border" property of a type
+            // assignable from this class, or this throws.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using Microsoft.AspNetCore.Components;
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    /// <summary>
+    /// Attaches itself to the Border property of the enclosing tooltip settings, found by
+    /// reflection.
+    /// </summary>
+    public class RangeNavigatorTooltipBorder : ChartCommonBorder
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            __Blazor.Syncfusion.WELBETOR.RazorComponents.Charts.RangeNavigatorTooltipBorder.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (childBuilder) =>
+            {
+                childBuilder.AddMarkupContent(3, "\r\n    ");
+                childBuilder.AddContent(4, ChildContent);
+                childBuilder.AddMarkupContent(5, "\r\n");
+            });
+        }
+        private string JSNamespace = "border";
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        protected override void OnInit()
+        {
+            // Throws if the cascading parent has no public "Border" property.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

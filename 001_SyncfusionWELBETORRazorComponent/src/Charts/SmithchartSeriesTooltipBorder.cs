@@ -1,0 +1,51 @@
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    using Microsoft.AspNetCore.Components;
+    using Microsoft.AspNetCore.Components.RenderTree;
+    using Newtonsoft.Json;
+    using Microsoft.JSInterop;
+    using System.Reflection;
+    using System.Dynamic;
+
+    /// <summary>
+    /// Represents the tooltip border.
+    /// </summary>
+    public class SmithchartSeriesTooltipBorder : TooltipBorder
+    {
+        private string JSNamespace { get; set; } = "border";
+
+        /// <summary>
+        /// Defines the information
+        /// </summary>
+        [CascadingParameter] protected object DynamicParent { get; set; }
+
+        /// <summary>
+        /// Defines the information
+        /// </summary>
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+
+        /// <summary>
+        /// Defines the information
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<SmithchartSeriesTooltipBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) =>
+            {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Defines the information
+        /// </summary>
+        protected override void OnInit()
+        {
+            (DynamicParent.GetType()).GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

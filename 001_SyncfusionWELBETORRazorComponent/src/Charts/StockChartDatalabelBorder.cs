@@ -1,0 +1,125 @@
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    using Newtonsoft.Json;
+    using Microsoft.AspNetCore.Components;
+    using Microsoft.AspNetCore.Components.RenderTree;
+    
+    /// <summary>
+    /// Binds to the enclosing data label and replaces its Border object with this component.
+    /// </summary>
+    public class StockChartDatalabelBorder : BaseComponent{
+    	   
+    ///<MemberAttributes>
+    ///<Summary>
+    ///It Defines the dataLabel border properties for the stock chart markers.
+    ///</Summary>
+    ///</MemberAttributes>
+        [CascadingParameter]
+        protected StockChartDataLabel Parent { get; set; }
+        [CascadingParameter]
+        internal EjsStockChart BaseParent { get; set; }
+        private string JSNamespace = "border";
+        private string JSProperty = string.Empty;
+        private int EjsTagIndex { get; set; } = -1;
+        [Parameter] protected RenderFragment ChildContent{ get; set; }         
+    	/// <MemberAttributes>
+		/// <Summary>
+		/// Specifies the dataLabel border color
+		/// </Summary>
+		/// <value>
+		/// It takes <c>value</c> as <c>string</c>.
+		/// The default value for <c>color</c> parameter is <c>""</c>.
+		/// </value>
+		/// <remarks></remarks>
+		///  ///<seealso cref="StockChartDatalabelBorder"></seealso>
+		/// </MemberAttributes>
+        [JsonProperty("color")]
+        [Parameter] [System.ComponentModel.DefaultValue("")]
+        public string Color
+        {
+            get
+            {
+             return _color;
+            }
+            set {
+                // The update is sent only once the chart has rendered and the color has actually
+                // changed.
+                if (_color != value && this.BaseParent != null && this.BaseParent.IsRendered)
+                {
+                    this.BaseParent.UpdateBindableProperties(this.JSProperty + "." + @"color", value);
+                }
+                _color = value;
+            }
+        }
+        protected string _color { get; set; } = "";
+    	/// <MemberAttributes>
+		/// <Summary>
+		/// Specifies the dataLabel border width.
+		/// </Summary>
+		/// <value>
+		/// It takes <c>value</c> as <c>double</c>.
+		/// The default value for <c>width</c> parameter is <c>1</c>.
+		/// </value>
+		/// <remarks></remarks>
+		///  ///<seealso cref="StockChartDatalabelBorder"></seealso>
+		/// </MemberAttributes>
+        [JsonProperty("width")]
+        [Parameter] [System.ComponentModel.DefaultValue(1)]
+        public double Width
+        {
+            get
+            {
+             return _width;
+            }
+            set {
+                if (_width != value && this.BaseParent != null && this.BaseParent.IsRendered)
+                {
+                    this.BaseParent.UpdateBindableProperties(this.JSProperty + "." + @"width", value);
+                }
+                _width = value;
+            }
+        }
+        /// <summary>
+        /// A width of 1 matches the DefaultValue(1) attribute.
+        /// </summary>
+        protected double _width { get; set; } = 1;
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<StockChartDatalabelBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)(childBuilder =>
+            {
+                childBuilder.AddContent(4, ChildContent);
+            }));
+            builder.CloseComponent();
+        }
+
+          protected override void OnInit()
+    	  {
+    	   	// Parent is used without a null check, so this component must be nested inside a data
+    	   	// label.
+    	   	Parent.Border = this;
+    		JSProperty = GetJSNamespace();
+    	  }    
+    	  
+    	  /// <summary>
+        ///  Returns the property path of this component in the chart options.
+        /// </summary>		  
+        public string GetJSNamespace()
+        {
+            if (EjsTagIndex >= 0 && Parent.GetJSNamespace() != string.Empty)
+            {
+                return Parent.GetJSNamespace() + '[' + EjsTagIndex + ']';
+            }
+            else if (Parent.GetJSNamespace() != string.Empty && Parent.GetType().ToString() != BaseParent.GetType().ToString())
+            {
+                return Parent.GetJSNamespace() + '.' + JSNamespace;
+            }
+            else
+            {
+                return JSNamespace;
+            }
+        }
+     }
+}

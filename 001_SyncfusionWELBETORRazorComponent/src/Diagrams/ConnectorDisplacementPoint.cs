@@ -1,0 +1,45 @@
+using Syncfusion.WELBETOR.RazorComponents.Base;
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{    
+    /// <summary>
+    /// Sets the position of the Displacement.
+    /// </summary>
+    public class ConnectorDisplacementPoint : Coordinates
+    {
+	    /// <summary>
+	    /// Cascades this instance to nested tags so they can attach themselves to this displacement
+	    /// point.
+	    /// </summary>
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    {
+	        builder.OpenComponent<CascadingValue<ConnectorDisplacementPoint>>(0);
+			builder.AddAttribute(1, "Value", this);
+			builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+				builder2.AddMarkupContent(3, "\r\n    ");
+				builder2.AddContent(4,ChildContent);
+				builder2.AddMarkupContent(5, "\r\n");
+			}));
+			builder.CloseComponent();
+			
+		}
+
+	    [CascadingParameter] 
+		protected object DynamicParent { get; set; }
+
+		    
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+    
+		protected override void OnInit()
+		{
+			// Sets the parent's "Displacement" by reflection. This throws when no parent is
+			// cascaded or the parent has no property with that exact name.
+			DynamicParent.GetType().GetProperty("Displacement").SetValue(DynamicParent, this);
+		}
+
+	    private string JSNamespace = "displacement";
+    }
+}

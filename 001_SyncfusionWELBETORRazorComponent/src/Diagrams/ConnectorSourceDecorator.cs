@@ -1,0 +1,44 @@
+using Syncfusion.WELBETOR.RazorComponents.Base;
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{    
+    /// <summary>
+    /// Sets the source decorator properties of the connector.
+    /// </summary>
+    public class ConnectorSourceDecorator : ConnectorDecorator
+    {
+	    /// <summary>
+	    /// Cascades this instance so nested tags can attach to this source decorator.
+	    /// </summary>
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    {
+	        builder.OpenComponent<CascadingValue<ConnectorSourceDecorator>>(0);
+			builder.AddAttribute(1, "Value", this);
+			builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+				builder2.AddMarkupContent(3, "\r\n    ");
+				builder2.AddContent(4,ChildContent);
+				builder2.AddMarkupContent(5, "\r\n");
+			}));
+			builder.CloseComponent();
+			
+		}
+
+	    [CascadingParameter] 
+		protected object DynamicParent { get; set; }
+
+		    
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+    
+		protected override void OnInit()
+		{
+			// Sets the parent's "SourceDecorator" by reflection. This throws when no parent is
+			// cascaded or the parent has no property of that exact name.
+			DynamicParent.GetType().GetProperty("SourceDecorator").SetValue(DynamicParent, this);
+		}
+
+	    private string JSNamespace = "sourceDecorator";
+    }
+}

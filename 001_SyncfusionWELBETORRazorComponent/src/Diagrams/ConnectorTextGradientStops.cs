@@ -1,0 +1,44 @@
+using Syncfusion.WELBETOR.RazorComponents.Base;
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{    
+    /// <summary>
+    /// Stops data of the gradient
+    /// </summary>
+    public class ConnectorTextGradientStops : DiagramsGradientStop
+    {
+	    /// <summary>
+	    /// Cascades this instance so nested tags can use this stop as their parent.
+	    /// </summary>
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    {
+	        builder.OpenComponent<CascadingValue<ConnectorTextGradientStops>>(0);
+			builder.AddAttribute(1, "Value", this);
+			builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+				builder2.AddMarkupContent(3, "\r\n    ");
+				builder2.AddContent(4,ChildContent);
+				builder2.AddMarkupContent(5, "\r\n");
+			}));
+			builder.CloseComponent();
+			
+		}
+
+	    [CascadingParameter] 
+		protected object DynamicParent { get; set; }
+
+		    
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+    
+		protected override void OnInit()
+		{
+			// Sets the parent's "Stops" by reflection with this single instance. This throws when
+			// the parent is missing or lacks the property.
+			DynamicParent.GetType().GetProperty("Stops").SetValue(DynamicParent, this);
+		}
+
+	    private string JSNamespace = "stops";
+    }
+}

@@ -1,0 +1,50 @@
+using Syncfusion.WELBETOR.RazorComponents;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{ 
+	/// <summary>
+	/// Nested settings element that places itself on its parent's Stops property and passes itself
+	/// down to nested elements.
+	/// </summary>
+	public class EnumerationMemberGradientStops : DiagramsGradientStop 
+    {
+        /// <summary>
+        /// <para>Constructs the component model. This method is invoked internally.</para>
+		/// </summary>
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<EnumerationMemberGradientStops>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        
+        
+        
+		[Parameter]
+   		protected RenderFragment ChildContent { get; set; }
+							/// <summary>
+							/// The property key this element stands for on the widget side.
+							/// </summary>
+							private string JSNamespace = "stops";
+
+		protected override void OnInit()
+        {
+            // The parent needs a writable Stops property that accepts this type; if it does not,
+            // reflection throws. Each new element replaces the earlier one.
+            DynamicParent.GetType().GetProperty("Stops").SetValue(DynamicParent, this);
+        }
+	}
+}

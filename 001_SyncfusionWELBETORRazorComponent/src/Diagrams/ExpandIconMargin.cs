@@ -1,0 +1,49 @@
+using Syncfusion.WELBETOR.RazorComponents;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{ 
+	/// <summary>
+	/// Nested margin element that places itself on its parent's Margin property.
+	/// </summary>
+	public class ExpandIconMargin : Margin 
+    {
+        /// <summary>
+        /// <para>Constructs the component model. This method is invoked internally.</para>
+		/// </summary>
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<ExpandIconMargin>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        
+        
+        
+		[Parameter]
+   		protected RenderFragment ChildContent { get; set; }
+							/// <summary>
+							/// The property key this element stands for on the widget side.
+							/// </summary>
+							private string JSNamespace = "margin";
+
+		protected override void OnInit()
+        {
+            // The parent is found by reflection on its runtime type; a missing parent or Margin
+            // property causes a throw during initialization.
+            DynamicParent.GetType().GetProperty("Margin").SetValue(DynamicParent, this);
+        }
+	}
+}

@@ -1,0 +1,39 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Syncfusion.WELBETOR.RazorComponents;
+using Syncfusion.WELBETOR.RazorComponents.Diagrams;
+using Microsoft.AspNetCore.Components;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{
+    /// <summary>
+    /// Registers itself as the Margin value of its parent port.
+    /// </summary>
+    public  class PortMargin : Margin
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Cascades this margin instance to any nested tags; keep sequence numbers unchanged
+            // between renders.
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.BaseComponent>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        [CascadingParameter] protected dynamic DynamicParent { get; set; }
+
+        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        protected override void OnInit()
+        {
+            // The parent must expose a public Margin property; otherwise the reflection call
+            // throws during initialisation.
+            DynamicParent.GetType().GetProperty("Margin").SetValue(DynamicParent, this);
+        }
+        private string JSNamespace = "margin";
+    }
+}

@@ -1,0 +1,39 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Syncfusion.WELBETOR.RazorComponents;
+using Syncfusion.WELBETOR.RazorComponents.Diagrams;
+using Microsoft.AspNetCore.Components;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{
+    /// <summary>
+    /// Registers itself as the Header value of its parent swimlane.
+    /// </summary>
+    public  class SwimLaneHeader : DiagramsHeader
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Becomes the cascading parent for annotations and styles nested in the header; keep
+            // frame numbers constant.
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.BaseComponent>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        [CascadingParameter] protected dynamic DynamicParent { get; set; }
+
+        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        protected override void OnInit()
+        {
+            // Reflection assignment, so the swimlane must expose a public Header and only the last
+            // header tag is kept.
+            DynamicParent.GetType().GetProperty("Header").SetValue(DynamicParent, this);
+        }
+        private string JSNamespace = "header";
+    }
+}

@@ -1,0 +1,45 @@
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{
+    using Microsoft.AspNetCore.Components;
+    using Microsoft.AspNetCore.Components.RenderTree;
+    using Newtonsoft.Json;
+    using Syncfusion.WELBETOR.RazorComponents;
+
+    /// <summary>
+    /// Represents the UserHandle.Pivot component
+    /// </summary>
+    public class UserHandlePivot : Syncfusion.WELBETOR.RazorComponents.Diagrams.Coordinates
+    {
+        private string JSNamespace = "pivot";
+		/// <summary>
+        /// A nullable parameter that specifies child content of component.
+        /// </summary>
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            // The component cascades itself so that nested content receives this pivot as its
+            // parent.
+            builder.OpenComponent<CascadingValue<UserHandlePivot>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)(childBuilder =>
+            {
+                childBuilder.AddMarkupContent(3, "\r\n    ");
+                childBuilder.AddContent(4, this.ChildContent);
+                childBuilder.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        protected override void OnInit()
+        {
+            // DynamicParent must expose a public writable "Pivot" property that is compatible with
+            // this type. If it is missing, GetProperty returns null and the call throws. An
+            // incompatible type raises an ArgumentException when the value is set.
+            this.DynamicParent.GetType().GetProperty("Pivot").SetValue(this.DynamicParent, this);
+        }
+    }
+}

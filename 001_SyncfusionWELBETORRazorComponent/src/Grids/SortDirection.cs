@@ -1,0 +1,22 @@
+using System.Runtime.Serialization;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Grids
+{
+    /// <summary>
+    /// Specifies the sorting direction of a column. It has the following values:
+    /// </summary>
+    public enum SortDirection
+    {
+        /// <summary>
+        /// triggers when specify the column sorting to be Ascending.
+        /// </summary>
+        [EnumMember(Value = "Ascending")]
+        Ascending,
+
+        /// <summary>
+        /// triggers when specify the column sorting to be Descending.
+        /// </summary>
+        [EnumMember(Value = "Descending")]
+        Descending
+    }
+}

@@ -1,0 +1,46 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+using Microsoft.JSInterop;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Maps
+{
+    /// <summary>
+    /// Tooltip text style for a bubble; attaches to the parent's TextStyle property by reflection.
+    /// </summary>
+    public class MapsBubbleTooltipTextStyle : MapsFontSettings
+    {
+        /// <summary>
+        /// Content property
+        /// </summary>
+		[Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        private string JSNamespace = "textStyle";
+
+        protected override void OnInit()
+        {
+            // The parent must expose a public TextStyle property, otherwise GetProperty returns
+            // null and this call throws.
+            DynamicParent.GetType().GetProperty("TextStyle").SetValue(DynamicParent, this);
+        }
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<MapsBubbleTooltipTextStyle>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) => {
+            builder2.AddMarkupContent(3, "\r\n    ");
+            builder2.AddContent(4, ChildContent);
+            builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+            
+        }
+    }
+}

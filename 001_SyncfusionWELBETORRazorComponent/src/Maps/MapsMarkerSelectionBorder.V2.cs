@@ -1,0 +1,35 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+namespace Syncfusion.WELBETOR.RazorComponents.Maps
+{
+    ///<summary>
+    /// Represents the Maps markerSettings.SelectionSettings.Border option side item.
+    ///</summary>
+    public class MapsMarkerSelectionBorder: MapsBorderSettings
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.Maps.MapsMarkerSelectionBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        #pragma warning restore 1998
+        [CascadingParameter] protected object DynamicParent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+        private string JSNamespace = "border";
+        protected override void OnInit()
+        {
+            // The nearest cascaded parent gets this tag as its "Border"; a parent without a
+            // settable property of that name makes OnInit throw.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

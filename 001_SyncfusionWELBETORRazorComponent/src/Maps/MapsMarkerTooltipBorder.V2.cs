@@ -1,0 +1,35 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+namespace Syncfusion.WELBETOR.RazorComponents.Maps
+{
+    ///<summary>
+    /// Represents the Maps markerSettings.TooltipSettings.Border option side item.
+    ///</summary>
+    public class MapsMarkerTooltipBorder: MapsBorderSettings
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.Maps.MapsMarkerTooltipBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        #pragma warning restore 1998
+        [CascadingParameter] protected object DynamicParent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+        private string JSNamespace = "border";
+        protected override void OnInit()
+        {
+            // Assigns this tag as "Border" on the cascaded parent through reflection; the parent
+            // must have a settable property of that name.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

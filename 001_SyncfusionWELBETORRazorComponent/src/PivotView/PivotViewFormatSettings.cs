@@ -1,0 +1,104 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Collections.Generic;
+using Microsoft.JSInterop;
+using System.Dynamic;
+
+namespace Syncfusion.WELBETOR.RazorComponents.PivotView
+{
+    /// <summary>
+    /// Holds the format list for a PivotViewDataSource and provides the path prefix its entries
+    /// index into.
+    /// </summary>
+    public class PivotViewFormatSettings: BaseComponent
+    {
+
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<PivotViewFormatSettings>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((childBuilder) => {
+                childBuilder.AddMarkupContent(3, "\r\n    ");
+                childBuilder.AddContent(4, ChildContent);
+                childBuilder.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+		#region Declaration
+
+		/// <summary>
+		/// It is instance of <see cref="PivotViewDataSource"/>
+		/// </summary>
+        [CascadingParameter]
+        protected PivotViewDataSource Parent { get; set; }
+
+
+		/// <summary>
+		/// It is instance of <see cref="EjsPivotView"/>
+		/// </summary>
+        [CascadingParameter]
+        internal EjsPivotView BaseParent {get; set;}
+
+
+		/// <summary>
+		/// It holds the value of namesapce and also defines the navigation path for properties
+		/// </summary>
+        private string JSNamespace = "formatSettings";
+
+
+		/// <summary>
+		/// It holds the value of javascript property which is passed to the base component
+		/// </summary>
+        private string JSProperty = string.Empty;
+
+#endregion
+
+#region Property
+
+        [Parameter]
+        protected   RenderFragment ChildContent {get; set;}
+
+     ///<Summary>
+     /// Defines pivot view format settings
+     ///</Summary>
+     public List<PivotViewFormatSetting> FormatSettings { get; set; } = new List<PivotViewFormatSetting>();
+
+
+#endregion
+
+#region Method
+
+        /// <summary>
+        /// This Method is used to initialize the Parent
+        /// </summary>
+        protected override void OnInit()
+        {
+            // The data source gets this list by reference, so entries registered afterwards are
+            // included.
+            Parent.FormatSettings = FormatSettings;
+            JSProperty = GetJSNamespace();
+        }
+
+
+        /// <summary>
+        /// Get_JSNamepsace method
+        /// </summary>
+        /// <returns>returns the namespace as a string</returns>
+        public string GetJSNamespace()
+        {
+            // When the parent has the same runtime type name as the root table, the path is just
+            // "formatSettings".
+            if(Parent.GetType().ToString() == BaseParent.GetType().ToString() ) {
+                return JSNamespace;
+            }
+            // Otherwise this gives "<parentPath>.formatSettings". Parent and BaseParent must both
+            // be set.
+            return Parent.GetJSNamespace() + "."  + JSNamespace;
+        }
+
+#endregion
+    }
+}

@@ -1,0 +1,48 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using System.Reflection;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Schedule
+{
+    /// <summary>
+    /// Interface module for RecurrenceRule
+    /// </summary>
+    public class FieldRecurrenceRule : EventSettingsField
+    {
+        /// <summary>
+        /// Overrides base class method
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            // Cascades this instance to nested content so child tags can find it as their parent.
+            builder.OpenComponent(0, typeof(CascadingValue<FieldRecurrenceRule>));
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) =>
+            {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+        /// <summary>
+        /// Held as object; any parent exposing a RecurrenceRule property is accepted via
+        /// reflection.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        private string JSNamespace = "recurrenceRule";
+        // Initialization
+        protected override void OnInit()
+        {
+            // Assigns this tag to the parent's RecurrenceRule property by reflection; a null
+            // parent or missing property throws.
+            DynamicParent.GetType().GetProperty("RecurrenceRule").SetValue(DynamicParent,this);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using System.Reflection;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Schedule
+{
+    /// <summary>
+    /// Interface module for StartTime
+    /// </summary>
+    public class FieldStartTime : EventSettingsField
+    {
+        /// <summary>
+        /// Overrides base class method
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            // Cascades this instance so nested tags get it as their cascading parent.
+            builder.OpenComponent(0, typeof(CascadingValue<FieldStartTime>));
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) =>
+            {
+                builder2.AddMarkupContent(3, "\r\n    ");
+                builder2.AddContent(4, ChildContent);
+                builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+        /// <summary>
+        /// Untyped parent; only the property name StartTime binds it to a concrete parent type.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        private string JSNamespace = "startTime";
+        // Initialization
+        protected override void OnInit()
+        {
+            // Registers on the parent's StartTime property by reflection; throws if the parent
+            // lacks that property.
+            DynamicParent.GetType().GetProperty("StartTime").SetValue(DynamicParent,this);
+        }
+    }
+}

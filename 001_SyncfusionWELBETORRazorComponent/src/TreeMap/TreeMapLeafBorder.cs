@@ -1,0 +1,42 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Newtonsoft.Json;
+using Syncfusion.WELBETOR.RazorComponents.Base;
+
+namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
+{/// <summary>
+/// Represents the leaf border properties of the Syncfusion Blazor TreeMap.
+/// </summary> 
+    public class TreeMapLeafBorder : TreeMapBorderSettings
+    {
+        /// <summary>
+        /// Typed as object so this border can attach to any parent with a Border property, such as
+        /// leaf item settings.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        private string JSNamespace = "border";
+
+        protected override void OnInit()
+        {
+            // Reflection assignment. It throws on a null parent or when the parent has no public
+            // Border property.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+        /// <summary>
+        /// Cascades this instance to nested content, using fixed sequence numbers.
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder) {
+            builder.OpenComponent<CascadingValue<TreeMapLeafBorder>>(0);
+        builder.AddAttribute(1, "Value", this);
+        builder.AddAttribute(2, "ChildContent", (RenderFragment)((builder2) => {
+            builder2.AddMarkupContent(3, "\r\n    ");
+            builder2.AddContent(4, ChildContent);
+            builder2.AddMarkupContent(5, "\r\n");
+        }));
+        builder.CloseComponent();
+        }
+    }
+}

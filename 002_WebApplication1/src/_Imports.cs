@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace WebApplication1
+{
+    using Microsoft.AspNetCore.Components.Layouts;
+    /// <summary>
+    /// The body is empty, so this class contributes only its namespace and usings.
+    /// </summary>
+    public class _Imports
+    {
+        /// <summary>
+        /// Nothing calls this, and it does no work.
+        /// </summary>
+        protected void Execute()
+        {
+        }
+    }
+}

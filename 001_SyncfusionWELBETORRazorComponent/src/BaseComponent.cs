@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
         [CascadingParameter, JsonIgnore]
         protected EditContext EditContext { get; set; }
 
-        protected virtual string ID { get; set; }
+        public virtual string ID { get; set; }
 
         internal virtual object DataModel { get; set; }
 
@@ -45,27 +45,29 @@ namespace Syncfusion.WELBETOR.RazorComponents
 
 
         public static object CreateDotNetObjectRefSyncObj = new object();
-        protected DotNetObjectRef<T> CreateDotNetObjectRef<T>(T value) where T : class{
+        protected DotNetObjectReference<T> CreateDotNetObjectRef<T>(T value) where T : class{
             lock (CreateDotNetObjectRefSyncObj)
             {
-                JSRuntime.SetCurrentJSRuntime(jsRuntime);
-                return DotNetObjectRef.Create(value);
+                return DotNetObjectReference.Create(value);
             }
         }
 
-        protected void DisposeDotNetObjectRef<T>(DotNetObjectRef<T> value) where T : class
+        protected void DisposeDotNetObjectRef<T>(DotNetObjectReference<T> value) where T : class
         {
             if (value != null)
             {
                 lock (CreateDotNetObjectRefSyncObj)
                 {
-                    JSRuntime.SetCurrentJSRuntime(jsRuntime);
                     value.Dispose();
                 }
             }
         }
 
-        protected override void OnAfterRender()
+        protected override void OnInitialized() { OnInit(); }
+
+        protected virtual void OnInit() { }
+
+        protected override void OnAfterRender(bool firstRender)
         {
             if (NameSpace != null)
             {
@@ -354,7 +356,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
             {
                 dm.Where[0].value = i;
                 var res = DataOperations.PerformFiltering(DataSource, dm.Where, dm.Where[0].Operator);
-                Result = (Result != null && Result.AsQueryable().Count() != 0) ? ((IEnumerable<object>)Result).Concat((IEnumerable<object>)res) : res;
+                Result = (Result != null && Result.AsQueryable().Cast<object>().Count() != 0) ? ((IEnumerable<object>)Result).Concat((IEnumerable<object>)res) : res;
             }       
 
             if(Result != null)

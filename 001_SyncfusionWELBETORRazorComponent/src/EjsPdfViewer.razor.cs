@@ -17,7 +17,7 @@ namespace PdfViewer
 /// </summary>
 public class EjsPdfViewer : BaseComponent
 {
-protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 {
 // The empty div is the host element the client-side viewer attaches to by ID; the ID must be set
 // before the first render.
@@ -27,7 +27,7 @@ builder.CloseElement();
 builder.AddMarkupContent(2, "\x0D\x0A\x0D\x0A\x0D\x0A    ");
 // Cascades this instance to child content so settings children can find the viewer as Parent or
 // BaseParent.
-__Blazor.Syncfusion.WELBETOR.RazorComponents.PdfViewer.EjsPdfViewer.TypeInference.CreateCascadingValue_0<EjsPdfViewer>(builder, 3, 4, this, 5, new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+__Blazor.Syncfusion.WELBETOR.RazorComponents.PdfViewer.EjsPdfViewer.TypeInference.CreateCascadingValue_0<EjsPdfViewer>(builder, 3, 4, this, 5, new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(6, "\x0D\x0A        ");
 builder2.AddContent(7, ChildContent);
 builder2.AddMarkupContent(8, "\x0D\x0A    ");
@@ -35,9 +35,9 @@ builder2.AddMarkupContent(8, "\x0D\x0A    ");
 ));
 }
 [Parameter()]
-protected override string ID { get; set; }
+public override string ID { get; set; }
 [Parameter()]
-protected RenderFragment ChildContent { get; set; }
+public RenderFragment ChildContent { get; set; }
 [Parameter()]
 [DefaultValue(null)]
 [JsonProperty("ajaxRequestSettings")]
@@ -786,9 +786,9 @@ protected override string NameSpace { get; set; } = @"ejs.pdfviewer.PdfViewer";
     }
 public class PdfViewerAjaxRequestSettings : BaseComponent
 {
-protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 {
-__Blazor.Syncfusion.WELBETOR.RazorComponents.PdfViewer.PdfViewerAjaxRequestSettings.TypeInference.CreateCascadingValue_0<PdfViewerAjaxRequestSettings>(builder, 0, 1, this, 2, new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+__Blazor.Syncfusion.WELBETOR.RazorComponents.PdfViewer.PdfViewerAjaxRequestSettings.TypeInference.CreateCascadingValue_0<PdfViewerAjaxRequestSettings>(builder, 0, 1, this, 2, new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(3, "\x0D\x0A    ");
 builder2.AddContent(4, ChildContent);
 builder2.AddMarkupContent(5, "\x0D\x0A");
@@ -804,7 +804,7 @@ protected EjsPdfViewer Parent { get; set; }
 [CascadingParameter()]
 internal EjsPdfViewer BaseParent { get; set; }
 [Parameter()]
-protected RenderFragment ChildContent { get; set; }
+public RenderFragment ChildContent { get; set; }
 [Parameter()]
 [DefaultValue(null)]
 [JsonProperty("ajaxHeaders")]

@@ -4,9 +4,9 @@ namespace Syncfusion.WELBETOR.RazorComponents
 {
     public static class EjsRunTime
     {
-        public static Base Ejs(this IJSRuntime jsRuntime)
+        public static EjsBase Ejs(this IJSRuntime jsRuntime)
         {
-            return new Base(jsRuntime);
+            return new EjsBase(jsRuntime);
         }
     }
 }

@@ -44,9 +44,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
 
         }
          [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
       
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the CSS class / multiple classes separated by a space name to be appended with Avatar of the ChipList component.
         /// </summary>

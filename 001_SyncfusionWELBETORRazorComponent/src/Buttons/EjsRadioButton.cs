@@ -79,19 +79,19 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
 		/// <summary>                                                                                                                                          
         ///  (Optional) Accepts the unique ID       
         /// </summary> 
-        [Parameter] protected override string ID { get; set; }
+        [Parameter] public override string ID { get; set; }
 
         /// <summary>                                                                                                                                          
         /// The ChildContent  to set the children inside the RadioButton component.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>                                                                                                                                            
         ///Specifies the state of RadioButton whether it is in checked or unchecked state                                                        
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        protected Expression<Func<bool>> CheckedExpression { get; private set; }
+        public Expression<Func<bool>> CheckedExpression { get; set; }
         /// <summary>
         /// Checked is the bound value of the two-way binding. Together with CheckedChanged and
         /// CheckedExpression it forms the Value, ValueChanged and ValueExpression triple that
@@ -140,7 +140,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
         /// write the value back when it binds Checked.
         /// </summary>
         [Parameter]
-        protected EventCallback<bool> CheckedChanged { get; set; }
+        public EventCallback<bool> CheckedChanged { get; set; }
         /// <summary>
         /// Backing field for Checked, with false as the default, matching the DefaultValue
         /// attribute on Checked.
@@ -491,192 +491,192 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
         /// <summary>                                                                                                                                            
         /// Triggers after the specified property value is changed.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
         /// <summary>                                                                                                                                            
         /// Triggers once the component value is updated.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is loses its focus.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is focused.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
         /// <summary>                                                                                                                                            
         /// To detect when a child element is losing focus                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
         /// <summary>                                                                                                                                            
         /// To detect child element gets focused                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
         /// <summary>                                                                                                                                            
         /// An event triggers when the component is ready to click                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is mouse moved.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is mouse moved over an element.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is mouse moved out from an element.                                        
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is mouse down.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is mouse up.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
         /// <summary>                                                                                                                                            
         /// An event triggers when the component is double clicked                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is keydowned.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is keyuped.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is keypressed.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
         /// <summary>                                                                                                                                            
         /// Triggers when the text is selected.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is submitted.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is invalid.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is reset.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is select started.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is select changed.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is dragged.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the dragging of the current component is ended.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is dragged enter.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is dragged away.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is dragged over.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is dragging start.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is dropped.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is touchcanceled.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is touchend.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is touch moved.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is touch started.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is touch entered.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is touch leaved.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is copied.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is cut.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
         /// <summary>                                                                                                                                            
         /// For internal use only - An event that will be triggered whenever the current component is paste.                                                         
         /// </summary>
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
         // Initialize the properties and methods
         protected override void OnInit()

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
     {
         [CascadingParameter] protected EjsChipList Parent { get; set; }
         [CascadingParameter] internal EjsChipList BaseParent { get; set; }
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Key segment used in the property path sent to the client widget.

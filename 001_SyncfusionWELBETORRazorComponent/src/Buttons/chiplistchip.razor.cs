@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
     {
         [CascadingParameter] protected ChipCollection Parent { get; set; }
         [CascadingParameter] internal EjsChipList BaseParent { get; set; }
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         private string JSNamespace = "chips";
         private string JSProperty = string.Empty;
         /// <summary>

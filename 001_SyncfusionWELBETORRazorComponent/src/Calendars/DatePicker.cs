@@ -1323,7 +1323,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
 /// Content rendered inside the component
 /// </summary>
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
    
         /// <summary>
         /// This is the segment name this component adds to the property path.
@@ -1411,7 +1411,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
 /// Content rendered inside the component
 /// </summary>
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
 		    /// <summary>
 		    /// This is the backing store for End. Reading and writing it directly skips the push to

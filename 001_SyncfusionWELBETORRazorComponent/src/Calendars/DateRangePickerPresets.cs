@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         /// Wraps the child content in a cascading value so that nested preset items can find this
         /// container as their parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<DateRangePickerPresets>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -42,7 +42,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         /// <summary>
         /// Renders the child contents inside the component's tag.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "presets";
 

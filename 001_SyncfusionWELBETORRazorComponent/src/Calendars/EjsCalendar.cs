@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
     /// Only an empty div carrying the ID is rendered; the client-side script builds the calendar
     /// inside it, so ID must be set before the first render.
     /// </summary>
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     {
       builder.OpenElement(0, "div");
       builder.AddAttribute(1, "id", ID);
@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
     /// </summary>
 
     [Microsoft.AspNetCore.Components.ParameterAttribute]
-    protected override string ID { get; set; }
+    public override string ID { get; set; }
 
 
 
@@ -81,15 +81,15 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
 
 
     [Microsoft.AspNetCore.Components.ParameterAttribute]
-    protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+    public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
 
 
     [Microsoft.AspNetCore.Components.ParameterAttribute][JsonIgnore]
-    protected Expression<Func<Nullable<System.DateTime>>> ValueExpression { get; private set; }
+    public Expression<Func<Nullable<System.DateTime>>> ValueExpression { get; set; }
 
     [Microsoft.AspNetCore.Components.ParameterAttribute][JsonIgnore]
-    protected Expression<Func<object>> ValuesExpression { get; private set; }
+    public Expression<Func<object>> ValuesExpression { get; set; }
 
     /// <summary>
     /// Specifies type of calendar to use. The supported types are gregorian, islamic and hijri.
@@ -369,7 +369,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
     }
 
     [Microsoft.AspNetCore.Components.ParameterAttribute]
-    protected Microsoft.AspNetCore.Components.EventCallback<Nullable<System.DateTime>> ValueChanged { get; set; }
+    public Microsoft.AspNetCore.Components.EventCallback<Nullable<System.DateTime>> ValueChanged { get; set; }
 
 
 
@@ -403,7 +403,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
     }
 
     [Microsoft.AspNetCore.Components.ParameterAttribute]
-    protected Microsoft.AspNetCore.Components.EventCallback<object> ValuesChanged { get; set; }
+    public Microsoft.AspNetCore.Components.EventCallback<object> ValuesChanged { get; set; }
 
 
 

@@ -203,12 +203,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                 }
             }
         }
-        [Parameter] protected EventCallback<DateTime?> EndDateChanged { get; set; }
+        [Parameter] public EventCallback<DateTime?> EndDateChanged { get; set; }
         /// <summary>
         /// JsonIgnore keeps the expression out of the serialized options; it is used only to build
         /// the FieldIdentifier for validation.
         /// </summary>
-        [Parameter][JsonIgnore] protected Expression<Func<DateTime?>> EndDateExpression { get; private set; }
+        [Parameter][JsonIgnore] public Expression<Func<DateTime?>> EndDateExpression { get; set; }
         /// <summary>
         /// <i>(Default: NaN)</i><br>Defines the number of day.</br>
         /// <br>The start day of the week.</br>
@@ -593,8 +593,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                 }
             }
         }
-        [Parameter] protected EventCallback<DateTime?> StartDateChanged { get; set; }
-        [Parameter][JsonIgnore] protected Expression<Func<DateTime?>> StartDateExpression { get; private set; }
+        [Parameter] public EventCallback<DateTime?> StartDateChanged { get; set; }
+        [Parameter][JsonIgnore] public Expression<Func<DateTime?>> StartDateExpression { get; set; }
         /// <summary>
         /// <i>(Default: false)</i><br> Specifies if Date Range Picker can strictly be selected between the given range of dates.</br>
         /// <br>If set true, it restricts the end user from selecting dates before the minimum</br> 
@@ -657,8 +657,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                 }
             }
         }
-        [Parameter] protected EventCallback<object> ValueChanged { get; set; }
-        [Parameter][JsonIgnore] protected Expression<Func<object>> ValueExpression { get; private set; }
+        [Parameter] public EventCallback<object> ValueChanged { get; set; }
+        [Parameter][JsonIgnore] public Expression<Func<object>> ValueExpression { get; set; }
         /// <summary>
         /// <i>(Default: false)</i><br>Shows or hides the week number in DateRangePicker popup.</br>
         /// <br> If set to true, the week number will be displayed in DateRangePicker popup.</br>
@@ -953,46 +953,46 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
             EJSIntrop.Invoke<object>(jsRuntime,this.ID, "show", data,NameSpace,this.CreateDotNetObjectRef(this));
         }
 
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
-        [Parameter] protected override string ID { get; set; }
-        [Parameter] protected  RenderFragment ChildContent { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        [Parameter] public override string ID { get; set; }
+        [Parameter] public  RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Runs before the first render, so the input element below always has an id when it is
         /// emitted.

@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         /// Only the host input is rendered here. The popup, calendar and time list come from the
         /// script widget, so the markup stays flat.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Sequence numbers are fixed literals so the renderer's diff can match attributes
 			// between renders. Adding an attribute needs a new number, and existing numbers should
@@ -79,7 +79,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         /// When left unset, an id is generated in OnInit, so it changes on every new instance.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         /// <summary>
         /// Names the script class to create and invoke. OnInit also takes the second dot-separated
@@ -89,14 +89,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         protected override string NameSpace { get; set; } = "ejs.calendars.DateTimePicker";
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Gets or sets a value that represents the component expression
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        protected Expression<Func<DateTime?>> ValueExpression { get; private set; }
+        public Expression<Func<DateTime?>> ValueExpression { get; set; }
 
         private string JSProperty = string.Empty;
 
@@ -693,7 +693,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         /// Gets or sets a value that represents the two-way binding
         /// </summary>
         [Parameter]
-        protected EventCallback<DateTime?> ValueChanged { get; set; }
+        public EventCallback<DateTime?> ValueChanged { get; set; }
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///By default, it does not show the week number. You can enables or disables the week number.
@@ -1118,266 +1118,266 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         ///Triggers each time when the value is changed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///Triggers for each character entry.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///Triggers each time when the component loses the focus.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///Triggers each time when the component gets focus.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///focusout event initiate when its losing a focus from DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///focusin event initiate when its setting a focus from DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///click event initiate when pressing a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///mousemove event initiate when moving a pointer over the DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///mouseover event initiate when pointer coming over the DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///mouseout event initiate when pointer moved out from DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///mousedown event initiate when we press some DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///mouseup event initiate when pointer comes from pressing state to default state.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///dblclick event initiate when double press a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///keydown event initiate when pressing a keyboard key.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///keyup event initiate when releasing a keyboard key.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///keypress event initiate when pressing a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///select event initiate when selecting a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///submit event initiate when submitting form control.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///invalid event initiate for invalid input value.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///reset event initiate when a browser resets the form.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///select event initiate when selecting a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///selectionchange event initiate when changing current selection state.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///drag event initiate when dragging a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///dragend event initiate when end drag a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///dragenter event initiate when dragging over the target element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///dragleave event initiate when dragging over moved out from target element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///dragover event initiate when drag over the target element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///dragstart event initiate when start to drag a DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///drop event initiate when drops a draggable element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///touchcancel event initiate when cancelling a touch event.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///touchend event initiate when releasing a touch state.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///touchmove event initiate when pressing and swiping the DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///touchstart event initiate when start dragging element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///touchenter event initiate when entering a touch state.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///touchleave event initiate when leaving a touch state.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///copy event initiate when copying DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///cut event initiate when cutting DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
 
         /// <summary>                                                                                                                                                                                                                                                                                                                                                                                                                 
         ///paste event initiate when pasting DOM element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     {
         [CascadingParameter]protected object DynamicParent { get; set; }
 
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// JSON path segment for this component; no member shown here reads it.

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 
         [CascadingParameter]internal EjsAccumulationChart BaseParent { get; set; }
 
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Path segment appended to the parent path when this component is nested below another

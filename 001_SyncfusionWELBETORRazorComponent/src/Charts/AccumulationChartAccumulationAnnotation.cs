@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 
         [CascadingParameter]internal EjsAccumulationChart BaseParent { get; set; }
 
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "annotations";
 

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Cascades this series to child blocks such as data label or border, so they can find it
         /// as their parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<AccumulationChartAccumulationSeries>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -49,7 +49,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsAccumulationChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
 		/// <summary>

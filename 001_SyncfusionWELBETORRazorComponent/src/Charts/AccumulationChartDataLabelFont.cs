@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Cascades this font so nested blocks can reach it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<AccumulationChartDataLabelFont>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "font";
 

@@ -55,7 +55,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         int EjsTagIndex { get; set; } = -1;
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this instance so nested child components receive it as their Parent. The

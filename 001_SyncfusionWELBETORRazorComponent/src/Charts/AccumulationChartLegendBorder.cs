@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         string JSNamespace = "border";
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this border so nested content can locate it by type.

@@ -54,7 +54,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         int EjsTagIndex { get; set; } = -1;
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this settings object so Location, border and font children can bind to it.

@@ -49,7 +49,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         int EjsTagIndex { get; set; } = -1;
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this location so nested content can find it by type.

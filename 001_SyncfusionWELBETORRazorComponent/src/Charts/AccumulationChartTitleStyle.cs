@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         string JSNamespace = "margin";
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this instance so nested content can locate it by type.

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Wraps the child content in a cascading value of this instance, so nested option
         /// components receive this tooltip as their cascading parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<AccumulationChartTooltipSettings>>(0);
         builder.AddAttribute(1, "Value", this);
@@ -47,7 +47,7 @@ builder2.AddMarkupContent(5, "\r\n");
         internal Syncfusion.WELBETOR.RazorComponents.Charts.EjsAccumulationChart BaseParent { get; set; }
         
         [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     
             /// <summary>
             /// Path segment under the chart options; it becomes the prefix of every property path
@@ -379,7 +379,7 @@ protected object _textStyle { get; set; }
 {
     
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<AccumulationDataLabelSettings>>(0);
         builder.AddAttribute(1, "Value", this);
@@ -407,7 +407,7 @@ builder2.AddMarkupContent(5, "\r\n");
         internal Syncfusion.WELBETOR.RazorComponents.Charts.EjsAccumulationChart BaseParent { get; set; }
         
         [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     
             private string JSNamespace = "dataLabel";
 

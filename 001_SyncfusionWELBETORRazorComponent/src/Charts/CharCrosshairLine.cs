@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 {
     
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<CharCrosshairLine>>(0);
         builder.AddAttribute(1, "Value", this);
@@ -35,7 +35,7 @@ builder2.AddMarkupContent(5, "\r\n");
      
         
         [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     
             private string JSNamespace = "line";
 

@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected override string NameSpace { get; set; } = "ejs.charts.Chart";
 
         [Parameter]  
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         protected object _dataSource;
 
@@ -67,7 +67,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// cascades this component to child content, so nested child components can reach the
         /// chart. The sequence numbers stay fixed, which lets the diff match nodes between renders.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenElement(0, "div");
             builder.AddAttribute(1, "id", this.ID);
@@ -86,7 +86,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(null)]
@@ -268,7 +268,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         }
         internal override object DataModel { get; set; }
 
-        [Parameter] protected EventCallback<object> DataSourceChanged { get; set; }
+        [Parameter] public EventCallback<object> DataSourceChanged { get; set; }
 
         [Parameter]
         [DefaultValue(null)]

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 {
     
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ChartAnnotations>>(0);
         builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ builder2.AddMarkupContent(5, "\r\n");
         internal Syncfusion.WELBETOR.RazorComponents.Charts.EjsChart BaseParent { get; set; }
         
         [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     
             private string JSNamespace = "annotations";
 

@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Sets the border by reflection, so the parent must expose a writable property named

@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private string JSNamespace = "axes";
         public List<ChartAxis> Axes { get; set; } = new List<ChartAxis>();
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // The chart receives this same list instance, so axes added to Axes later are seen by

@@ -54,7 +54,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Returns the child contents of component
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         [Parameter]

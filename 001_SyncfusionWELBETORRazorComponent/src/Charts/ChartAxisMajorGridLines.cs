@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected new object DynamicParent { get; set; }
         [Parameter]
-        protected new RenderFragment ChildContent { get; set; }
+        public new RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // The cascaded parent must expose a public writable property named MajorGridLines of a

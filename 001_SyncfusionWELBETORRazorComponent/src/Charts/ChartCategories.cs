@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected ChartMultiLevelLabel Parent { get; set; }
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         public List<ChartCategory> Categories { get; set; } = new List<ChartCategory>();
 
 

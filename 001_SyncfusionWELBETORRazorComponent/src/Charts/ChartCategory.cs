@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected MultiLevelLabelsPrimaryYAxisCategories Parent { get; set; }
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [JsonProperty("end")]
         [Parameter]
         public string End

@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]protected ChartColumns Parent { get; set; }
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [JsonProperty("border")]
         [Parameter]
         [DefaultValue(null)]

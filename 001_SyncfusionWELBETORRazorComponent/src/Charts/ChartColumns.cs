@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected EjsChart Parent { get; set; }
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         public List<ChartColumn> Columns { get; set; } = new List<ChartColumn>();
 
 

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Wraps the child content in a CascadingValue of this instance so nested components
         /// receive it as their cascading parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartCornerRadius>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -128,7 +128,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "cornerRadius";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

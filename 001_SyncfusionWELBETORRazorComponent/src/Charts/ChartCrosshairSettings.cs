@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Cascades this instance so nested components can reach the crosshair settings.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartCrosshairSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -160,7 +160,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "crosshair";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

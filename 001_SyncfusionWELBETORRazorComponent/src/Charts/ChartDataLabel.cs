@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Cascades this instance so border, font and margin children can attach to this data
         /// label.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartDataLabel>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "dataLabel";
         /// <summary>
         /// Uses reflection to assign itself to the parent's "DataLabel" property. This throws if

@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Cascades this instance to any nested content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartEmptyPointBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "border";
         /// <summary>
         /// Uses reflection to assign itself to the parent's "Border" property. Inside

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	using System;
     public class ChartFont : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // The component cascades itself so that its child content can reach this instance.
         __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.Charts.ChartFont>>(0);
@@ -28,7 +28,7 @@ __builder2.AddMarkupContent(5, "\r\n");
         /// </summary>
         private string JSNamespace = "textStyle";
         private string JSProperty = string.Empty;
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private int EjsTagIndex { get; set; } = -1;
         /// <summary>
         /// Every property setter below follows the same rule. A value is sent to the rendered chart

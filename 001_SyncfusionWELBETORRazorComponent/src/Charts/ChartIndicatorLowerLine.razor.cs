@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected new object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "lowerLine";
 

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this instance
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The wrapper re-cascades this component under its own type, so nested settings
             // receiving a cascading parameter of this type can register themselves with it.
@@ -46,7 +46,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </para>
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// This field is never read in this class; the property path sent to the browser is built

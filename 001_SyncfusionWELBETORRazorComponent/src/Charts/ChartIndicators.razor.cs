@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; } = null;
+        public RenderFragment ChildContent { get; set; } = null;
 
         private string JSNamespace = "indicators";
         private string JSProperty = string.Empty;

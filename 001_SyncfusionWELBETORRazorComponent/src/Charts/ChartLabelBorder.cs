@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this instance
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Nested content sees this border as a cascading value of type ChartLabelBorder.
             builder.OpenComponent<CascadingValue<ChartLabelBorder>>(0);
@@ -52,7 +52,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </para>
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the color of the border that accepts value in hex code, rgba string as CSS properties.

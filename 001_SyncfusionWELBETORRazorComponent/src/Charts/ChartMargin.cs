@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this instance
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // A nested component cascading an object reaches this margin through this typed
             // cascading value.
@@ -47,7 +47,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </para>
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This field is never read in this class.
         /// </summary>

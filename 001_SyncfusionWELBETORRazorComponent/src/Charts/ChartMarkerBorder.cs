@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this instance
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // This cascading value exposes the border to any nested content under its exact type.
             builder.OpenComponent<CascadingValue<ChartMarkerBorder>>(0);
@@ -46,7 +46,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </para>
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This field is never read in this class.
         /// </summary>

@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this instance
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Children such as a border, crosshair tooltip or multi-level labels locate this axis
             // through this cascading value.
@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </para>
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// This field is never read in this class.

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class ChartPrimaryXAxisFont : ChartCommonFont
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance so nested children can attach to it as their parent.
             builder.OpenComponent(0, typeof(CascadingValue<ChartPrimaryXAxisFont>));
@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Reflection lookup by name: if the parent has no LabelStyle property, GetProperty

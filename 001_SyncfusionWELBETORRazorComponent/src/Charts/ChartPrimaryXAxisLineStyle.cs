@@ -7,7 +7,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class ChartPrimaryXAxisLineStyle : ChartAxisLine
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascading this instance lets nested components find it as their own parent.
             builder.OpenComponent(0, typeof(CascadingValue<ChartPrimaryXAxisLineStyle>));
@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // GetProperty returns null when the parent lacks LineStyle, so this throws; a null

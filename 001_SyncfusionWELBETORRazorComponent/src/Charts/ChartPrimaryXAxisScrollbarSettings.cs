@@ -7,7 +7,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class ChartPrimaryXAxisScrollbarSettings : ChartCommonScrollbarSettings
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance so a nested range component can attach to it.
             builder.OpenComponent(0, typeof(CascadingValue<ChartPrimaryXAxisScrollbarSettings>));
@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Depends on the parent exposing a writable ScrollbarSettings property; otherwise the

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class ChartPrimaryYAxis : ChartCommonAxis
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this axis so its font, line, grid and tick children can attach to it.
             builder.OpenComponent(0, typeof(CascadingValue<ChartPrimaryYAxis>));
@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Depends on the parent exposing a writable PrimaryYAxis property; otherwise the

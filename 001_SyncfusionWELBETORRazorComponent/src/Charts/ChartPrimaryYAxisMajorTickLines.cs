@@ -7,7 +7,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class ChartPrimaryYAxisMajorTickLines : ChartMajorTickLines
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance so nested children can register against it.
             builder.OpenComponent(0, typeof(CascadingValue<ChartPrimaryYAxisMajorTickLines>));
@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Depends on the parent exposing a writable MajorTickLines property; otherwise the

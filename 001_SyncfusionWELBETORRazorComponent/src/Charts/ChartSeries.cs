@@ -66,7 +66,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </summary>
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
 
-               [Parameter] protected RenderFragment ChildContent { get; set; }
+               [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

@@ -17,14 +17,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected new object DynamicParent { get; set;}
         [Parameter]
-        protected RenderFragment ChildContent { set; get; }
+        public RenderFragment ChildContent { set; get; }
         private new string JSNamespace = "animation";
         protected override void OnInit()
         {
             DynamicParent.GetType().GetProperty("Animation").SetValue(DynamicParent, this);
         }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<ChartSeriesAnimation>>(0);
             __builder.AddAttribute(1, "Value", this);

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         new protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { set; get; }
+        public RenderFragment ChildContent { set; get; }
         private string JSNamespace = "titleStyle";
 
         protected override void OnInit()
@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             DynamicParent.GetType().GetProperty("TitleStyle").SetValue(DynamicParent, this);
         }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<ChartTitleStyle>>(0);
             __builder.AddAttribute(1, "Value", this);

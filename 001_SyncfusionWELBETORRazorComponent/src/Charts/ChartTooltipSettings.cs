@@ -224,7 +224,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { set; get; }
+        public RenderFragment ChildContent { set; get; }
         private string JSNamespace = "tooltip";
         private int EjsTagIndex { get; set; } = -1;
         private string JSProperty = string.Empty;
@@ -251,7 +251,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             }
         }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<ChartTooltipSettings>>(0);
             __builder.AddAttribute(1, "Value", this);

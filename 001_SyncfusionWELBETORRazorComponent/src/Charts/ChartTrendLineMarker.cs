@@ -16,8 +16,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected Object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        public RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         builder.OpenComponent<CascadingValue<ChartTrendLineMarker>>(0);
         builder.AddAttribute(1, "Value", this);

@@ -22,8 +22,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsChart BaseParent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        public RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         // Cascades this instance so nested marker, label or border tags can attach themselves to
         // it as their parent.

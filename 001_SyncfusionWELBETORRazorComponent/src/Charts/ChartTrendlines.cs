@@ -20,8 +20,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsChart BaseParent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        public RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
         builder.OpenComponent<CascadingValue<ChartTrendlines>>(0);
         builder.AddAttribute(1, "Value", this);

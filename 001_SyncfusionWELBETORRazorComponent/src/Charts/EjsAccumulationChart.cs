@@ -67,14 +67,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// `The element ID of the accumulationchart.`
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         /// <summary>
         /// Gets or sets value to the property of `ChildContent` with decorator `[Parameter]`. 
         /// `Defines the child content of the accumulationchart.`
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Properties
         
@@ -250,7 +250,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         ///  Triggers when the component `dataSourceChanged`.
         /// </summary>
         [Parameter]
-        protected EventCallback<object> DataSourceChanged { get; set; }
+        public EventCallback<object> DataSourceChanged { get; set; }
 
 		/// <summary>
 		/// Enables or disables the animation.

@@ -60,7 +60,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected override string NameSpace { get; set; } = "ejs.charts.RangeNavigator";
         private string JSProperty = string.Empty;
         [Microsoft.AspNetCore.Components.Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             // The div carries only the ID. The script side locates the element through it, so the
@@ -84,7 +84,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Rendered inside the cascading value, so only content placed here can see the parent.
         /// </summary>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Microsoft.AspNetCore.Components.Parameter]
         [DefaultValue(false)]
         [JsonProperty("allowSnapping")]
@@ -151,7 +151,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal override object DataModel {get;set;}
      
         [Microsoft.AspNetCore.Components.Parameter]
-        protected EventCallback<object> DataSourceChanged{get;set;}
+        public EventCallback<object> DataSourceChanged{get;set;}
         protected object _dataSource;
         [Microsoft.AspNetCore.Components.Parameter]
         [DefaultValue(false)]

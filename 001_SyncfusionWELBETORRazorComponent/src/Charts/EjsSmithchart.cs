@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Builds the render tree for the EjsSmithchart component.
         /// </summary>
         /// <param name="builder">The RenderTreeBuilder instance used to build the render tree.</param>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The empty div carrying ID is the element the client script draws into. It is closed
             // before the child content is emitted, so the series and settings tags produce no
@@ -71,12 +71,12 @@ this, 5,
         /// Sets and gets the unique id for each component.
         /// </summary>
         [Parameter]
-        protected override string? ID { get; set; }
+        public override string? ID { get; set; }
         /// <summary>
         /// Specifies a rendering fragment child contents.
         /// </summary>
         [Parameter]
-        protected RenderFragment? ChildContent { get; set; }
+        public RenderFragment? ChildContent { get; set; }
 #nullable disable
         /// <summary>
         /// Specifies the background of the Smithchart control

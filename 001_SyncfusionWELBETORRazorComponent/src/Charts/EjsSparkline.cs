@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		/// staying constant and unique within this method. Renumbering them, or inserting frames
 		/// without new numbers, breaks the diff.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// The empty div with this ID is the mount point that the script library draws into. It
 			// must be rendered before any script call that uses ID.
@@ -40,9 +40,9 @@ this
 );
 		}
         [Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected override string ID {get;set;}
+        public override string ID {get;set;}
  [Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Microsoft.AspNetCore.Components.ParameterAttribute]
 #pragma warning disable CS1591

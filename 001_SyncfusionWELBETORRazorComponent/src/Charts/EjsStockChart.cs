@@ -40,10 +40,10 @@ public partial class EjsStockChart : BaseComponent
 
     //Properties
     [Parameter]
-    protected override string ID { get; set; }
+    public override string ID { get; set; }
 
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
     [Parameter]
     [DefaultValue(null)]
@@ -184,7 +184,7 @@ public partial class EjsStockChart : BaseComponent
 
 
     [Parameter]
-    protected EventCallback<object> DataSourceChanged { get; set; }
+    public EventCallback<object> DataSourceChanged { get; set; }
 
     [Parameter]
     [DefaultValue(true)]

@@ -18,7 +18,7 @@ public class MultiLevelLabelsPrimaryYAxisCategories: BaseComponent
     [CascadingParameter]
     internal EjsChart BaseParent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     private string JSNamespace = "categories";
     /// <summary>
     /// The description in the `Categories`.

@@ -22,7 +22,7 @@ public class MultiLevelLabelsPrimaryYAxisLabelBorder: BaseComponent
     [CascadingParameter]
     internal EjsChart BaseParent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Index stays at -1 here, so GetJSNamespace never takes the indexed branch for this class.
     /// </summary>

@@ -23,7 +23,7 @@ public class MultiLevelLabelsPrimaryYAxisTextStyle: BaseComponent
     [CascadingParameter]
     internal EjsChart BaseParent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Stays at -1, which rules out the indexed "[n]" path form for this class.
     /// </summary>

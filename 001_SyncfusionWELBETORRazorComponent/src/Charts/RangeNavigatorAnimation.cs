@@ -21,7 +21,7 @@ public class RangeNavigatorAnimation: BaseComponent
     [CascadingParameter]
     internal EjsRangeNavigator BaseParent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     private int EjsTagIndex { get; set; } = -1;
     private string JSNamespace = "animation";
     private string JSProperty = string.Empty;

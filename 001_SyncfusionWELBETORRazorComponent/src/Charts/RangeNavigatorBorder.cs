@@ -18,7 +18,7 @@ public class RangeNavigatorBorder: BaseComponent
     [CascadingParameter]
     internal EjsRangeNavigator BaseParent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     private int EjsTagIndex { get; set; } = -1;
     /// <summary>
     /// The browser-side property name is "navigatorBorder", not "border".

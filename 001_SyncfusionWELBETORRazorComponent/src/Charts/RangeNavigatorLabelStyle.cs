@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	protected object DynamicParent { get; set; }
 
 		[Parameter]
-	protected RenderFragment ChildContent{ get; set; }
+	public RenderFragment ChildContent{ get; set; }
 	/// <summary>
 	/// This is the key of the label style object on the browser-side chart.
 	/// </summary>

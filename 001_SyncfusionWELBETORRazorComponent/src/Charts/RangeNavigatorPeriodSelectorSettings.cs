@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		internal EjsRangeNavigator BaseParent { get; set; }
 
 		[Parameter]
-	protected RenderFragment ChildContent{ get; set; }
+	public RenderFragment ChildContent{ get; set; }
 
 		string JSNamespace = "periodSelectorSettings";
 		string JSProperty = string.Empty;

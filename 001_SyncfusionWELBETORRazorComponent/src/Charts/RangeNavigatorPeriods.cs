@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		internal EjsRangeNavigator BaseParent { get; set; }
 
 		[Parameter]
-	protected RenderFragment ChildContent{ get; set; }
+	public RenderFragment ChildContent{ get; set; }
 
 		string JSNamespace = "periods";
 		string JSProperty = string.Empty;

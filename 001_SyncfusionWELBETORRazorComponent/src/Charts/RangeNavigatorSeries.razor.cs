@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorSeries : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance to its child content, so nested components such as the series
             // border can attach themselves to it.
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsRangeNavigator BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         ///Specifies whether to animate the series when rendering it for the first time.
         /// </summary>

@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorThumbSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.Charts.RangeNavigatorThumbSettings.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (childBuilder) =>
             {
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsRangeNavigator BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the  border style, fill color and types of thumb.
         /// </summary>

@@ -6,7 +6,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorTooltipTextStyle : ChartCommonFont
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.Charts.RangeNavigatorTooltipTextStyle.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (childBuilder) =>
             {
@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Requires a public "TextStyle" property on the cascading parent. If it is missing,

@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// The content of the current component.
         /// </summary>
         [Parameter]
-        protected RenderFragment? ChildContent { get; set; }
+        public RenderFragment? ChildContent { get; set; }
 
         /// <summary>
         /// Registers the current instance with the parent component.

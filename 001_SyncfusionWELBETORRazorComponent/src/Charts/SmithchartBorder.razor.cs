@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     public class SmithchartBorder : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.Charts.SmithchartBorder.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (childBuilder) =>
             {
@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsSmithchart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the border color.
         /// </summary>

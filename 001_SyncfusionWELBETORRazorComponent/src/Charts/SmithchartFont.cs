@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		[CascadingParameter]
 		internal EjsSmithchart BaseParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
         string JSNamespace = "font";
 

@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		[CascadingParameter]
 		protected object DynamicParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
 		protected override void OnInit() {
 			// Attaches by reflection to whatever cascaded parent has a Font property, throwing if

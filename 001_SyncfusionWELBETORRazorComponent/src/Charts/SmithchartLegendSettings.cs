@@ -54,7 +54,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// The content of the current component.
         /// </summary>
         [Parameter]
-        protected RenderFragment? ChildContent { get; set; }
+        public RenderFragment? ChildContent { get; set; }
 
         /// <summary>
         /// Last segment of the client-side option path when no indexed or nested path applies.

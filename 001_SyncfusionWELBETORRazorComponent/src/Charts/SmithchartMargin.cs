@@ -51,7 +51,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// The content of the current component.
         /// </summary>
         [Parameter]
-        protected RenderFragment? ChildContent { get; set; }
+        public RenderFragment? ChildContent { get; set; }
 
         private string JSNamespace = "margin";
         private string JSProperty = string.Empty;

@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         protected dynamic DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         //Internal variable to hold the namespace value
         private string JSNamespace = "dataLabel";

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected Object DynamicParent { get; set; }
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
         protected override void OnInit() {
             // Throws if the cascaded parent has no public property named "LineSettings", or if

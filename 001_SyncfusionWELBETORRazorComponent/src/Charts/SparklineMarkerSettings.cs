@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsSparkline BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue((string)null)]

@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsSparkline BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         public List<SparklineRangeBandSetting> RangeBandSettings { get; set; } = new List<SparklineRangeBandSetting>();
 

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected Object DynamicParent { get; set; }
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
         protected override void OnInit() {
             // Needs a public settable "TrackLineSettings" property on the parent; the tooltip

@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this component.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartRow>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// returns the ChildContent
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         ///<summary>    
         ///The options for customize the border of StockChart rows.
         ///<para></para><para></para><b>Type : <see cref="object"/></b>
@@ -115,7 +115,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this component.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartRows>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -148,7 +148,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// returns the ChildContent
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// OnInitiale  - triggers after all the input parameters bindings have been updated.
         /// </summary>

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this component.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartSelectedDataIndex>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// returns the ChildContent
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         ///<summary>    
         ///Defines the index of the data for the selection.
         ///<para></para><para></para><b>Type : <see cref="int"/></b>
@@ -112,7 +112,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this component.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartSelectedDataIndexes>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -145,7 +145,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// returns the ChildContent
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// OnInitiale  - triggers after all the input parameters bindings have been updated.
         /// </summary>

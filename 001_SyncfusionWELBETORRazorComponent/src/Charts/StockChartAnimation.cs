@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         ///A collection of Stock Chart Animation properties.
         ///</summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the delay duration (in milliseconds)

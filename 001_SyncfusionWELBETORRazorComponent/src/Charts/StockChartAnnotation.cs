@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         ///A collection of Stock Chart Annotation properties.
         ///</summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Annotation content either as string or HTML element,which is used as an annotation in the chart.

@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         ///A collection of Stock Chart Annotation Setting properties.
         ///</summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Hands the chart this list object, replacing any list it had; a second settings tag would

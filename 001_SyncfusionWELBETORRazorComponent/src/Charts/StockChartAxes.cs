@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         ///A collection of Stock Chart Axes properties.
         ///</summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Replaces the chart's axis list with this one; a second axes tag would take over from the

@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// receive it as a cascading parameter. The sequence numbers 0 to 5 are fixed per call site
         /// and must stay stable between renders for the diff to match frames.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartAxis>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// the first render picks it up from the stored state.
         /// </summary>
         [CascadingParameter]internal EjsStockChart BaseParent { get; set; }
-        [Parameter]protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter]public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(100)]
         [JsonProperty("coefficient")]

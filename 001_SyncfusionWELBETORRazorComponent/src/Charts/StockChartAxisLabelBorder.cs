@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private string JSNamespace = "border";
 
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private int EjsTagIndex { get; set; } = -1;
         [CascadingParameter] protected StockChartStripLine Parent { get; set; }
         [CascadingParameter] internal EjsStockChart BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// An empty default color is stored as-is, so the serialized configuration carries an empty
         /// string rather than omitting the value.

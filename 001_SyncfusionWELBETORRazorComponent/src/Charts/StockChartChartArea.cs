@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private int EjsTagIndex { get; set; } = -1;
         [CascadingParameter] protected EjsStockChart Parent { get; set; }
         [CascadingParameter] internal EjsStockChart BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("transparent")]
         [JsonProperty("background")]

@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private int EjsTagIndex { get; set; } = -1;
         [CascadingParameter] protected StockChartChartArea Parent { get; set; }
         [CascadingParameter] internal EjsStockChart BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("color")]

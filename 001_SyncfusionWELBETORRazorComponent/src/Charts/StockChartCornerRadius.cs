@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private string JSNamespace = "cornerRadius";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;
-        [Parameter] protected RenderFragment ChildContent{ get; set; }         
+        [Parameter] public RenderFragment ChildContent{ get; set; }         
     	/// <MemberAttributes>
 		/// <Summary>
 		/// Specifies the bottomLeft.

@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         ///     
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// 

@@ -50,7 +50,7 @@ builder2.AddMarkupContent(5, "\r\n");
         /// Set the child content
         /// </summary>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the collection of stock chart indicator for calculating the series.
@@ -132,7 +132,7 @@ builder2.AddMarkupContent(5, "\r\n");
         /// Set the child content
         /// </summary>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

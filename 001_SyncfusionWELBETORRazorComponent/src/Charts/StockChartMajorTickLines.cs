@@ -27,7 +27,7 @@ using System.Drawing;
 
     [Parameter]
 
-    protected RenderFragment ChildContent {get;set;}
+    public RenderFragment ChildContent {get;set;}
 
         [Parameter]
         [DefaultValue(null)]

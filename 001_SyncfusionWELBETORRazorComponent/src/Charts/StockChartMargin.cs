@@ -26,7 +26,7 @@ using System;
 
     [Parameter]
 
-    protected RenderFragment ChildContent {get;set;}
+    public RenderFragment ChildContent {get;set;}
 
         /// <summary>
         /// All four sides default to 10, and the field initializers match the DefaultValue

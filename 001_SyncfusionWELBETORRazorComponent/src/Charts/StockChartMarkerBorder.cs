@@ -27,7 +27,7 @@ using System.Drawing;
 
     [Parameter]
 
-    protected RenderFragment ChildContent {get;set;}
+    public RenderFragment ChildContent {get;set;}
 
         /// <summary>
         /// The default here is an empty string rather than null, which differs from the line colour

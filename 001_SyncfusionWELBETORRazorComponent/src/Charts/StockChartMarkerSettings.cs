@@ -26,7 +26,7 @@ using System;
 
     [Parameter]
 
-    protected RenderFragment ChildContent {get;set;}
+    public RenderFragment ChildContent {get;set;}
 
         /// <summary>
         /// Untyped, so any object can be assigned. Inequality here is reference inequality, so a

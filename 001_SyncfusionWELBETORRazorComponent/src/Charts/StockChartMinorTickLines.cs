@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Renders no markup of its own; it only cascades this instance so nested content can find
         /// it as a parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartMinorTickLines>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		/// <summary>
 		/// Specifies contents for Razor temlate
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Sets and gets the colour of the minor tick line.

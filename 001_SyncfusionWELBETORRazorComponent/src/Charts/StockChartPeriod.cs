@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class StockChartPeriod : BaseComponent
 	{
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartPeriod>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		/// <summary>
 		/// Specifies contents for Razor temlate
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Sets and gets the interval value or period on which interval period should be generated. For example, if the 

@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class StockChartPeriodLine : BaseComponent
 	{
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartPeriodLine>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		/// <summary>
 		/// Specifies contents for Razor temlate
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Sets and gets the color of the connector line that connects the plot point with the axis labels.

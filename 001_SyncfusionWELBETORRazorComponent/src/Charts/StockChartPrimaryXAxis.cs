@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class StockChartPrimaryXAxis : StockChartCommonAxis
 	{
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartPrimaryXAxis>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		/// <summary>
 		/// Specifies contents for Razor temlate
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// The parent is located by reflection, so it needs a public writable PrimaryXAxis property
 		/// of a compatible type, or this throws at runtime.

@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	{
         ///This value is for internal use only.
         /// <inheritdoc />
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.CreateCascadingValue<StockChartPrimaryXAxisMinorGridLines>(0, 1, this, 2, (builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsStockChart BaseParent { get; set; }
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(null)]

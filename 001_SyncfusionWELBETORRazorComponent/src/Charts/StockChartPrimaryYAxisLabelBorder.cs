@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	{
         ///This value is for internal use only.
         /// <inheritdoc />
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.CreateCascadingValue<StockChartPrimaryYAxisLabelBorder>(0, 1, this, 2, (builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         protected object DynamicParent { get; set; }
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <inheritdoc />
         protected override void OnInit()

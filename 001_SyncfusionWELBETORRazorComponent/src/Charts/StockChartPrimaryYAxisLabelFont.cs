@@ -61,7 +61,7 @@ public class StockChartPrimaryYAxisLabelFont : BaseComponent
 	/// Render Child Content
 	/// </summary>
 	[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 
 	/// <summary>
 	/// Sets <c>Color</c> property

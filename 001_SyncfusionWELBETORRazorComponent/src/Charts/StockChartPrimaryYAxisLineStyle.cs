@@ -51,7 +51,7 @@ public class StockChartPrimaryYAxisLineStyle : BaseComponent
 	/// Render Child Content
 	/// </summary>
 	[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 
 	/// <summary>
 	/// Sets <c>Color</c> property

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// <summary>
         /// Renders the child content inside a cascading value of this component.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Wrapping the children in a cascading value is what lets nested components receive
             // this instance as their Parent.
@@ -53,7 +53,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// returns the ChildContent
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         ///<summary>    
         ///Color of the title text. It accepts value in hex and rgba as a valid CSS color string.
         ///<para></para><para></para><b>Type : <see cref="string"/></b>

@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 		/// Gets or sets the ChildContent of the component.
 		/// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Parent reference for the component.
 		/// </summary>

@@ -82,8 +82,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter]
         internal EjsStockChart BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        public RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartStockEventsBorder>>(0);
             builder.AddAttribute(1, "Value", this);

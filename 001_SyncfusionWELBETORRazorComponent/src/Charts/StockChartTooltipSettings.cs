@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsStockChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent {get; set;}
+        public RenderFragment ChildContent {get; set;}
         
         private string JSNamespace = "tooltip"; 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsStockChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent {get; set;}
+        public RenderFragment ChildContent {get; set;}
         
         private string JSNamespace = "trendlines"; 
         private string JSProperty = string.Empty;       

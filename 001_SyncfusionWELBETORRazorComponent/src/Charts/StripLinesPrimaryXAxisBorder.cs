@@ -37,7 +37,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         [CascadingParameter] protected Syncfusion.WELBETOR.RazorComponents.Charts.ChartStripLine Parent { get; set; }
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "border";
         private string JSProperty = string.Empty;
         /// <summary>

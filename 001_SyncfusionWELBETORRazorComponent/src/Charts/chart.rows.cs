@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class ChartRows : BaseComponent
 	{
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 	{
 	// Cascades this instance so nested row elements can find and register with it.
 	builder.OpenComponent<CascadingValue<ChartRows>>(0);
@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	}
 	[CascadingParameter] protected EjsChart Parent { get; set; }
 	[CascadingParameter] internal EjsChart BaseParent { get; set; }
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	private string JSNamespace = "rows";
 

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class ChartSegment : BaseComponent
 	{
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 	{
 	builder.OpenComponent<CascadingValue<ChartSegment>>(0);
 	builder.AddAttribute(1, "Value", this);
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	}
 	[CascadingParameter] protected ChartSegments Parent { get; set; }
 	[CascadingParameter] internal EjsChart BaseParent { get; set; }
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 	private string JSNamespace = "segments";
 
 	private string JSProperty = string.Empty;

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class ChartSegments : BaseComponent
 	{
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 	{
 	builder.OpenComponent<CascadingValue<ChartSegments>>(0);
 	builder.AddAttribute(1, "Value", this);
@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	}
 	[CascadingParameter] protected ChartSeries Parent { get; set; }
 	[CascadingParameter] internal EjsChart BaseParent { get; set; }
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	private string JSNamespace = "segments";
 

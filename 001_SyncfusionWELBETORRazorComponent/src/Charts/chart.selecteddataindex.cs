@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class ChartSelectedDataIndex : BaseComponent
 	{
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 	{
 	builder.OpenComponent<CascadingValue<ChartSelectedDataIndex>>(0);
 	builder.AddAttribute(1, "Value", this);
@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	}
 	[CascadingParameter] protected ChartSelectedDataIndexes Parent { get; set; }
 	[CascadingParameter] internal EjsChart BaseParent { get; set; }
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 	private string JSNamespace = "selectedDataIndexes";
 
 	private string JSProperty = string.Empty;

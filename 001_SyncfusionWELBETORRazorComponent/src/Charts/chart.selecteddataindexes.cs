@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	/// </summary>
 	public class ChartSelectedDataIndexes : BaseComponent
 	{
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 	{
 	builder.OpenComponent<CascadingValue<ChartSelectedDataIndexes>>(0);
 	builder.AddAttribute(1, "Value", this);
@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
 	}
 	[CascadingParameter] protected EjsChart Parent { get; set; }
 	[CascadingParameter] internal EjsChart BaseParent { get; set; }
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	private string JSNamespace = "selectedDataIndexes";
 

@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsStockChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Wraps the child markup in a CascadingValue of this component, so that descendants can
@@ -643,7 +643,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsStockChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -710,7 +710,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         internal EjsStockChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -37,7 +37,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         /// Child tags inside Ejs Tag
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets and gets the duration of the animation, in milliseconds. The default value is 1000.

@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         /// Child tags inside Ejs Tag
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets and gets the angle of the annotation's left position. The default value is 90.

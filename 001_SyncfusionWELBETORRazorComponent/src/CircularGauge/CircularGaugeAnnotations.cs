@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         [CascadingParameter]
         internal EjsCircularGauge BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "annotations";
                                                                                            private string JSProperty = string.Empty;
 

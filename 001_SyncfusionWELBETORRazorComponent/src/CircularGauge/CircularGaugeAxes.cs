@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         [CascadingParameter]
         internal EjsCircularGauge BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "axes";
                                                                                            private string JSProperty = string.Empty;
 

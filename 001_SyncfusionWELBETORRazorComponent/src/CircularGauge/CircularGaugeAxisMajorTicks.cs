@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "majorTicks";
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)

@@ -42,7 +42,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
 		#pragma warning disable 1998
 		#line hidden
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		#line hidden
 		#pragma warning restore 1998
 		/// <summary>

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         internal EjsCircularGauge BaseParent { get; set; }
         [Parameter]
         // Content property.
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this pointer so nested pieces such as the border can register themselves on it

@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         protected object DynamicParent { get; set; }
         [Parameter]
         // Content property.
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

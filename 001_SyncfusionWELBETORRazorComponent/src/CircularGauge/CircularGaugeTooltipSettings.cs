@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         internal EjsCircularGauge BaseParent { get; set; }
         [Parameter]
         // Content property.
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
         /// Sequence numbers 0 to 8 must stay constant and unique for the render tree to diff
         /// correctly. Renumbering or reusing them breaks incremental updates.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The host div is emitted before the cascading value. Its id must equal ID, because
             // the browser-side gauge is located by that id.
@@ -46,10 +46,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.CircularGauge
 	/// parent replaces the generated one.
 	/// </summary>
 	[Microsoft.AspNetCore.Components.Parameter] 
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

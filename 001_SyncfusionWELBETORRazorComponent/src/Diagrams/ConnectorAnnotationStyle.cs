@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 	    /// Wraps the child content in a cascading value of this instance, so nested tags can find
 	    /// this style as their parent.
 	    /// </summary>
-	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)     
 	    {
 	        builder.OpenComponent<CascadingValue<ConnectorAnnotationStyle>>(0);
 			builder.AddAttribute(1, "Value", this);
@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 		    
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
 		protected override void OnInit()
 		{

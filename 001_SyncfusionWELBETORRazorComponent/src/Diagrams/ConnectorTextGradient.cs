@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 	    /// <summary>
 	    /// Cascades this instance so nested stop tags can find this text gradient as their parent.
 	    /// </summary>
-	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)     
 	    {
 	        builder.OpenComponent<CascadingValue<ConnectorTextGradient>>(0);
 			builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 		    
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
 		protected override void OnInit()
 		{

@@ -541,7 +541,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     public class AutoScrollMargin : Margin
     {
             
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades this instance to ChildContent so nested option components can find it as
             // their parent. The sequence numbers 0 to 5 must stay fixed and unique per call site
@@ -564,7 +564,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             /// <summary>
             /// The client-side option name this element maps to. The property set in OnInit is
             /// "AutoScrollBorder", matching this name rather than the class name.
@@ -588,7 +588,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     public class BasicShapeMargin : Margin
     {
              
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Exposes this margin as a cascading value so that children rendered inside it can
             // attach to it.
@@ -606,7 +606,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             /// <summary>
             /// Client-side option key for this element.
             /// </summary>
@@ -624,7 +624,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     public class CollapseIconMargin : Margin
     {
             
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades itself to nested content, following the same pattern as the other child
             // elements.
@@ -642,7 +642,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             string JSNamespace = "margin";
 
 
@@ -660,7 +660,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     public class CollapseIconOffset : Coordinates
     {
             
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Makes this offset the cascading parent for anything declared inside it.
             __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<CollapseIconOffset>>(0);
@@ -677,7 +677,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             /// <summary>
             /// Client-side option key "offset", paired with the Offset property set in OnInit.
             /// </summary>
@@ -700,7 +700,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     {
         
              
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades this padding element to its child content.
             __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<CollapseIconPadding>>(0);
@@ -717,7 +717,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             /// <summary>
             /// Client-side key "padding", which matches the Padding property set in OnInit even
             /// though the base type is Margin.
@@ -739,7 +739,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class ConnectorAnnotationDragLimit : Margin
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades this drag-limit element to nested child content.
             __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ConnectorAnnotationDragLimit>>(0);
@@ -755,7 +755,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             /// <summary>
             /// Client-side key "dragLimit", which pairs with the DragLimit property set in OnInit.
             /// </summary>
@@ -776,7 +776,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     public class ConnectorAnnotationMargin : Margin
     {
             
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades this annotation margin to its nested content.
             __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ConnectorAnnotationMargin>>(0);
@@ -792,7 +792,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             [CascadingParameter]
             protected object DynamicParent { get; set; }
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
             string JSNamespace = "margin";
 
 

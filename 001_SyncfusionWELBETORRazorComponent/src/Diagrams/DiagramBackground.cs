@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>  
     public class DiagramBackground : BaseComponent
     {    
-	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)     
 	    {
 	        builder.OpenComponent<CascadingValue<DiagramBackground>>(0);
 			builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 	    
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 	    private string JSNamespace = "background";
 

@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>  
     public class DiagramBasicShape : BaseComponent
     {    
-	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)     
+	    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)     
 	    {
 	        builder.OpenComponent<CascadingValue<DiagramBasicShape>>(0);
 			builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 	    
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 	    private string JSNamespace = "shape";
 

@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter(Name = "BaseParent")]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This is the segment this component adds to its parent's path. It is appended after a dot
         /// in GetJSNamespace.
@@ -215,7 +215,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter(Name = "BaseParent")]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "multiplicity";
         private string JSProperty = string.Empty;
 
@@ -332,7 +332,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter(Name = "BaseParent")]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "commands";
         private string JSProperty = string.Empty;
 
@@ -502,7 +502,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter(Name = "BaseParent")]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "commandManager";
         /// <summary>
         /// This stays empty until OnInit, and the setters use it as the prefix for every pushed
@@ -577,7 +577,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter(Name = "BaseParent")]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "commands";
         private string JSProperty = string.Empty;
         /// <summary>
@@ -631,7 +631,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter(Name = "BaseParent")]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "connectionDataSource";
         private string JSProperty = string.Empty;
 

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     {
         [CascadingParameter] protected DiagramConnectors Parent  { get; set; }
         [CascadingParameter] internal EjsDiagram BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
     
         /// <summary>
         /// Cascades this connector to its child content so nested components can find the connector

@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// The ChildContent is of type RenderFragment and it represents the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Gets the collection of connectors in DiagramComponent.

@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// The ChildContent is of type RenderFragment and it represents the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the custom context menu actions of the diagram. If the user use this property, change the showCustomMenuOnly property to true. It has 
         /// the following fields: 

@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         internal EjsDiagram BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         ///Defines the connection dataSource as an array of objects that each object contains a unique `sourceID` and `targetID` from the given `dataSource`.

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         internal EjsDiagram BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         ///Allows the alignment of the image shape according to a specific side

@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         internal EjsDiagram BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         ///Defines the key to start a specific action

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         internal EjsDiagram BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         ///Defines the child elements of the lane

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         internal EjsDiagram BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         ///Sets custom information that you want to store along with the layer

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramLayout : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<EJ2CascadingValue<DiagramLayout>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter] protected EjsDiagram Parent { get; set; }
         [CascadingParameter] internal EjsDiagram BaseParent { get; set; }
         private int EjsTagIndex { get; set; } = -1;
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         
         /// <summary>
         /// Sets the rectangular boundaries into which the layout should place the objects

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramMethodArgument : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<EJ2CascadingValue<DiagramMethodArgument>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter] protected DiagramMethodArguments Parent { get; set; }
         [CascadingParameter] internal EjsDiagram BaseParent { get; set; }
         private int EjsTagIndex { get; set; } = -1;
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         
         /// <summary>
         /// Sets the name of the parameter

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 		/// <summary>
         /// Specifies the RenderTreeBuilder
         /// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// This node cascades itself to its child content, so nested markup components can find
 			// the node they belong to and register against it.
@@ -62,7 +62,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 		/// </summary>
 		private string JSProperty = string.Empty;
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

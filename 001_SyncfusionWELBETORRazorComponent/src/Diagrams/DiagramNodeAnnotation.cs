@@ -65,7 +65,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         ///</summary>
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the behavior of the annotation.
         /// </summary>

@@ -59,7 +59,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         ///</summary>
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 	/// <summary>
         /// On Intialized

@@ -61,7 +61,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         ///</summary>
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Sets or gets the background color of the diagram.
         /// </summary>

@@ -62,7 +62,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 		///</summary>
 
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Sets or gets the data of the path.
 		/// </summary>

@@ -63,7 +63,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         ///</summary>
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Sets or gets the header of the diagram.
         /// </summary>

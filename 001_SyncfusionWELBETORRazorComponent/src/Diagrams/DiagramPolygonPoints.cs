@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             /// Specifies the content for DiagramPolygonPoints
             /// </summary>
             [Parameter]
-            protected RenderFragment ChildContent { get; set; }				
+            public RenderFragment ChildContent { get; set; }				
 
         /// <summary>
         /// Renders the child content with this component as a cascading value

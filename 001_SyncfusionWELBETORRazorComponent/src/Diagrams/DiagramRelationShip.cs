@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the content for DiagramRelationShip
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// We have added a cascading parameter of type 'DiagramConnector'

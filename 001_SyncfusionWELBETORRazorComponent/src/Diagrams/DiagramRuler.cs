@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the content for DiagramRuler
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// We have added a cascading parameter of type 'DiagramRulerSettings'

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramScrollSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance to the child content so nested components can reach it. The
             // sequence numbers 0 to 5 must stay fixed, because the renderer diffs by sequence
@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the limit for scrolling the diagram.

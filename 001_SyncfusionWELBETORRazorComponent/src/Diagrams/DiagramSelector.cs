@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramSelector : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<DiagramSelector>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines a group of connectors to be displayed as selected

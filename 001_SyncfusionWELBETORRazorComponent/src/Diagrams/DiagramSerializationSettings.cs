@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramSerializationSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<DiagramSerializationSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines whether some of the serialization behaviors should be reset to the defaults.

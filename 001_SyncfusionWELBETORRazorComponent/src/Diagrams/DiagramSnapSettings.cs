@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramSnapSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<DiagramSnapSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Provides options to snap the objects while moving or resizing.

@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Gets or sets the color that fills the internal area of the object<br/>
         /// <br/>

@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the header of the swimlane<br/>
         /// <br/>

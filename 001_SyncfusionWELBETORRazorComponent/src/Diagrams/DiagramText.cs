@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the text value of the element<br/>
         /// <br/>

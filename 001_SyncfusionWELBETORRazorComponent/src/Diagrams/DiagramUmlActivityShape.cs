@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Allows to set UML Activity Node Shape's type<br/>
         /// <br/>

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// Specifies the child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Allows to configure and customize the properties of the <code>DiagramUmlAttribute</code> collection of the class shape node<br/>
         /// <br/>

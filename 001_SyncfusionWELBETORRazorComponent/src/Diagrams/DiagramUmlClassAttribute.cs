@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramUmlClassAttribute : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder) {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder) {
         // Cascades this instance so nested markup can find it as its parent.
         __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<global::Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramUmlClassAttribute>>(0);
         __builder.AddAttribute(1, "Value", this);
@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Last path segment, used only when no index has been assigned.
         /// </summary>

@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public class DiagramUmlClassMethods : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder) {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder) {
         __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<global::Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramUmlClassMethods>>(0);
         __builder.AddAttribute(1, "Value", this);
         __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the collection of Uml class methods.
         /// </summary>

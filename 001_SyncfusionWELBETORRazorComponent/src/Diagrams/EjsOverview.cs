@@ -36,10 +36,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             builder.CloseElement();
         }
 		[Parameter]
-   		protected override string ID { get; set; }
+   		public override string ID { get; set; }
 
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
         /// Allows to persist the data value of the component.
@@ -226,27 +226,27 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
             EJSIntrop.Invoke<object>(jsRuntime, this.ID, "onPropertyChanged",new object[] { newProp, oldProp },NameSpace, this.CreateDotNetObjectRef(this))  ;
         }
 				[Parameter]
-		protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+		public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 				[Parameter]
-		protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+		public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 				[Parameter]
-		protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 				[Parameter]
-		protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 				[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+		public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 		private string JSProperty = string.Empty;
 		/// <summary>
 		/// Initializing the control.

@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         
         
 		[Parameter]
-   		protected RenderFragment ChildContent { get; set; }
+   		public RenderFragment ChildContent { get; set; }
 							/// <summary>
 							/// The property key this element stands for on the widget side.
 							/// </summary>

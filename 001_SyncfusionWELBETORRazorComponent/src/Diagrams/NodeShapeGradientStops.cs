@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public  class NodeShapeGradientStops : DiagramsGradientStop
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance as a BaseComponent so nested tags can find it as their
             // parent; the markup sequence numbers 0 to 5 must stay fixed for render diffing.
@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter] protected dynamic DynamicParent { get; set; }
 
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Looks up the property by name through reflection; a parent without a public Stops

@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public  class NodeShapeStyle : DiagramsTextStyle
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Passes this instance down as the cascading parent of nested tags; sequence numbers
             // must stay stable across renders.
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter] protected dynamic DynamicParent { get; set; }
 
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Sets the parent's Style by reflection; a parent lacking that property makes this

@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public  class PhaseHeaderAnnotation : HeaderAnnotation
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this annotation so tags nested inside it attach here instead of to the
             // header; sequence numbers must remain constant.
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter] protected dynamic DynamicParent { get; set; }
 
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Runs once at initialisation; the parent must expose a public Annotation property

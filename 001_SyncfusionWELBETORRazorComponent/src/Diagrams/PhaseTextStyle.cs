@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public  class PhaseTextStyle : DiagramsTextStyle
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Acts as the cascading parent for its own child content; the frame numbers must stay
             // constant.
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter] protected dynamic DynamicParent { get; set; }
 
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Reflection assignment by name, so the parent needs a public settable Style

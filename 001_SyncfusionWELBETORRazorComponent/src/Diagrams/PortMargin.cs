@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public  class PortMargin : Margin
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this margin instance to any nested tags; keep sequence numbers unchanged
             // between renders.
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter] protected dynamic DynamicParent { get; set; }
 
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // The parent must expose a public Margin property; otherwise the reflection call

@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// </summary>
     public  class SymbolPalettePalette : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this entry so child tags can register with it; keep the frame sequence
             // numbers stable.
@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
 
         [CascadingParameter] internal EjsSymbolPalette BaseParent { get; set; }
 
-        [Parameter] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        [Parameter] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
 
 

@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// A nullable parameter that specifies child content of component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [CascadingParameter]
         protected object DynamicParent { get; set; }
 

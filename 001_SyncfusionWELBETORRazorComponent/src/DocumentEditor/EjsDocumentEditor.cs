@@ -60,7 +60,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DocumentEditor
             builder.CloseElement();
         }
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         /// <summary>
         /// Names the browser-side editor that the interop calls target. OnInit also reads its
         /// second segment to build a default ID.
@@ -68,7 +68,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DocumentEditor
         protected override string NameSpace { get; set; } = "ejs.documenteditor.DocumentEditor";
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSProperty = string.Empty;
     
         [Parameter]

@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DocumentEditor
 {
     public class EjsDocumentEditorContainer : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The host div carries only the id, so the browser widget locates its mount point by
             // this id; changing or omitting it leaves the widget with nothing to attach to.
@@ -18,10 +18,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.DocumentEditor
             builder.CloseElement();
         }
         [Parameter]
-		protected override string ID { get; set; } 
+		public override string ID { get; set; } 
  
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		[Parameter]
 		[DefaultValue(null)]
 		[JsonProperty("enableLocalPaste")]

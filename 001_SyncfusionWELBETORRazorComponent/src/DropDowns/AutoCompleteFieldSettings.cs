@@ -55,7 +55,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         // This parameter is used to identify the parent class of this component(AutoComplete) 
         [CascadingParameter] internal EjsAutoComplete BaseParent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the field name which needs to be taken from a data source. <br/><br/>

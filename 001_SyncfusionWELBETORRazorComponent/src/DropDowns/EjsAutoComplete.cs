@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		/// matching callback parameter, then cascades this component to the child content so nested
 		/// setting tags can find their parent.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			// The element ID must match the ID used by the interop calls below, which locate the
 			// widget by it.
@@ -84,7 +84,7 @@ namespace __Blazor.Syncfusion.WELBETOR.RazorComponents.DropDowns.EjsAutoComplete
 		/// Wraps the child content in a CascadingValue whose type parameter is inferred from the
 		/// argument, here the component type.
 		/// </summary>
-		public static void CreateCascadingValue_0<TValue>(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder, int seq, int __seq0, TValue __arg0, int __seq1, Microsoft.AspNetCore.Components.RenderFragment __arg1)
+		public static void CreateCascadingValue_0<TValue>(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder, int seq, int __seq0, TValue __arg0, int __seq1, Microsoft.AspNetCore.Components.RenderFragment __arg1)
 		{
 			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<TValue>>(seq);
 			__builder.AddAttribute(__seq0, "Value", __arg0);
@@ -100,9 +100,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
     public partial class EjsAutoComplete : BaseComponent
     {
 		#pragma warning disable 1998
-        [Parameter] protected override string ID { get; set; }
+        [Parameter] public override string ID { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [System.ComponentModel.DefaultValue("The Request Failed")]
@@ -785,9 +785,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// Value work.
         /// </summary>
         [Parameter]
-        protected EventCallback<object> ValueChanged{ get ; set; }
+        public EventCallback<object> ValueChanged{ get ; set; }
 
-        [Parameter][JsonIgnore] protected Expression<Func<object>> ValueExpression { get; private set; }
+        [Parameter][JsonIgnore] public Expression<Func<object>> ValueExpression { get; set; }
 
         [Parameter]
         [System.ComponentModel.DefaultValue("100%")]
@@ -1117,44 +1117,44 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		/// These callbacks are bound to the host input's DOM events in BuildRenderTree, separately
 		/// from the widget events above.
 		/// </summary>
-		[Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
-		[Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
-		[Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
-		[Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
-		[Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
-		[Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
-		[Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
-		[Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
-		[Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
-		[Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
-		[Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+		[Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
+		[Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+		[Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+		[Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+		[Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
 
         protected override void OnInit()

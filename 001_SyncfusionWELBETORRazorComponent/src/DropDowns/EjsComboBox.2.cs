@@ -763,7 +763,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 	    /// change.
 	    /// </summary>
 	    [Parameter]
-	    protected EventCallback<object> ValueChanged { get; set; } 
+	    public EventCallback<object> ValueChanged { get; set; } 
 	    /// <summary> 
 	    /// Specifies the width of the ComboBox component. 
 	    /// In the view attribute name will be "width" 

@@ -26,10 +26,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// generates one.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #endregion
         #region Model Binding
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 
 	    [Parameter]
             [JsonIgnore]
-            protected Expression<Func<object>> ValueExpression { get; private set; }
+            public Expression<Func<object>> ValueExpression { get; set; }
 
 	    protected object _value;
 

@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// Sequence numbers are fixed literals so the diff algorithm can match frames across
         /// renders. Keep each one unique and unchanged when reordering or adding attributes.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
               // The browser-side widget is attached to this input by its id, so ID must be set
               // before the first render. OnInit guarantees that.
@@ -88,14 +88,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// </summary>
 
         [Parameter]
-        override protected string ID { get; set; }
+        override public string ID { get; set; }
 
         /// <summary>
         /// Gets or sets the value of ChildContent which will render the custom component
         /// </summary>
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Gets or sets the value of ValueExpression which will render the custom component
@@ -103,7 +103,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 
         [Parameter]
         [JsonIgnore]
-        protected System.Linq.Expressions.Expression<Func<object>> ValueExpression { get; private set; }
+        public System.Linq.Expressions.Expression<Func<object>> ValueExpression { get; set; }
 
 
         /// <summary>
@@ -546,7 +546,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         }
         
         [Parameter]
-        protected EventCallback<object> ValueChanged { get; set; }
+        public EventCallback<object> ValueChanged { get; set; }
         
 
         #endregion
@@ -913,266 +913,266 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
         /// <summary>
         /// Gets or sets the event callback for EventCallBack
         /// </summary>
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
         #endregion
 
         /// <summary>

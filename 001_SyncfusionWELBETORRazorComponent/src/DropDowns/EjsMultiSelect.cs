@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// <para>The values of <c>ID</c> of the component must be unique, so that a proper component rendering will be done.</para></remarks>
         /// 
         [Parameter]
-        protected override string ID { get; set; } = null;
+        public override string ID { get; set; } = null;
 
         /// <summary><para>
         /// Allows additional HTML attributes such as title, name, etc., and accepts n number of attributes in a key-value pair format.</para></summary>
@@ -118,10 +118,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// </summary>
         protected object _value;
         [Parameter]
-        protected EventCallback<object> ValueChanged { get; set; }
+        public EventCallback<object> ValueChanged { get; set; }
         [Parameter]
         [JsonIgnore]
-        protected Expression<Func<object>> ValueExpression { get; private set; }
+        public Expression<Func<object>> ValueExpression { get; set; }
         /// <summary><para>
         /// Indicates the value of the source field that has to be displayed as text in the component.</para></summary>
         /// <value>It contains primitive data like int, string, and array of string.</value>
@@ -1231,235 +1231,235 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         ///Triggers the event when the value for EjsMultiSelect is changed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
         /// <summary>
         ///Triggers the event when the input is changed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
         /// <summary>
         ///Triggers the event while EjsMultiSelect is losing its input focus.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
         /// <summary>
         ///Triggers the event while the EjsMultiSelect is receiving its input focus.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
         /// <summary>
         ///Triggers the event when the element is losing focus.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
         /// <summary>
         ///Triggers the event when the element has been focused.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
         /// <summary>
         ///Triggers the event when the element has been clicked.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
         /// <summary>
         ///Triggers the event while the mouse moves over the EjsMultiSelect.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
         /// <summary>
         ///Triggers the event while the mouse pointer is moving over EjsMultiSelect.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
         /// <summary>
         ///Triggers the event while the pointer leaves the EjsMultiSelect element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
         /// <summary>
         ///Triggers the event while the mouse button is being pressed down.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
         /// <summary>
         ///Triggers the event when the mouse button is released.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
         /// <summary>
         ///Triggers the event when the element is double clicked.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
         /// <summary>
         ///Triggers the event while the key is being down.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
         /// <summary>
         ///Triggers the event when the key is released.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
         /// <summary>
         ///Triggers the event during the key press event.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
         /// <summary>
         ///Triggers the event when the text has been selected.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
 
         /// <summary>
         /// Triggers the event when the form is being submitted.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
         /// <summary>
         /// Triggers the event when the value of an element is invalid.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
         /// <summary>
         /// Triggers the event when the form is reset.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
 
         /// <summary>
         /// Triggers the event when the user attempts to select any text that allows selections.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
         /// <summary>
         /// Triggers the event when the text selected in the EjsMultiSelect element has been changed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
         /// <summary>
         /// Triggers the event when dragging an element.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
         /// <summary>
         /// Triggers the event when the dragging operation has ended.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
         /// <summary>
         /// Triggers the event while the texts enter into the drop targets valid drop target.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
         /// <summary>
         /// Triggers the event while the dragged text leaves the drop target.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
         /// <summary>
         /// Triggers the event while the dragged text is being dragged over a drop target.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
         /// <summary>
         /// Triggers the event while selecting the text in EjsMultiSelect and starting to drag the selected texts.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
         /// <summary>
         /// Triggers the event while dragged text is dropped on a valid drop target.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
         /// <summary>
         /// Triggers the event when a touch point is disrupted in an implementation specific manner.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
         /// <summary>
         /// Triggers the event when a touch point is removed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
         /// <summary>
         /// Triggers the event while the EjsMultiSelect component has changed touch point.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
         /// <summary>
         /// Triggers the event when the touch point has been placed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
         /// <summary>
         /// Triggers the event when a touch point has been started to entered into EjsMultiSelect component.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
         /// <summary>
         /// Triggers the event when a touch point has been started to leaved from EjsMultiSelect component
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
         /// <summary>
         /// Triggers the event when text(s) are copied in input element of EjsMultiSelect component.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
         /// <summary>
         /// Triggers the event when text(s) are cut in input element of EjsMultiSelect component.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
         /// <summary>
         /// Triggers the event when text(s) are paste in input element of EjsMultiSelect component.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
         /// <summary>
         /// Sequence numbers are fixed constants in source order. The renderer diffs on them, so
         /// reordering or reusing a number changes how the tree is updated.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             {
                 {
@@ -1530,7 +1530,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// Receives nested markup so that it can be wrapped in the cascading value.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// OnInit establishes the ID, the JS namespace, the data split and the initial value, in

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		/// indexed "[n]" form.
 		/// </summary>
 		private int EjsTagIndex { get; set; } = -1;
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		  {
 			  // Cascades this instance to the child content, so nested tags can find these
 			  // settings as their parent.
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		}
 			[CascadingParameter]protected EjsListBox Parent { get; set; }
 			[CascadingParameter]internal EjsListBox BaseParent { get; set; }
-			[Parameter]protected RenderFragment ChildContent { get; set; }
+			[Parameter]public RenderFragment ChildContent { get; set; }
 			/// <summary>
 			/// Specifies a property name that is used to group the list items under their respective group headings.
 			/// </summary>

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		/// Stays -1 unless set elsewhere, so the indexed path form is normally skipped.
 		/// </summary>
 		private int EjsTagIndex { get; set; } = -1;
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		  {
 			  __Blazor.Syncfusion.WELBETOR.RazorComponents.DropDowns.ListBoxSelectionSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
 				__builder2.AddMarkupContent(3, "\r\n    ");
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		}
 			[CascadingParameter]protected EjsListBox Parent { get; set; }
 			[CascadingParameter]internal EjsListBox BaseParent { get; set; }
-			[Parameter]protected RenderFragment ChildContent { get; set; }
+			[Parameter]public RenderFragment ChildContent { get; set; }
 			/// <summary>
 			/// Defines a ListBox selection behaviors as `Single`, `Multiple` and `Range`.
 			/// </summary>

@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         private string JSNamespace = "toolbarSettings";
         private string JSProperty = string.Empty;
 		private int EjsTagIndex { get; set; } = -1;
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		  {
 			  __Blazor.Syncfusion.WELBETOR.RazorComponents.DropDowns.ListBoxToolbarSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
 				__builder2.AddMarkupContent(3, "\r\n    ");
@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		}
 			[CascadingParameter]protected EjsListBox Parent { get; set; }
 			[CascadingParameter]internal EjsListBox BaseParent { get; set; }
-			[Parameter]protected RenderFragment ChildContent { get; set; }
+			[Parameter]public RenderFragment ChildContent { get; set; }
 			/// <summary>
 			/// Specifies the model for toolbar items.
 			/// </summary>

@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		/// Stays -1 unless set elsewhere; only a value of 0 or more gives the indexed path.
 		/// </summary>
 		private int EjsTagIndex { get; set; } = -1;
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		  {
 			  // Cascades this instance to any nested content, so child tags can find it as their
 			  // parent.
@@ -37,7 +37,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 		}
 			[CascadingParameter]protected EjsMultiSelect Parent { get; set; }
 			[CascadingParameter]internal EjsMultiSelect BaseParent { get; set; }
-			[Parameter]protected RenderFragment ChildContent { get; set; }
+			[Parameter]public RenderFragment ChildContent { get; set; }
 			/// <summary>
 			/// Specifies a property name that is used to group the list items under their respective group headings.
 			/// </summary>

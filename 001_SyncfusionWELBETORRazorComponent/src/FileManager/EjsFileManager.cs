@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
         /// Renders one empty div carrying the ID, then cascades this component to child settings
         /// tags so they can register themselves on it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 
             // The div is left empty on purpose; the script widget named by NameSpace is expected
@@ -40,10 +40,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
         /// OnInit generates one when it is null.
         /// </summary>
         [Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         private string JSProperty = string.Empty;
         /// <summary>

@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
 		/// </summary>
 		private  string JSProperty = string.Empty;private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter]internal EjsFileManager BaseParent { get; set; }
-		[Parameter]protected RenderFragment ChildContent {get; set;}
+		[Parameter]public RenderFragment ChildContent {get; set;}
 
 		//GEN-CODE
 		// Core Properties Declaration
@@ -134,7 +134,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
 		[CascadingParameter]protected EjsFileManager Parent { get; set; }
 		private  string JSProperty = string.Empty;private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter]internal EjsFileManager BaseParent { get; set; }
-		[Parameter]protected RenderFragment ChildContent {get; set;}
+		[Parameter]public RenderFragment ChildContent {get; set;}
 
 		//GEN-CODE
 		// Core Properties Declaration
@@ -226,7 +226,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
 		[CascadingParameter]protected EjsFileManager Parent { get; set; }
 		private  string JSProperty = string.Empty;private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter]internal EjsFileManager BaseParent { get; set; }
-		[Parameter]protected RenderFragment ChildContent {get; set;}
+		[Parameter]public RenderFragment ChildContent {get; set;}
 
 		//GEN-CODE
 		// Core Properties Declaration
@@ -305,7 +305,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
 		[CascadingParameter]protected EjsFileManager Parent { get; set; }
 		private  string JSProperty = string.Empty;private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter]internal EjsFileManager BaseParent { get; set; }
-		[Parameter]protected RenderFragment ChildContent {get; set;}
+		[Parameter]public RenderFragment ChildContent {get; set;}
 
 		//GEN-CODE
 		// Core Properties Declaration

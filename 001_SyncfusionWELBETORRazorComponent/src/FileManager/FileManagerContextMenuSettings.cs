@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
 
     public partial class FileManagerContextMenuSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 
             __Blazor.Syncfusion.WELBETOR.RazorComponents.FileManager.FileManagerContextMenuSettings.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
         #pragma warning disable 1591
 
         [Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         [Microsoft.AspNetCore.Components.CascadingParameterAttribute]
         protected EjsFileManager Parent { get; set; }

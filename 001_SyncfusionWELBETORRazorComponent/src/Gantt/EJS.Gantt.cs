@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
 		/// changes that prefix.
 		/// </summary>
 		protected override string NameSpace { get; set; } = "ejs.gantt.Gantt";
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 
 	// This empty div carries the component ID. Every interop call passes ID so the browser control
@@ -47,7 +47,7 @@ builder2.AddContent(7, ChildContent);
 		/// Gets the element id for the component
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 		/// <summary>
 		/// This is filled once in OnInit from GetJSNamespace and keeps the namespace string.
 		/// </summary>
@@ -57,7 +57,7 @@ builder2.AddContent(7, ChildContent);
 		/// Gets and sets the child contents of the component
 		/// </summary>
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Defines the dialog fields for adding the records.
 		/// </summary>
@@ -443,7 +443,7 @@ builder2.AddContent(7, ChildContent);
 			get;set;
 		}
 		[Parameter]
-		protected EventCallback<object> DataSourceChanged { get; set; }
+		public EventCallback<object> DataSourceChanged { get; set; }
 		/// <summary>
 		/// 
         /// Date format of Gantt component.

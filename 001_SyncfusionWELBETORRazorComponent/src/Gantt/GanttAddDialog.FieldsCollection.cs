@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt{
         private string JSProperty = string.Empty;
         [CascadingParameter] protected EjsGantt Parent{ get; set; }
         [CascadingParameter] internal EjsGantt BaseParent{ get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Shared list that each child field appends to. The chart receives this same instance in
         /// OnInit.

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter] protected object Parent { get; set; }
         [CascadingParameter] internal EjsGantt BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         protected override void OnInit()

@@ -56,7 +56,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt{
         private int EjsTagIndex { get; set; } = -1;
         [CascadingParameter] protected GanttColumns Parent{ get; set; }
         [CascadingParameter] internal EjsGantt BaseParent{ get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// If `allowEditing` set to false, then it disables editing of a particular column. By default all columns are editable.
         /// </summary>

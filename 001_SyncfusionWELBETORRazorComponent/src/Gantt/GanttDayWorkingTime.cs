@@ -55,7 +55,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt{
         private int EjsTagIndex { get; set; } = -1;
         [CascadingParameter] protected GanttDayWorkingTimeCollection Parent{ get; set; }
         [CascadingParameter] internal EjsGantt BaseParent{ get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the start time of a working day.
         /// </summary>

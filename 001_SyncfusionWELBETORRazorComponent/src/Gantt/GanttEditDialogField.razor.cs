@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// Render the child contents of the GanttEditDialogField.
         /// </summary>
         /// <param name="builder">The RenderTreeBuilder instance used to render the component.</param>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this field so nested tags can reach it as their parent.
             builder.OpenComponent<CascadingValue<GanttEditDialogField>>(0);
@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         [CascadingParameter]
         protected GanttEditDialogFields Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [CascadingParameter]
         internal EjsGantt BaseParent { get; set; }
         private string JSNamespace = "editDialogFields";

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// Render the child contents of the GanttHoliday.
         /// </summary>
         /// <param name="builder">The RenderTreeBuilder instance used to render the component.</param>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this holiday to its nested content.
             builder.OpenComponent<CascadingValue<GanttHoliday>>(0);
@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         [CascadingParameter]
         protected GanttHolidays Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [CascadingParameter]
         internal EjsGantt BaseParent { get; set; }
         private string JSNamespace = "holidays";

@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
      /// Gets or sets the Razor Children nested within this tag
      /// </summary>
      [Parameter]
-     protected RenderFragment ChildContent { get; set; }
+     public RenderFragment ChildContent { get; set; }
 
         public List<GanttSortDescriptor> Columns {get;set;} = new List<GanttSortDescriptor>();
 
@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
 
     //-- buildcomponent
 
-            protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+            protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
             {
               builder.OpenComponent<CascadingValue<GanttSortDescriptors>>(0);
               builder.AddAttribute(1, "Value",this);

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
      /// Gets or sets the Razor Children nested within this tag
      /// </summary>
      [Parameter]
-     protected RenderFragment ChildContent { get; set; }
+     public RenderFragment ChildContent { get; set; }
 
 
        /// <summary>
@@ -89,7 +89,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
 
     //-- buildcomponent
 
-            protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+            protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
             {
               builder.OpenComponent<CascadingValue<GanttSortSettings>>(0);
               builder.AddAttribute(1, "Value",this);

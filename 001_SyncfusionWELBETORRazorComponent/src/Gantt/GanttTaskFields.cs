@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// Wraps the child content in a cascading value of this instance so nested tags can find
         /// these field mappings as their parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<GanttTaskFields>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// path with no prefix, such as ".id".
         /// </summary>
         private string JSProperty = string.Empty;
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Stays -1 here, so the indexed "[n]" branch of GetJSNamespace is never taken for this
         /// class.

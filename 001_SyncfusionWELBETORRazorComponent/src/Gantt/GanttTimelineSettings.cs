@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// <summary>
         /// Cascades this instance so that tier tags nested inside it receive it as their parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<GanttTimelineSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// </summary>
         private string JSNamespace = "timelineSettings";
         private string JSProperty = string.Empty;
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private int EjsTagIndex { get; set; } = -1;
         /// <summary>
         /// Options to customize the bottom-tier of Gantt's timeline.

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// Cascades this instance to any nested content, following the same pattern as the other
         /// settings tags.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<GanttTooltipSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// </summary>
         private string JSNamespace = "tooltipSettings";
         private string JSProperty = string.Empty;
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private int EjsTagIndex { get; set; } = -1;
         /// <summary>
         /// The tooltip template for Baseline bars.

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         /// <summary>
         /// Cascades this tier instance so content nested inside it can bind to the top tier.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<GanttTopTierSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         [CascadingParameter] protected object Parent { get; set; }
         [CascadingParameter] internal EjsGantt BaseParent { get; set; }
         private string JSNamespace = "topTier";
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Uses reflection to set the parent's TopTier property. If the parent has no TopTier

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Grids
 public class EjsGrid : BaseComponent
 	{
 		protected override 
-		void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 		builder.OpenElement(0, "div");
 
@@ -33,10 +33,10 @@ public class EjsGrid : BaseComponent
 		}
 
 		[Parameter]
-		protected override 
+		public override 
 		string ID {get;set;} 
 		[Parameter]
-		protected  RenderFragment ChildContent { get; set; }
+		public  RenderFragment ChildContent { get; set; }
 		[Parameter]
 		[DefaultValue(null)]
 		[JsonProperty("aggregates")]
@@ -424,7 +424,7 @@ public class EjsGrid : BaseComponent
 		protected object _dataSource;
 				internal override object DataModel { get; set; } 
 		  [Parameter]
-		protected EventCallback<object>DataSourceChanged { get; set; }
+		public EventCallback<object>DataSourceChanged { get; set; }
 		[Parameter]
 		[DefaultValue(null)]
 		[JsonProperty("detailTemplate")]

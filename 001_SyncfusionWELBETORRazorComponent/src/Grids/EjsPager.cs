@@ -24,10 +24,10 @@ builder.CloseElement();
         }
 
 	[Parameter]
-    protected override string ID { get; set; }
+    public override string ID { get; set; }
 
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
     [Parameter]
     [DefaultValue(1)]

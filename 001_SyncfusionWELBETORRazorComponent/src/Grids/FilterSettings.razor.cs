@@ -46,7 +46,7 @@ protected override void BuildRenderTree(RenderTreeBuilder builder)
         
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 
         /// Specifies the columns to be filtered

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Grids
         internal EjsGrid BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Gets or sets the GridColumn objects. Each object defines the individual column behavior such as width, template editing, and more.

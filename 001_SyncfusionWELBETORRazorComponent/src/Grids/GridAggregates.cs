@@ -28,7 +28,7 @@ builder.CloseComponent();
     internal EjsGrid BaseParent { get; set; }
 
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
     public List<GridAggregate> Aggregates { get; set; } = new List<GridAggregate>();
 

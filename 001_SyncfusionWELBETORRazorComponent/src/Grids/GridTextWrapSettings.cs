@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Grids
 	   private string JSProperty = string.Empty;
 	   private int EjsTagIndex { get; set; } = -1;
 
-	   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+	   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 	   {
 			// Cascades this instance so nested child content can reach it.
 			builder.OpenComponent<CascadingValue<GridTextWrapSettings>>(0);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Grids
 			internal EjsGrid BaseParent { get; set; }
 			
 			[Parameter]
-            protected RenderFragment ChildContent { get; set; }
+            public RenderFragment ChildContent { get; set; }
 			
 			[Parameter]
 			[DefaultValue(WrapMode.Both)]

@@ -43,7 +43,7 @@ protected override void BuildRenderTree(RenderTreeBuilder builder)
         
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 
         /// Specifies the template for the caption row of the grouped column.

@@ -39,7 +39,7 @@ protected override void BuildRenderTree(RenderTreeBuilder builder)
         
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 
         /// Defines one or more grid's ID to create group of draggable and droppable grids. This requires grid's rowDropSettings to be set with appropriate targetID.

@@ -72,7 +72,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         /// Defines ID for the HeatMap.
         /// </summary>
         [Parameter]
-        override protected string ID { get; set; }
+        override public string ID { get; set; }
 
         /// <summary>
         /// <see cref="RenderFragment"/>, default value for <see cref="EjsHeatMap.ChildContent"/> is <c>null</c>.
@@ -80,7 +80,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         ///    <code> </code></para>
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

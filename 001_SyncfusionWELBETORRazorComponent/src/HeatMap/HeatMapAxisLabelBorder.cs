@@ -95,7 +95,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
 

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		[CascadingParameter]
 		internal EjsHeatMap BaseParent { get; set; }
 		[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Color for the text
 		/// </summary>
@@ -137,7 +137,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		 /// </summary>
 		 private int EjsTagIndex { get; set; } = -1;
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested child components can find it as their parent.
 			builder.OpenComponent<CascadingValue<HeatMapFont>>(0);

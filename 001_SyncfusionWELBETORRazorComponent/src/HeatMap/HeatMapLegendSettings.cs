@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		[CascadingParameter]
 		internal EjsHeatMap BaseParent { get; set; }
 		[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		///Specifies the horizontal position of the legend with the available options `Near`, `Far`, and `Center`
 		/// </summary>
@@ -205,7 +205,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		 /// </summary>
 		 private int EjsTagIndex { get; set; } = -1;
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested child components can reach it.
 			builder.OpenComponent<CascadingValue<HeatMapLegendSettings>>(0);

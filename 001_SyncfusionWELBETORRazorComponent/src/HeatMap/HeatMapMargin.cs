@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		[CascadingParameter]
 		internal EjsHeatMap BaseParent { get; set; }
 		[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		///Specifies the bottom margin value for HeatMap
 		/// </summary>
@@ -87,7 +87,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		 /// </summary>
 		 private int EjsTagIndex { get; set; } = -1;
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<CascadingValue<HeatMapMargin>>(0);
 			builder.AddAttribute(1, "Value", this);

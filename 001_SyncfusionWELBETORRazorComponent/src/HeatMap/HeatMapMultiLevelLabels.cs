@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		[CascadingParameter]
 		internal EjsHeatMap BaseParent { get; set; }
 		[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		///Specifies the alignment of text
 		/// </summary>
@@ -101,7 +101,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		 /// </summary>
 		 private int EjsTagIndex { get; set; } = -1;
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<CascadingValue<HeatMapMultiLevelLabel>>(0);
 			builder.AddAttribute(1, "Value", this);
@@ -144,12 +144,12 @@ if(EjsTagIndex >= 0 && Parent.GetJSNamespace() != string.Empty )
 		[CascadingParameter]
 		internal EjsHeatMap BaseParent { get; set; }
 		[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		///Creates multilevel categories for multiLevelLabels
 		/// </summary>
 	public System.Collections.Generic.List<HeatMapMultiLevelLabel> MultiLevelLabels { get; set; } = new System.Collections.Generic.List<HeatMapMultiLevelLabel>();
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<CascadingValue<HeatMapMultiLevelLabels>>(0);
 			builder.AddAttribute(1, "Value", this);

@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 		[CascadingParameter]
 		internal EjsHeatMap BaseParent { get; set; }
 		[Parameter]
-	protected RenderFragment ChildContent { get; set; }
+	public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		///Color for the heat map cell
 		/// </summary>
@@ -72,7 +72,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 
 		 private int EjsTagIndex { get; set; } = -1;
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<CascadingValue<HeatMapPalette>>(0);
 			builder.AddAttribute(1, "Value", this);

@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         [CascadingParameter]
         internal EjsHeatMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Color to represent the heatmap cell, when the value is out of range.
         /// </summary>

@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         [CascadingParameter]
         internal EjsHeatMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Contains the collection of colors and ranges to represent heatmap cells based on value.
         /// </summary>

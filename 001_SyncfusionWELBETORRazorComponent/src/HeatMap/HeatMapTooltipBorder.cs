@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         [CascadingParameter]
         internal EjsHeatMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the color for tooltip border in CSS color property.
         /// </summary>

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         [CascadingParameter]
         internal EjsHeatMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Customize the tooltip border.
         /// </summary>

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This is declared for the axis path.
         /// </summary>

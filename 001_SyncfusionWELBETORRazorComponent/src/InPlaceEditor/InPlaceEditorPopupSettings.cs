@@ -57,7 +57,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.InPlaceEditor
         /// <remarks>
         /// Child Tag Directive Name - InPlaceEditorPopupSettings
         /// </remarks>
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Content that is displayed inside the In-Place Editor popup. 

@@ -53,7 +53,7 @@ public class UploaderAsyncSettings : BaseComponent
         /// <summary>
         /// ChildContent property
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 	/// <summary>
     /// To upload file/file chunks to the server using the special characters or spaces in their file name, we suggest you to use
     /// chunk uploading option (assign the `chunkSize` option to file size you want to split) with `SaveURL` and `RemoveUrl` constructor properties.

@@ -52,7 +52,7 @@ public class UploaderButtonsProps : BaseComponent
         /// <summary>
         /// ChildContent property
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 	/// <summary>
     /// Specifies the text to be displayed in the browse button. The browse action can be performed by selecting the text or an icon, if specified.
     ///

@@ -69,12 +69,12 @@ public partial class EjsNumericTextBox : Syncfusion.WELBETOR.RazorComponents.Bas
 
 
     [Parameter]
-    protected override string ID{ get; set; }
+    public override string ID{ get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     [Parameter]
     [JsonIgnore]
-    protected Expression<Func<object>> ValueExpression { get; private set; }
+    public Expression<Func<object>> ValueExpression { get; set; }
     /// <summary>
     /// Specifies the CSS class name to be appended to the input.
     /// </summary>
@@ -524,7 +524,7 @@ public partial class EjsNumericTextBox : Syncfusion.WELBETOR.RazorComponents.Bas
     /// <summary>
     /// This is the two-way binding callback that the Value setter raises after each real change.
     /// </summary>
-    [Parameter] protected EventCallback<object> ValueChanged { get; set; }
+    [Parameter] public EventCallback<object> ValueChanged { get; set; }
     /// <summary>
     /// Sets the width for the input component.
     /// </summary>
@@ -724,192 +724,192 @@ public partial class EjsNumericTextBox : Syncfusion.WELBETOR.RazorComponents.Bas
     /// onchange event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Onchange { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Onchange { get; set; }
     /// <summary>
     /// oninput event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Oninput { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Oninput { get; set; }
     /// <summary>
     /// onblur event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onblur { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onblur { get; set; }
     /// <summary>
     /// onfocus event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocus { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocus { get; set; }
     /// <summary>
     /// onfocusout event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusout { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusout { get; set; }
     /// <summary>
     /// onfocusin event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusin { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusin { get; set; }
     /// <summary>
     /// onclick event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onclick { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onclick { get; set; }
     /// <summary>
     /// onmousemove event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousemove { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousemove { get; set; }
     /// <summary>
     /// onmouseover event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseover { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseover { get; set; }
     /// <summary>
     /// onmouseout event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseout { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseout { get; set; }
     /// <summary>
     /// onmousedown event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousedown { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousedown { get; set; }
     /// <summary>
     /// onmouseup event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseup { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseup { get; set; }
     /// <summary>
     /// ondblclick event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Ondblclick { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Ondblclick { get; set; }
     /// <summary>
     /// onkeydown event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeydown { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeydown { get; set; }
     /// <summary>
     /// onkeyup event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeyup { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeyup { get; set; }
     /// <summary>
     /// onkeypress event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeypress { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeypress { get; set; }
     /// <summary>
     /// onselect event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselect { get; set; }
+    public EventCallback<System.EventArgs> Onselect { get; set; }
     /// <summary>
     /// onsubmit event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onsubmit { get; set; }
+    public EventCallback<System.EventArgs> Onsubmit { get; set; }
     /// <summary>
     /// oninvalid event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Oninvalid { get; set; }
+    public EventCallback<System.EventArgs> Oninvalid { get; set; }
     /// <summary>
     /// onreset event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onreset { get; set; }
+    public EventCallback<System.EventArgs> Onreset { get; set; }
     /// <summary>
     /// onselectstart event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectstart { get; set; }
+    public EventCallback<System.EventArgs> Onselectstart { get; set; }
     /// <summary>
     /// onselectionchange event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectionchange { get; set; }
+    public EventCallback<System.EventArgs> Onselectionchange { get; set; }
     /// <summary>
     /// ondrag event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrag { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrag { get; set; }
     /// <summary>
     /// ondragend event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragend { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragend { get; set; }
     /// <summary>
     /// ondragenter event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragenter { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragenter { get; set; }
     /// <summary>
     /// ondragleave event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragleave { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragleave { get; set; }
     /// <summary>
     /// ondragover event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragover { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragover { get; set; }
     /// <summary>
     /// ondragstart event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragstart { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragstart { get; set; }
     /// <summary>
     /// ondrop event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrop { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrop { get; set; }
     /// <summary>
     /// ontouchcancel event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchcancel { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchcancel { get; set; }
     /// <summary>
     /// ontouchend event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchend { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchend { get; set; }
     /// <summary>
     /// ontouchmove event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchmove { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchmove { get; set; }
     /// <summary>
     /// ontouchstart event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchstart { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchstart { get; set; }
     /// <summary>
     /// ontouchenter event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchenter { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchenter { get; set; }
     /// <summary>
     /// ontouchleave event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchleave { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchleave { get; set; }
     /// <summary>
     /// oncopy event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncopy { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncopy { get; set; }
     /// <summary>
     /// oncut event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncut { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncut { get; set; }
     /// <summary>
     /// onpaste event
     /// </summary>
     [Parameter]
-    protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Onpaste { get; set; }
+    public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Onpaste { get; set; }
 
     /// <summary>
     /// This string names the script-side control that every interop call targets. Its second

@@ -70,17 +70,17 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
         }
         #region Parameters
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         /// <summary>
         /// Specifies the content to be rendered inside this <see cref="EjsTextBox"/>.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Filled in by the binding syntax alongside Value and ValueChanged. It identifies the
         /// bound model field to the EditContext and is kept out of the JSON sent to the script.
         /// </summary>
-        [Parameter, JsonIgnore] protected Expression<Func<string>> ValueExpression { get; private set; }
+        [Parameter, JsonIgnore] public Expression<Func<string>> ValueExpression { get; set; }
         /// <summary>
         ///Specifies the text string to be displayed on the container div of TextBox.
         /// </summary>
@@ -313,7 +313,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
         /// <summary>
         /// Two-way binding callback for Value, raised from the Value setter.
         /// </summary>
-        [Parameter] protected EventCallback<string> ValueChanged { get; set; }
+        [Parameter] public EventCallback<string> ValueChanged { get; set; }
 
         #endregion
 
@@ -472,44 +472,44 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
         /// DOM event parameters for the rendered input. Each one is bound in BuildRenderTree to the
         /// lower-case attribute of the same name, and none of them goes through the script library.
         /// </summary>
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
         #endregion
         /// <summary>
         /// Runs once before first render. The id has to exist here, because BuildRenderTree writes

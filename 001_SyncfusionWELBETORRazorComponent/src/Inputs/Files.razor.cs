@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
 		/// <summary>
 		/// ChildContent property
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Specifies the file details for the already uploaded files.
 		///

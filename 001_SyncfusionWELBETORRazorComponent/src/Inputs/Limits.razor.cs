@@ -58,7 +58,7 @@ public class SliderLimitData : BaseComponent
         /// <summary>
         /// ChildContent property
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 	/// <summary>
     /// Defines whether to enable Limit Bar in slider.
     ///

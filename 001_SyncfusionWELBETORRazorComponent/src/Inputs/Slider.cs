@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
     public  class EjsSlider : BaseComponent
     {
         protected object _value;
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The host div carries only the ID; the browser script builds the slider inside it.
             builder.OpenElement(0, "div");
@@ -31,13 +31,13 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
         }
         #pragma warning restore 1998
 
-        [Microsoft.AspNetCore.Components.ParameterAttribute] protected override string ID { get; set; } 
-        [Microsoft.AspNetCore.Components.ParameterAttribute] protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; } 
+        [Microsoft.AspNetCore.Components.ParameterAttribute] public override string ID { get; set; } 
+        [Microsoft.AspNetCore.Components.ParameterAttribute] public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; } 
         /// <summary>
         /// JsonIgnore keeps the binding expression out of the settings serialized for the browser;
         /// it is only used to name the field for form validation.
         /// </summary>
-        [Microsoft.AspNetCore.Components.ParameterAttribute][Newtonsoft.Json.JsonIgnore]protected System.Linq.Expressions.Expression<System.Func<global::System.Object>> ValueExpression{get; private set;}
+        [Microsoft.AspNetCore.Components.ParameterAttribute][Newtonsoft.Json.JsonIgnore]public System.Linq.Expressions.Expression<System.Func<global::System.Object>> ValueExpression{get; set;}
         [Microsoft.AspNetCore.Components.ParameterAttribute][System.ComponentModel.DefaultValue("")][Newtonsoft.Json.JsonProperty("cssClass")]public string CssClass
             {
                 get {
@@ -305,7 +305,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
                     }
                 }
             }
-        [Microsoft.AspNetCore.Components.ParameterAttribute] protected Microsoft.AspNetCore.Components.EventCallback<object> ValueChanged { get; set; }
+        [Microsoft.AspNetCore.Components.ParameterAttribute] public Microsoft.AspNetCore.Components.EventCallback<object> ValueChanged { get; set; }
             /// <summary>
             /// Change and Changed share SliderChangeEventArgs but are registered under separate
             /// event names, so each has its own handler.
@@ -492,7 +492,7 @@ namespace __Blazor.Syncfusion.WELBETOR.RazorComponents.Inputs.EjsSlider
         /// Generic helper so the type argument of CascadingValue is taken from the value passed in,
         /// here EjsSlider.
         /// </summary>
-        public static void CreateCascadingValue_0<TValue>(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder, int seq, int __seq0, TValue __arg0, int __seq1, Microsoft.AspNetCore.Components.RenderFragment __arg1)
+        public static void CreateCascadingValue_0<TValue>(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder, int seq, int __seq0, TValue __arg0, int __seq1, Microsoft.AspNetCore.Components.RenderFragment __arg1)
         {
         // The sequence numbers come from the caller so the render-tree diff stays stable across
         // renders.

@@ -52,7 +52,7 @@ public class SliderTicksData : BaseComponent
         /// <summary>
         /// ChildContent property
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 	/// <summary>
     /// A function that formats tick labels.
     /// This function takes in a `value` string argument which contains the label value as arguments,and return a `string` value.

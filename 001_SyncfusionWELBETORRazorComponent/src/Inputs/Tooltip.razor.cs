@@ -52,7 +52,7 @@ public class SliderTooltipData : BaseComponent
         /// <summary>
         /// ChildContent property
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 	/// <summary>
     /// Defines the cssClass to slider tooltip element for customization.
     ///

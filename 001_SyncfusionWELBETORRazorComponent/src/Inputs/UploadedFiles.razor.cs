@@ -54,7 +54,7 @@ public class UploaderUploadedFiles : BaseComponent
         /// <summary>
         /// ChildContent property
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 	/// <summary>
     /// Specifies the name of the already uploaded file.
     ///

@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
         /// Specifies the DashboardLayout Panel Child renders.
         /// </summary>
         /// <value> This is the DashboardLayout Panel Child render.</value>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// This stays empty until OnInit runs, so any setter that reaches JS before then would send

@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
         /// Specifies the DashboardLayout Panel Child renders.
         /// </summary>
         /// <value> This is the DashboardLayout Panel Child render.</value>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         private string JSProperty = string.Empty;
         /// <summary>

@@ -44,12 +44,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
 		/// Specifies the id of the DashboardLayout element.
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 
 		/// <summary>
 		/// Specifies the DashboardLayout Panels render.
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		private string JSProperty = string.Empty;
 		/// <summary>

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
     /// </summary>
     public class EjsSplitter : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The outer div carries ID, which is also the key every EJSIntrop call uses to find
             // the browser control, so the element and the calls must agree on it.
@@ -39,9 +39,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
             builder.CloseElement();
         }
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter, DefaultValue("")]
         [JsonProperty("cssClass")]
         public string CssClass { get { return _cssClass; } set { if (_cssClass != value) { this._cssClass = value; UpdateBindableProperties("cssClass", value); } } }

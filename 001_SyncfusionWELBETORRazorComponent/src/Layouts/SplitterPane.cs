@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
     /// </summary>
     public class SplitterPane : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<SplitterPane>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
         [CascadingParameter]
         internal EjsSplitter BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter, DefaultValue(false)]
         [JsonProperty("collapsed")]
@@ -221,7 +221,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
     /// </summary>
     public class SplitterPanes : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<SplitterPanes>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -238,7 +238,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
         [CascadingParameter]
         internal EjsSplitter BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         public List<SplitterPane> PaneSettings { get; set; } = new List<SplitterPane>();
 
         protected override void OnInit()

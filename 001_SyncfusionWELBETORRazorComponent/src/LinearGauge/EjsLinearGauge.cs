@@ -41,9 +41,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
             builder.CloseComponent();
         }
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("annotations")]

@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         [CascadingParameter]
         internal EjsLinearGauge BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [JsonProperty("axisIndex")]
         public double AxisIndex { get { return _axisIndex;  } set { if(_axisIndex != value && BaseParent != null &&  BaseParent.IsRendered){ BaseParent.UpdateBindableProperties(JSProperty+".axisIndex" ,value); }  _axisIndex = value;} }

@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         [CascadingParameter]
         protected Object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void OnInit() 
         {

@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         [CascadingParameter]
         internal EjsLinearGauge BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         public List<LinearGaugeAnnotation> Annotations { get; set; } = new List<LinearGaugeAnnotation>();
 

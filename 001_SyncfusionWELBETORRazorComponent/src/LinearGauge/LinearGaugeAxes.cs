@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
 
         [CascadingParameter] internal EjsLinearGauge BaseParent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "axes";
         private string JSProperty = string.Empty;

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
 
         [CascadingParameter] internal EjsLinearGauge BaseParent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("isInversed")] public bool IsInversed

@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
 
         [CascadingParameter] internal EjsLinearGauge BaseParent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "line";
         private string JSProperty = string.Empty;

@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
 
         [CascadingParameter] internal EjsLinearGauge BaseParent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("color")] public string Color

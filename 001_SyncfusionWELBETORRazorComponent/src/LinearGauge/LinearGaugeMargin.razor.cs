@@ -144,7 +144,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Internal Props
         /// <summary>

@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Internal Props
         private string JSNamespace = "minorTicks";

@@ -492,7 +492,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         /// Nested markup such as a border or tooltip receives this pointer as its cascaded parent.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Used only when no index applies; list items take the parent path plus an index instead.

@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         protected object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Internal Props
         private string JSNamespace = "border";

@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         /// </summary>
         public List<LinearGaugePointer> Pointers { get; set; } = new List<LinearGaugePointer>();
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Internal Props
         private string JSNamespace = "pointers";

@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         /// </summary>
         public List<LinearGaugeRange> Ranges { get; set; } = new List<LinearGaugeRange>();
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Internal Props
         private string JSNamespace = "ranges";

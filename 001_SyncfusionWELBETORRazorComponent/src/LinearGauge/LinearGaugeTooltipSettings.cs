@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
     {
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this instance so nested settings such as the text style can attach themselves

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
     {
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -45,11 +45,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.Lists
         #region Parameters
 
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// <div class="e-def"><p class="e-summary">Specifies the animation when performing back and delete action. Possible settings are:</p>

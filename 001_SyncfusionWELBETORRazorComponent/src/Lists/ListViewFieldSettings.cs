@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Lists
         internal EjsListView BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// <div class="e-def"><p class="e-summary">Specifies the mapping field for child list items from the data source.

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
 	public class EjsMaps : BaseComponent
 	{
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Sequence numbers 0 to 8 are fixed literals for render-tree diffing. Keep them
 			// constant and increasing when editing this method.
@@ -50,9 +50,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
 		}
 		#pragma warning restore 1998
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 		#pragma warning disable
 		[Parameter]
 		[DefaultValue(null)]		

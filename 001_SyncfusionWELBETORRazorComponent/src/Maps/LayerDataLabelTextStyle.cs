@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         
         [CascadingParameter] protected object DynamicParent { get; set; }
         
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
                     
         protected override void OnInit()
         {

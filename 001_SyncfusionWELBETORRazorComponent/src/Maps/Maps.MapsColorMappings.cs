@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
             set;
         } = new List<MapsColorMapping>();
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             var __model = this;
 
@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
             builder.CloseComponent();
         }
         [Parameter]
-                protected RenderFragment ChildContent { get; set; }
+                public RenderFragment ChildContent { get; set; }
                 protected override void OnInit()
         {
             // Hands the same list instance to the shape settings, so items added later by child

@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         [CascadingParameter]
         internal EjsMaps BaseParent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             var __model = this;
 
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
             builder.CloseComponent();
         }
         [Parameter]
-                protected RenderFragment ChildContent { get; set; }
+                public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         
         [CascadingParameter] internal EjsMaps BaseParent { get; set; }
         
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
         
         public List<MapsAnnotation> Annotations { get; set; } = new List<MapsAnnotation>();
                 

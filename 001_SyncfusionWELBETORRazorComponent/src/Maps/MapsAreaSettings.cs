@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         
         [CascadingParameter] internal EjsMaps BaseParent { get; set; }
         
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
                     
         
         

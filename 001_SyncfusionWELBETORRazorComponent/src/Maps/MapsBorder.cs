@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         
         [CascadingParameter] internal EjsMaps BaseParent { get; set; }
         
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Setters always store the value. They push to the browser only on a real change after the

@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// Content property
         /// </summary>
 		[Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [CascadingParameter]
         protected MapsBubbleSettings Parent { get; set; }

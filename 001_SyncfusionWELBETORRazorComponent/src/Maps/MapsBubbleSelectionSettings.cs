@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// Content property
         /// </summary>
 		[Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [CascadingParameter]
         protected object DynamicParent { get; set; }

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// already rendered.
         /// </summary>
         [CascadingParameter]internal EjsMaps BaseParent { get; set; }
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
     /// <summary>
     ///<para>Sets the duration of the animation for the layer.</para>
     ///<para/>

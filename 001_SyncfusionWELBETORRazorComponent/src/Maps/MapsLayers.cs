@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     {
         [CascadingParameter]protected EjsMaps Parent { get; set; }
         [CascadingParameter]internal EjsMaps BaseParent { get; set; }
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "layers";
         private string JSProperty = string.Empty;
         public List<MapsLayer> Layers { get; set; } = new List<MapsLayer>();

@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     public class MapsLegendBorder : MapsBorderSettings
     {
         [CascadingParameter]protected object DynamicParent { get; set; }
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "border";
         protected override void OnInit()
         {

@@ -61,7 +61,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// <summary>
         /// ChildContent of MapsLegendSettings
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the alignment of the legend.

@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// <summary>
         /// ChildContent of MapsLegendTextStyle
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         protected override void OnInit()
         {

@@ -42,7 +42,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// <summary>
         /// ChildContent of MapsLegendTitleStyle
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         protected override void OnInit()
         {

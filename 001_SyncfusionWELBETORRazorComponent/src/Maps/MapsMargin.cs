@@ -59,7 +59,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// <summary>
         /// ChildContent of MapsMargin
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the bottom margin of the maps.

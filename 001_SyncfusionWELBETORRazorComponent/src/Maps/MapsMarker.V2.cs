@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     ///</summary>
     public class MapsMarker: BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Each tag cascades itself so nested child tags can find this instance as their parent
             // and register their settings against it.
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         #pragma warning restore 1998
         [CascadingParameter] protected MapsMarkerSettings Parent { get; set; }
         [CascadingParameter] internal EjsMaps BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "markerSettings";
         private string JSProperty = string.Empty;
         private int EjsTagIndex {get;set;} = -1; 

@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     ///</summary>
     public class MapsMarkerSettings: BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.Maps.MapsMarkerSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         #pragma warning restore 1998
         [CascadingParameter] protected MapsLayer Parent { get; set; }
         [CascadingParameter] internal EjsMaps BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "markerSettings";
         private string JSProperty = string.Empty;
         /// <summary>

@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     ///</summary>
     public class MapsMarkerTooltipSettings: MapsTooltipSettings
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.Maps.MapsMarkerTooltipSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         }
         #pragma warning restore 1998
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "tooltipSettings";
         protected override void OnInit()
         {

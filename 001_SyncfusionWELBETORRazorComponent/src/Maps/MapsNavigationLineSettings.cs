@@ -30,10 +30,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         ///<exclude />
         
        [Parameter]
-       protected RenderFragment ChildContent { get; set; }
+       public RenderFragment ChildContent { get; set; }
 
         ///<exclude />
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
    {
             // Cascades this instance so nested child components can find it as their parent.
             builder.OpenComponent(0,typeof(Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.Maps.MapsNavigationLineSettings>));

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
 
         ///<exclude />
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<exclude />
         protected override void BuildRenderTree(RenderTreeBuilder builder)

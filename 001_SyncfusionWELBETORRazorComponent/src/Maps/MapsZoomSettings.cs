@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     public class MapsZoomSettings : BaseComponent
     {
         ///<inheritdoc/>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The component passes itself as the cascading value, so nested components can take
             // this instance as a cascading parameter of type MapsZoomSettings.
@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// rendered, setters only store the value, and the initial render picks it up.
         /// </summary>
         [CascadingParameter] internal EjsMaps BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Allows the current range color of navigation line to be changed while hovering.
         /// </summary>

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     public class NavigationLineHighlightSettings: MapsHighlightSettings
     {
         ///<inheritdoc/>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades itself, typed as NavigationLineHighlightSettings, to any nested content.
             builder.OpenComponent<CascadingValue<NavigationLineHighlightSettings>>(0);
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// HighlightSettings property can host this block.
         /// </summary>
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "highlightSettings";
 
         ///<inheritdoc/>

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
     public class NavigationLineSelectionSettings: MapsSelectionSettings
     {
         ///<inheritdoc/>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades itself, typed as NavigationLineSelectionSettings, to any nested content.
             builder.OpenComponent<CascadingValue<NavigationLineSelectionSettings>>(0);
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Maps
         /// type.
         /// </summary>
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "selectionSettings";
 
         ///<inheritdoc/>

@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         protected object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Writes itself into the parent's "Collapse" property by reflection. This throws if
@@ -64,7 +64,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         protected object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Reflection lookup of "Expand"; if DynamicParent is null or the property is missing, this

@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         internal EjsAccordion BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Newtonsoft.Json.JsonProperty("collapse")]
         #nullable enable

@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         internal EjsAccordion BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Replaces the accordion's item list with this instance's list, so items registered later

@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         internal EjsContextMenu BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The DefaultValue must stay equal to the backing field's initial value of 400, or

@@ -277,7 +277,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         internal EjsContextMenu BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -65,7 +65,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Default value of `ID` is 'null'. 
         /// </value>
         [Parameter]
-        protected override string ID
+        public override string ID
         {
             get;
             set;
@@ -80,7 +80,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// <asptype>AccordionItems</asptype>
         /// <typeparam name="AccordionItem"> - Array of Accordion panel items.</typeparam>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Sets the animation to expand or collapse the accordion item.
         /// </summary>

@@ -50,7 +50,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Sets the unique ID of the ContextMenu.
         /// </summary>
         [Parameter]
-        protected override string ID
+        public override string ID
         {
             get;
             set;
@@ -62,7 +62,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         ///  ChildContent property is optional
         /// </remarks>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Determines the animation to be applied while showing and hiding the ContextMenu.
         /// </summary>

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
     /// </summary>
     public class EjsMenu : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder) 
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder) 
       {
         // The widget attaches to this empty ul through its id, so the id must already be set when
         // the first render happens (see OnInit).
@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         builder.AddMarkupContent(2, "\r\n\r\n\r\n    ");
         // Cascades this EjsMenu instance to ChildContent, so nested components can find the menu
         // that owns them.
-        global::__Blazor.Syncfusion.WELBETOR.RazorComponents.Navigations.EjsMenu.TypeInference.CreateCascadingValue_0<Syncfusion.WELBETOR.RazorComponents.Navigations.EjsMenu>(builder, 3, 4, this, 5, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+        global::__Blazor.Syncfusion.WELBETOR.RazorComponents.Navigations.EjsMenu.TypeInference.CreateCascadingValue_0<Syncfusion.WELBETOR.RazorComponents.Navigations.EjsMenu>(builder, 3, 4, this, 5, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
           builder2.AddMarkupContent(6, "\r\n        ");
           builder2.AddContent(7, ChildContent);
           builder2.AddMarkupContent(8, "\r\n    ");
@@ -37,10 +37,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
       /// value.
       /// </summary>
       [Microsoft.AspNetCore.Components.ParameterAttribute]
-      protected override string ID { get; set; }
+      public override string ID { get; set; }
 
       [Microsoft.AspNetCore.Components.ParameterAttribute]
-      protected RenderFragment ChildContent { get; set; }
+      public RenderFragment ChildContent { get; set; }
         /// <summary> 
         /// Specifies the animation settings of the menu.
         ///  

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
 	/// </summary>
 	protected bool _isOpen = default;
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder) 
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder) 
       {
         // Unlike EjsMenu, ChildContent is rendered inside the element the widget attaches to.
         builder.OpenElement(0, "div");
@@ -26,17 +26,17 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         builder.CloseElement();
       }
       [Microsoft.AspNetCore.Components.ParameterAttribute]
-      protected override string ID { get; set; }
+      public override string ID { get; set; }
 
       [Microsoft.AspNetCore.Components.ParameterAttribute]
-      protected RenderFragment ChildContent { get; set; }
+      public RenderFragment ChildContent { get; set; }
       /// <summary>
       /// Identifies the bound IsOpen field. It is used only to build the FieldIdentifier when an
       /// EditContext is present.
       /// </summary>
       [Parameter()]
       [JsonIgnore()]
-      protected System.Linq.Expressions.Expression<System.Func<bool>> IsOpenExpression { get; private set; }
+      public System.Linq.Expressions.Expression<System.Func<bool>> IsOpenExpression { get; set; }
 
         /// <summary> 
         ///  When set to true, the component will be animated while opening and closing.
@@ -378,7 +378,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
             /// state.
             /// </summary>
             [Parameter()]
-            protected EventCallback<bool> IsOpenChanged { get; set; }
+            public EventCallback<bool> IsOpenChanged { get; set; }
         /// <summary> 
         /// Specifies a media query when the sidebar should be opened.
         ///  

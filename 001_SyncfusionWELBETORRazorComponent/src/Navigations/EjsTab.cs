@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// The render sequence numbers 0 to 9 are fixed literals so Blazor can diff renders.
         /// Renumbering or reusing them between renders breaks the diff.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {            
         builder.OpenElement(0, "div");
 builder.AddAttribute(1, "id", ID);
@@ -44,9 +44,9 @@ builder.CloseElement();
         /// rely on the same value.
         /// </summary>
         [Parameter]
-        protected override String ID { get; set; }
+        public override String ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Every bindable setter below follows one rule. UpdateBindableProperties runs only when
         /// the new value differs from the stored one, so assigning an equal value sends nothing.

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// <summary>
         /// The fixed sequence numbers 0 to 9 keep render diffs stable and must not be reused.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {            
         builder.OpenElement(0, "div");
 builder.AddAttribute(1, "id", ID);
@@ -37,9 +37,9 @@ builder.AddMarkupContent(9, "\r\n");
 builder.CloseElement();
         }
         [Parameter]
-        protected override String ID { get; set; }
+        public override String ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Setters send an update only when the value changes. Lists are compared by reference.
         /// </summary>

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// The render tree is hand-built, so each sequence number must stay unique and stable for
         /// the render diff to work.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The host div carries the component ID so the browser-side control can find its root
             // element. Persistence also depends on this ID.
@@ -42,14 +42,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         #region Parameter
 
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         /// <summary>
         /// The child content is rendered inside the cascading value, so child components can
         /// receive this tree.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// If allowDragAndDrop is set to true, nodes can be drag-and-drop between TreeView.

@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the duration to play the animation.
@@ -75,7 +75,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// <summary>
         /// Cascades this instance so nested child content can find it as a parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 #pragma warning disable BL0005
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<MenuAnimationSettings>>(0);

@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies a list of menu item’s sub-items or the property name that contains the nested items, when binding local JSON data.
@@ -118,7 +118,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// <summary>
         /// Cascades this instance to its child content so nested components can bind to it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 #pragma warning disable BL0005
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<MenuFieldSettings>>(0);

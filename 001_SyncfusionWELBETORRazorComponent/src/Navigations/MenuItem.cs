@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the icon for menu item.
@@ -100,7 +100,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         public string Url { get { return _url; } set { if (_url != value && BaseParent != null && BaseParent.IsRendered) { BaseParent.UpdateBindableProperties(JSProperty + ".url", value); } _url = value; } }
         protected string _url { get; set; } = "";
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 #pragma warning disable BL0005
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<MenuItem>>(0);

@@ -20,8 +20,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        public RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 #pragma warning disable BL0005
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<TabAnimationPrevious>>(0);

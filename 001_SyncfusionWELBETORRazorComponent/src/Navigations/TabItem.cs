@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines contents with its properties of a Tab item.
@@ -72,7 +72,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         protected string _content { get; set; } = "";
         protected string _cssClass { get; set; } = "";
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 #pragma warning disable BL0005
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<TabItem>>(0);

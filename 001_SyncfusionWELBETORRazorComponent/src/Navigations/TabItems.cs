@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// Child content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The same list object is handed to the parent, so items added by children show up in the
@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         public List<TabItem> Items { get; set; } =  new List<TabItem>();
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
 #pragma warning disable BL0005
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<TabItems>>(0);

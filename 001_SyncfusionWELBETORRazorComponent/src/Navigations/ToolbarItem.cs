@@ -79,7 +79,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         ///</summary> 
 
         [Parameter]
-        protected RenderFragment ChildContent
+        public RenderFragment ChildContent
         {
             get;
             set;
@@ -516,7 +516,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
 
         /// <summary>
         /// Runs on every parameter update and re-registers each stored handler with the toolbar,
-        /// under this item's path plus the event name.
+        /// under this item's path plus the event name, with the type its arguments arrive as.
         /// </summary>
         protected override void OnParametersSet()
         {
@@ -526,7 +526,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
                 {
                     // Calls GetJSNamespace again instead of using JSProperty, so the key reflects
                     // the current index, e.g. "items[1].click".
-                    BaseParent.SetEvent(GetJSNamespace() + "." + eventarg.Key, EventList[eventarg.Key], DelegateList[eventarg.Key]);
+                    BaseParent.SetEvent(GetJSNamespace() + "." + eventarg.Key, EventList[eventarg.Key], DelegateList[eventarg.Key], DelegateTypeList[eventarg.Key]);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         ///</summary> 
 
         [Parameter]
-        protected RenderFragment ChildContent
+        public RenderFragment ChildContent
         {
             get;
             set;

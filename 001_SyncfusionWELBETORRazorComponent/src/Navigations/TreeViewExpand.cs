@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         /// <seealso cref="TreeViewExpand"/>
         [Parameter]
-        protected RenderFragment ChildContent
+        public RenderFragment ChildContent
         {
             get;set;
         }

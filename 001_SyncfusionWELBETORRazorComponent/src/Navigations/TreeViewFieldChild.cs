@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         /// <seealso cref="TreeViewFieldChild"/>
         [Parameter]
-        protected RenderFragment ChildContent
+        public RenderFragment ChildContent
         {
             get;set;
         }

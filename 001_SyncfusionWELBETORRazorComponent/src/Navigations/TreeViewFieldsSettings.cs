@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         /// <seealso cref="TreeViewFieldsSettings"/>
         [Parameter]
-        protected RenderFragment ChildContent
+        public RenderFragment ChildContent
         {
             get;set;
         }

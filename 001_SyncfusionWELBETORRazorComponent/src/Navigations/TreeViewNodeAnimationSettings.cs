@@ -73,7 +73,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         /// <seealso cref="TreeViewNodeAnimationSettings"/>
         [Parameter]
-        protected RenderFragment ChildContent
+        public RenderFragment ChildContent
         {
             get;set;
         }

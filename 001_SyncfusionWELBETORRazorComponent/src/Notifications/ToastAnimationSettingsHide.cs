@@ -23,7 +23,7 @@ builder2.AddMarkupContent(5, "\r\n");
 [CascadingParameter]
 protected object DynamicParent { get; set; }
 [Parameter]
-protected RenderFragment ChildContent { get; set; }
+public RenderFragment ChildContent { get; set; }
 private string JSNamespace = "hide";
 
 

@@ -29,7 +29,7 @@ protected ToastButtonModelProps Parent { get; set; }
 [CascadingParameter]
 internal EjsToast BaseParent { get; set; }
 [Parameter]
-protected RenderFragment ChildContent { get; set; }
+public RenderFragment ChildContent { get; set; }
 private string JSNamespace = "buttons";
 private string JSProperty = string.Empty;
 /// <summary>

@@ -43,9 +43,9 @@ builder.AddMarkupContent(9, "\r\n");
 builder.CloseElement();
 }
 [Parameter]
-protected override string ID { get; set; }
+public override string ID { get; set; }
 [Parameter]
-protected RenderFragment ChildContent { get; set; }
+public RenderFragment ChildContent { get; set; }
 
 /// <summary>
 /// The split in OnInit reads the second segment, so this value must keep at least two dot-separated

@@ -24,7 +24,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Notifications
 
         #region Parameters
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>

@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
         /// <summary>
         /// Cascades this instance to nested content; the markup strings only add whitespace.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PdfViewerAnnotationToolbarSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -37,7 +37,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
 		internal EjsPdfViewer BaseParent { get; set; }
 
         /// <summary> Set the content. </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary> Sets a value indicating whether the tooltips are enabled or disabled in pdfviewer annotation's toolbar settings. When this property is true, the tooltips will be enabled for the toolbar's buttons. If it is false, the tooltips will be disabled for the toolbar's buttons.
         /// </summary>

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
         /// Exposes this instance as a cascading value to its child content; the markup strings are
         /// only whitespace.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PdfViewerHighlightSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
 		internal EjsPdfViewer BaseParent { get; set; }
 
         /// <summary> Set the content. </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary> Sets the author of the annotation.  </summary>
         [Parameter]

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
         /// <summary>
         /// Cascades this instance to child content; the surrounding markup is only whitespace.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PdfViewerServerActionSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
 		internal EjsPdfViewer BaseParent { get; set; }
 
         /// <summary> Set the content. </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary> Used specify the service action for downloading a PDF file from the server. In the service layer of your application, you need to implement this function, which will handle the downloading of PDF documents.  </summary>
         /// <default>null</default>

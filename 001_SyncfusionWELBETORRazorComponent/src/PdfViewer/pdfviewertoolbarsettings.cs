@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
         /// Wraps the child content in a cascading value of this instance so nested components can
         /// find these settings; the markup strings only add whitespace around it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PdfViewerToolbarSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
 		internal EjsPdfViewer BaseParent { get; set; }
 
         /// <summary> Set the content. </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary> Sets a value indicating whether the tooltips are enabled or disabled in pdfviewer toolbar settings. When this property is true, the tooltips will be enabled for the toolbar's buttons. If it is false, the tooltips will be disabled for the toolbar's buttons.
         /// </summary>

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
         /// <summary>
         /// Cascades this instance to its child content; the markup strings are whitespace only.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PdfViewerUnderlineSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PdfViewer
 		internal EjsPdfViewer BaseParent { get; set; }
 
         /// <summary> Set the content. </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary> Sets the author of the annotation.  </summary>
         [Parameter]

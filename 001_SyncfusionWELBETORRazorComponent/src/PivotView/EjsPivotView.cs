@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// The sequence numbers 0 to 8 are fixed literals and must stay unique and stable across
 		/// renders.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenElement(0, "div");
 			builder.AddAttribute(1, "id", ID);
@@ -42,8 +42,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// one.
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
-	  	[Parameter] protected RenderFragment ChildContent { get; set; }
+		public override string ID { get; set; }
+	  	[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter]
 		[DefaultValue(false)]
 		[Json.JsonProperty("allowCalculatedField")]
@@ -216,7 +216,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// After OnInit this holds the page's original data, while DataSource holds the adaptor.
 		/// </summary>
 		internal override object DataModel { get; set; }
-		[Parameter] protected EventCallback<object> DataSourceChanged { get; set; }
+		[Parameter] public EventCallback<object> DataSourceChanged { get; set; }
 		[Parameter]
 		[DefaultValue(null)]
 		[Json.JsonProperty("displayOption")]

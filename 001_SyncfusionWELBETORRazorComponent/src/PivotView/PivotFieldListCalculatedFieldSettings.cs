@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 	    [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		public List<PivotFieldListCalculatedFieldSetting> CalculatedFieldSettings { get; set; } = new List<PivotFieldListCalculatedFieldSetting>();
 		private string JSNamespace = "calculatedFieldSettings";
         private string JSProperty = string.Empty;

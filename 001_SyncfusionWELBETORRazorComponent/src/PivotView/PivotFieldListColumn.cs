@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 	    [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		private string JSNamespace = "columns";
         /// <summary>
         /// Stays -1 until OnInit runs; any lookup before that falls through to the non-indexed

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 	    [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		public List<PivotFieldListColumn> Columns { get; set; } = new List<PivotFieldListColumn>();
 		private string JSNamespace = "columns";
         private string JSProperty = string.Empty;

@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 	    [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		private string JSNamespace = "conditionalFormatSettings";
         /// <summary>
         /// Starts at -1 so the path stays unindexed until OnInit has added this rule to the parent

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 	    [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		public List<PivotFieldListConditionalFormatSetting> ConditionalFormatSettings { get; set; } = new List<PivotFieldListConditionalFormatSetting>();
 		private string JSNamespace = "conditionalFormatSettings";
         private string JSProperty = string.Empty;

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Cascades this instance to nested child tags, so they receive it as their cascading
         /// Parent and can attach their settings to it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Sequence numbers 0 to 5 are fixed per source position, which is what lets the
             // renderer diff this tree across renders.
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// </summary>
         [CascadingParameter] protected EjsPivotFieldList Parent { get; set; }
         [CascadingParameter] internal EjsPivotFieldList BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "dataSource";
         /// <summary>
         /// Set once in OnInit and reused by every setter as the prefix of the client-side property

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Cascades this member to its own child content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotFieldListDrilledMember>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// </summary>
         [CascadingParameter] protected PivotFieldListDrilledMembers Parent { get; set; }
         [CascadingParameter] internal EjsPivotFieldList BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "drilledMembers";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

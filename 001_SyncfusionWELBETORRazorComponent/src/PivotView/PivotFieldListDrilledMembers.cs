@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     public class PivotFieldListDrilledMembers : BaseComponent
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotFieldListDrilledMembers>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         }
         [CascadingParameter] protected PivotFieldListDataSource Parent { get; set; }
         [CascadingParameter] internal EjsPivotFieldList BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "drilledMembers";
         private string JSProperty = string.Empty;
         /// <summary>

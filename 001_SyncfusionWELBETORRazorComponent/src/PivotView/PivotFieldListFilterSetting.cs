@@ -8,7 +8,6 @@ using Microsoft.JSInterop;
 using Syncfusion.WELBETOR.Base;
 using Syncfusion.WELBETOR.Navigations;
 using System.Linq.Expressions;
-using Microsoft.AspNetCore.Components.Layouts;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using Newtonsoft.Json.Converters;
@@ -56,7 +55,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 
         /** @hidden */
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #endregion
         #region CHILD PROPERTIES
 

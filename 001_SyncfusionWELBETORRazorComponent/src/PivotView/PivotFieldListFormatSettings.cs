@@ -7,7 +7,6 @@ using Microsoft.JSInterop;
 using Syncfusion.WELBETOR.Base;
 using Syncfusion.WELBETOR.Navigations;
 using System.Linq.Expressions;
-using Microsoft.AspNetCore.Components.Layouts;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
@@ -52,7 +51,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 
         /** @hidden */
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #endregion
         /** @hidden */
         protected override void OnInit()

@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the end value of the automatic group range.

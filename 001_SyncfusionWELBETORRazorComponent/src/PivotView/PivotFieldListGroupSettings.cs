@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         string JSNamespace = "groupSettings";
         string JSProperty = string.Empty;

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the positions of the field in the PivotFieldList, either in the row or column axis.
         /// If the axis is 'row', the field moves to the row axis.

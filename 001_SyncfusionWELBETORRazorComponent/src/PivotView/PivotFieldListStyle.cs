@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         [CascadingParameter]
         internal EjsPivotFieldList BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the background color used to customize the cell background.
         /// </summary>

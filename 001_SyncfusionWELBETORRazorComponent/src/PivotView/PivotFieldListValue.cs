@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotFieldListValue : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The component cascades itself so nested markup can find it as its parent.
             builder.OpenComponent<CascadingValue<PivotFieldListValue>>(0);
@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Base definition of the Values.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Axis at which the field is placed.
         /// </summary>

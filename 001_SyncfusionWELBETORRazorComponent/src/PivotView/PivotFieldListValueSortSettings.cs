@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotFieldListValueSortSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotFieldListValueSortSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -42,7 +42,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Base definition of the ValueSortSettings.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines value delimiter in the header which will help to do sorting. </br> </br>
         /// The value delimiter denotes the drilled down level of the value. </br> </br>

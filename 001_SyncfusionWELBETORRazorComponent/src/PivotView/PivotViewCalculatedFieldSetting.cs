@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotViewCalculatedFieldSetting : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewCalculatedFieldSetting>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Base definition of the CalculatedFieldSettings.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines the formula which refers to the raw fields to apply operation and generate it as a new calculated field. </br> </br>
         /// </summary>

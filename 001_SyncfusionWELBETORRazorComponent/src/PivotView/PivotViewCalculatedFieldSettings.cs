@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotViewCalculatedFieldSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewCalculatedFieldSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Base definition of the CalculatedFieldSettings.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines settings such as formula, name to create a new calculated field. </br> </br>
         /// </summary>

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotViewCellEditSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewCellEditSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Base definition of the PivotView.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines whether to add new records in the PivotView. <br/> <br/>
         /// </summary>

@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         internal EjsPivotView BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Cascades this instance to nested content, so child settings components can find the

@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Cascades this tag down so nested tags receive it as their Parent. Child tags can only
         /// register after this has rendered.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.PivotView.PivotViewColumn.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -50,7 +50,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Specifies options to render a child tag.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the axis of the column. It can be either row or column.
@@ -308,7 +308,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Cascades this collection so each PivotViewColumn finds it as Parent and adds itself to
         /// Columns.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.PivotView.PivotViewColumns.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -335,7 +335,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Specifies options to render a child tag.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         /// Initializes on after oninit methods.

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Cascades this setting to any nested tags as their Parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.PivotView.PivotViewConditionalFormatSetting.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Specifies options to render a child tag.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the options for custom condition to apply style option for column.
@@ -252,7 +252,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Cascades this collection so child rules can add themselves to ConditionalFormatSettings.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.PivotView.PivotViewConditionalFormatSettings.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -279,7 +279,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Specifies options to render a child tag.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         /// Initializes on after oninit methods.

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Cascades this condition to nested tags as their Parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.PivotView.PivotViewConditionalSetting.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Specifies options to render a child tag.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the options for custom condition to define hyperlink setting option for value column.
@@ -231,7 +231,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Cascades this collection so each PivotViewConditionalSetting adds itself to
         /// ConditionalSettings.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.WELBETOR.RazorComponents.PivotView.PivotViewConditionalSettings.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
@@ -258,7 +258,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Specifies options to render a child tag.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         /// Initializes on after oninit methods.

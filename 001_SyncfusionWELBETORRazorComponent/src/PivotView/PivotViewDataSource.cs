@@ -50,7 +50,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// <summary>
 		/// Specifies the content to be rendered
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
         /// A boolean property that enables or disables the filtering options applied to labels.

@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// <summary>
 		/// Specifies the content to be rendered
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
         /// Specifies that the option will decide whether to display table or chart in the PivotView. There are four types of primary such as Table, Chart, Both and None.

@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// <summary>
 		/// Specifies the content to be rendered
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
         /// Specifies the separator character used to separate the different hierarchical levels of members. The default value is "|".

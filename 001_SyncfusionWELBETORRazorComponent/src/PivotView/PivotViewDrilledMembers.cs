@@ -47,7 +47,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 		/// <summary>
 		/// Specifies the content to be rendered
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 		
 		// block_Children
         /// <summary>

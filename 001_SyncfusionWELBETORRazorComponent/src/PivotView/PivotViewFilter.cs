@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     public class PivotViewFilter: BaseComponent
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance so nested content can find the entry it sits in.
             builder.OpenComponent<CascadingValue<PivotViewFilter>>(0);
@@ -68,7 +68,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         protected bool _showSubTotals { get; set; } = true;
 
         [Parameter]
-        protected   RenderFragment ChildContent {get; set;}
+        public   RenderFragment ChildContent {get; set;}
 
         /// <Summary>
         /// Sets the axis of the field.

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     public class PivotViewFilterSetting: BaseComponent
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewFilterSetting>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -64,7 +64,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 
         #region Property
         [Parameter]
-        protected   RenderFragment ChildContent {get; set;}
+        public   RenderFragment ChildContent {get; set;}
 
         /// <Summary>
         /// Defines the field condition

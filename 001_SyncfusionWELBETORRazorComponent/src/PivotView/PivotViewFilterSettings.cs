@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     public class PivotViewFilterSettings: BaseComponent
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewFilterSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -58,7 +58,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 #region Property
 
         [Parameter]
-        protected   RenderFragment ChildContent {get; set;}
+        public   RenderFragment ChildContent {get; set;}
 
      ///<Summary>
      /// Defines pivot view filter settings

@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     public class PivotViewFilters: BaseComponent
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewFilters>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -59,7 +59,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 #region Property
 
         [Parameter]
-        protected   RenderFragment ChildContent {get; set;}
+        public   RenderFragment ChildContent {get; set;}
 
      ///<Summary>
      /// Defines pivot view filter fields

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     public class PivotViewFormatSetting: BaseComponent
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewFormatSetting>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
 #region Property
 
         [Parameter]
-        protected   RenderFragment ChildContent {get; set;}
+        public   RenderFragment ChildContent {get; set;}
 
         ///<Summary>
         /// Defines the sign of the currency

@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotViewGridSettings : BaseComponent
     {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested settings tags can find it as their parent; the
 			// child content is rendered inside the cascading value and adds no markup of its own.
@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         internal EjsPivotView BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [JsonIgnore]
         public Action<object> BeforeCopy

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Wraps the child tags in a cascading value of this instance, so each nested tag receives
         /// this one as its Parent parameter.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotViewGroupSetting>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -65,7 +65,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Gets or sets the child content.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Serves as the path segment when no list index applies.
         /// </summary>

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotViewGroupSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotViewGroupSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -64,7 +64,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Gets or sets the child content.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "groupSettings";
         private String JSProperty = string.Empty;
         /// <summary>

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
     /// </summary>
     public class PivotViewGroupingBarSettings : BaseComponent
     {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<CascadingValue<PivotViewGroupingBarSettings>>(0);
 			builder.AddAttribute(1, "Value", this);
@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         internal EjsPivotView BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Client-side property name of this settings object within the pivot view's options.

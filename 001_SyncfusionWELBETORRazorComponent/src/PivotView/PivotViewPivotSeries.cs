@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// components can find their series. The sequence numbers 0 to 5 must stay constant for
         /// Blazor's diffing.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewPivotSeries>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -46,7 +46,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         [CascadingParameter]
         internal EjsPivotView BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This is the last segment of the client path when no index applies.
         /// </summary>

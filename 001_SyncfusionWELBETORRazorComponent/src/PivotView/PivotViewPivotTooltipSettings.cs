@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// This cascades this component to nested content. The sequence numbers must stay constant
         /// for diffing.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<PivotViewPivotTooltipSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         [CascadingParameter]
         internal EjsPivotView BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This is the client path segment, giving for example "chartSettings.tooltip" under a
         /// parent path "chartSettings".

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// are fixed literals, and Blazor uses them to diff renders, so they must stay constant and
         /// distinct.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder) 
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder) 
         {
             builder.OpenComponent<CascadingValue<PivotViewPivotZoomSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Content for the bodytemplate
         ///</summary>
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Enables or disables the scrolling based zooming in the chart.

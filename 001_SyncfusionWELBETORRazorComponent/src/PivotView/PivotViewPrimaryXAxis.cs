@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// Cascades this axis instance to nested content, using the same fixed sequence numbers as
         /// the other setting components. These must stay stable for render diffing.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder) 
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder) 
         {
             builder.OpenComponent<CascadingValue<PivotViewPrimaryXAxis>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// <summary>
         /// Content for the bodytemplate
         ///</summary>
-        [Parameter]protected RenderFragment ChildContent { get; set; }
+        [Parameter]public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Border for chart are which will be useful for zooming feature.

@@ -101,7 +101,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// It represents the cascading value of its descendants
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Specifies the border
@@ -999,7 +999,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// It represents the cascading value of its descendants
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Specifies the axis value
@@ -1275,7 +1275,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         /// It represents the cascading value of its descendants
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 				/// <summary>
 		/// Specifies the Rows

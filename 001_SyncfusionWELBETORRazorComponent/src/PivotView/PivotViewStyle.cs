@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         internal EjsPivotView BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "style";
         private string JSProperty = string.Empty;

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         internal EjsPivotView BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Property name in the widget options under which these settings sit.

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
         [CascadingParameter]
         internal EjsDialog BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "animationSettings";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

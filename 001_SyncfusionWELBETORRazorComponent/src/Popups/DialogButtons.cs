@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
         [CascadingParameter]
         internal EjsDialog BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This same list instance is handed to the dialog, so buttons that add themselves later
         /// also show up there.

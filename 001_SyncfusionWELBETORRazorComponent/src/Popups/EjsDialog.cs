@@ -29,9 +29,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
         /// </summary>
         private string JSProperty=string.Empty;
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; } 
+        public RenderFragment ChildContent { get; set; } 
 
         /// <summary>
         /// Used only to build the FieldIdentifier for edit-context notifications in the Visible
@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        protected Expression<Func<bool>> VisibleExpression { get; private set; }
+        public Expression<Func<bool>> VisibleExpression { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)                                           
         {                                                                                                            
@@ -400,7 +400,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
         /// dialog starts shown unless Visible is set.
         /// </summary>
         protected bool _visible = true;
-        [Parameter]protected EventCallback<bool> VisibleChanged { get; set; }
+        [Parameter]public EventCallback<bool> VisibleChanged { get; set; }
 
         [Parameter][DefaultValue("100%")][JsonProperty("width")]
         public string Width 

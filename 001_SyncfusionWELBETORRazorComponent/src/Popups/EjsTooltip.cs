@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
 		/// The sequence numbers 0 to 2 are fixed literals so the renderer's diff can match this div
 		/// between renders. Keep them constant, and keep them increasing if elements are added.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenElement(0, "div");
             // Open and Close pass the same ID to the interop call, so this attribute has to carry
@@ -33,9 +33,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
         /// When no ID is supplied, OnInit generates one before rendering.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the animation configuration settings to show or hide the Tooltip.
         /// </summary>

@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
     public class EjsQueryBuilder : BaseComponent
     {
         protected object _dataSource;
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The div id must equal ID, because every interop call locates the widget by that id.
             builder.OpenElement(0, "div");
@@ -37,12 +37,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
         /// Specifies the ID of the Query Builder component.
         /// </summary>
         [Parameter]  
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         /// <summary>
         /// Defines a nested Child component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Controls the rules validation to assign all the available conditions set for a column.
         /// </summary>

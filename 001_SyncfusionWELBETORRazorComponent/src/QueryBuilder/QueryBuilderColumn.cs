@@ -250,7 +250,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
         private int EjsTagIndex { get; set; } = -1;
         [CascadingParameter] protected QueryBuilderColumns Parent { get; set; }
         [CascadingParameter] internal EjsQueryBuilder BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
 		[CascadingParameter] protected EjsQueryBuilder Parent { get; set; }
 		[CascadingParameter] internal EjsQueryBuilder BaseParent { get; set; }
 
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		protected override void OnInit()
 		{

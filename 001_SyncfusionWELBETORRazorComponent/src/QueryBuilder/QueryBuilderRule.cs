@@ -158,7 +158,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
 		private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter] protected EjsQueryBuilder Parent { get; set; }
 		[CascadingParameter] internal EjsQueryBuilder BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Makes this the query builder's single initial rule. A second QueryBuilderRule under the

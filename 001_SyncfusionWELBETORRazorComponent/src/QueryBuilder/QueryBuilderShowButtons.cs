@@ -78,7 +78,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
 		private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter] protected EjsQueryBuilder Parent { get; set; }
 		[CascadingParameter] internal EjsQueryBuilder BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Registers this as the query builder's only showButtons settings. A later instance

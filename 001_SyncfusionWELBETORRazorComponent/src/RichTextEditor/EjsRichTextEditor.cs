@@ -62,37 +62,37 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
         }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Default HTML attributes of RichTextEditor Component
 
-          [Parameter]       protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+          [Parameter]       public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
-          [Parameter]    protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+          [Parameter]    public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
-          [Parameter]    protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+          [Parameter]    public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
-          [Parameter]    protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+          [Parameter]    public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
-          [Parameter]    protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+          [Parameter]    public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
-          [Parameter]    protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+          [Parameter]    public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
-          [Parameter]    protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+          [Parameter]    public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
-          [Parameter]    protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+          [Parameter]    public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
-          [Parameter]    protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+          [Parameter]    public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
-          [Parameter]    protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+          [Parameter]    public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
-          [Parameter]    protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+          [Parameter]    public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
-          [Parameter]    protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+          [Parameter]    public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
-          [Parameter]    protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+          [Parameter]    public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
-          [Parameter]    protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+          [Parameter]    public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
         #endregion
 
         #region Component rendering things

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
     public partial class EjsRichTextEditor
     {
         [Parameter]
-        protected override string ID { get; set; } 
+        public override string ID { get; set; } 
 //<Property name="BackgroundColor">
 //<Property-meta
 // jsonpropname="backgroundColor"
@@ -984,12 +984,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
                 }
             }
         }//<RazorComponent-Property default="null" type="String" name="Value" />
-        [Parameter]        protected EventCallback<string> ValueChanged { get; set; } 
+        [Parameter]        public EventCallback<string> ValueChanged { get; set; } 
         /// <summary>
         /// JsonIgnore keeps the expression tree out of the serialized settings. It is used only to
         /// identify the field for validation.
         /// </summary>
-        [Parameter]        [JsonIgnore]        protected Expression<Func<string>> ValueExpression { get; private set; } 
+        [Parameter]        [JsonIgnore]        public Expression<Func<string>> ValueExpression { get; set; } 
 //<Property name="ValueTemplate">
 //<Property-meta
 // jsonpropname="valueTemplate"

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
     /// </summary>
     public class RichTextEditorFontColor : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades this instance to its child content, so nested components can reach it as
             // their parent.
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
         internal EjsRichTextEditor BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(null)]

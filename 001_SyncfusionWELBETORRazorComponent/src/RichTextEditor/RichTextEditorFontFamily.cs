@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
     /// </summary>
     public class RichTextEditorFontFamily : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<RichTextEditorFontFamily>>(0);
             __builder.AddAttribute(1, "Value", this);
@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
         internal EjsRichTextEditor BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(null)]

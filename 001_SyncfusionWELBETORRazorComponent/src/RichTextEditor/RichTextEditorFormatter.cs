@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
     /// </summary>
     public class RichTextEditorFormatter : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<RichTextEditorFormatter>>(0);
             __builder.AddAttribute(1, "Value", this);
@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
         internal EjsRichTextEditor BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Parent must be set at this point, or the assignment throws. JSProperty is stored, but

@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 	public class RichTextEditorImageSettings : BaseComponent
 	{
 		///<inheritdoc/>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance to the child content, so nested components can find these
 			// settings as their parent.
@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 		/// </summary>
 		[CascadingParameter] protected EjsRichTextEditor Parent { get; set; }
 		[CascadingParameter] internal EjsRichTextEditor BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Array parameters are compared by reference, so reusing the same array after changing its
 		/// items sends nothing to the rendered editor.

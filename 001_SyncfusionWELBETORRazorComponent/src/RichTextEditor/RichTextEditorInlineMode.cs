@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 	public class RichTextEditorInlineMode : BaseComponent
 	{
 		///<inheritdoc/>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested content can reach the inline mode settings.
 			builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<RichTextEditorInlineMode>>(0);
@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 		/// </summary>
 		[CascadingParameter] protected EjsRichTextEditor Parent { get; set; }
 		[CascadingParameter] internal EjsRichTextEditor BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter][DefaultValue(false)][JsonProperty("enable")] public bool Enable {
 			get {
 				return _enable;

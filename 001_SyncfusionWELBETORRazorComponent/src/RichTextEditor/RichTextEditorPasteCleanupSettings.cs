@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 	public class RichTextEditorPasteCleanupSettings : BaseComponent
 	{
 		///<inheritdoc/>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested content can reach the paste cleanup settings.
 			builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<RichTextEditorPasteCleanupSettings>>(0);
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 		/// </summary>
 		[CascadingParameter] protected EjsRichTextEditor Parent { get; set; }
 		[CascadingParameter] internal EjsRichTextEditor BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Arrays are compared by reference: changing items in place and assigning the same array
 		/// is not seen as a change and is not sent.

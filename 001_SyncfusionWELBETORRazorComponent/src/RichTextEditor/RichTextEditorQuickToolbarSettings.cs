@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 	public class RichTextEditorQuickToolbarSettings : BaseComponent
 	{
 		///<inheritdoc/>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested content can reach the quick toolbar settings.
 			builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<RichTextEditorQuickToolbarSettings>>(0);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 		/// </summary>
 		[CascadingParameter] protected EjsRichTextEditor Parent { get; set; }
 		[CascadingParameter] internal EjsRichTextEditor BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Without this converter the enum would serialize as its number, for example 0 for Hide.
 		/// </summary>

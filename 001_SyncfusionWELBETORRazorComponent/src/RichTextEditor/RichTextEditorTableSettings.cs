@@ -9,7 +9,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 	public class RichTextEditorTableSettings : BaseComponent
 	{
 		///<inheritdoc/>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this instance so nested content can reach the table settings.
 			builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<RichTextEditorTableSettings>>(0);
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
 		/// </summary>
 		[CascadingParameter] protected EjsRichTextEditor Parent { get; set; }
 		[CascadingParameter] internal EjsRichTextEditor BaseParent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter][DefaultValue(null)][JsonProperty("maxWidth")] public string MaxWidth {
 			get {
 				return _maxWidth;

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
     /// </summary>
     public class RichTextEditorToolbarSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance so nested tags inside ChildContent can find their toolbar
             // settings parent.
@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
         [CascadingParameter]
         internal EjsRichTextEditor BaseParent { get; set; }
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
         [Parameter]
         [System.ComponentModel.DefaultValue(true)]
         [JsonProperty("enable")]

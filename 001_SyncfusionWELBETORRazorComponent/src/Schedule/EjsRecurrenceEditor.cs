@@ -360,9 +360,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         private string JSProperty = string.Empty;
 
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     }
 }

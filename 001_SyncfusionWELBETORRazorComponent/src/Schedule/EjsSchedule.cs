@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
            /// <summary>
            /// This renders the code for the element and allows the developer to place any HTML or Razor content inside it.   
            /// </summary>        
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The schedule renders into this empty div, found by its ID, so the element must keep
             // the same ID for the component's whole life.
@@ -57,25 +57,25 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         /// Defines the ID attribute for the EJ 2 Schedule component. By default, it is generated.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         
         /// <summary>
         /// Content property for Schedule.
         /// </summary>        
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defines binding expression for the CurrentView of the Schedule.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        protected Expression<Func<View>> CurrentViewExpression { get; private set; }
+        public Expression<Func<View>> CurrentViewExpression { get; set; }
         /// <summary>
         /// Defines binding expression for the SelectedDate of the Schedule.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        protected Expression<Func<DateTime>> SelectedDateExpression { get; private set; }
+        public Expression<Func<DateTime>> SelectedDateExpression { get; set; }
         /// <summary>
         /// <p class="description">Gets or sets the number of days to be displayed in the agenda view of Schedule.</p>
         /// <p class="default">The default value is <b> 7 </b> .</p>
@@ -282,7 +282,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         /// CurrentViewChanged event to support two way binding
         /// </summary>
         [Parameter]
-        protected EventCallback<View> CurrentViewChanged { get; set; }
+        public EventCallback<View> CurrentViewChanged { get; set; }
         /// <summary>
         /// <p class="description">The dateFormat property enables you to set the format of a date that is placed on the header of the Schedule.</p>
         /// 
@@ -766,7 +766,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         /// SelectedDateChanged event to support two way binding
         /// </summary>
         [Parameter]
-        protected EventCallback<DateTime> SelectedDateChanged { get; set; }
+        public EventCallback<DateTime> SelectedDateChanged { get; set; }
         /// <summary>
         /// <p class="description">Used to customize the header bar for appointment by displaying or hiding navigators, views or date range.</p>
         /// <p class="default">The default value is <b> true </b> .</p>

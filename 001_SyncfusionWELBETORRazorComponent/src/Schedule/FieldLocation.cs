@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "location";
         // Initialization

@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [CascadingParameter]
         internal EjsSchedule BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Property to interact with DataSource
         [Parameter]
         [DefaultValue(null)]

@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
     /// </summary>
     public class ScheduleGroup : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance to nested content, so child components can find the group
             // they sit in.
@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         /// IsRendered flag decides whether setters push changes to the browser.
         /// </summary>
         [CascadingParameter] internal EjsSchedule BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         ///<summary>
         /// If set true, enables the editing support for grouping resources.
         ///</summary>

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
     /// </summary>
     public class ScheduleHeaderRow : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ScheduleHeaderRow>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         }
         [CascadingParameter] protected ScheduleHeaderRows Parent { get; set; }
         [CascadingParameter] internal EjsSchedule BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         ///<summary>
         /// Indicates the header row type. The list of available types are:
         ///-**Year**: Indicates the year row.

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
     /// </summary>
     public class ScheduleResource : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ScheduleResource>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -27,7 +27,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         }
         [CascadingParameter] protected ScheduleResources Parent { get; set; }
         [CascadingParameter] internal EjsSchedule BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         ///<summary>
         /// Specifies whether multiple items of the resource can be selected.
         ///</summary>

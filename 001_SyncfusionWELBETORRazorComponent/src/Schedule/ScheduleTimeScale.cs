@@ -11,7 +11,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
     /// </summary>
     public class ScheduleTimeScale : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ScheduleTimeScale>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         }
         [CascadingParameter] protected EjsSchedule Parent { get; set; }
         [CascadingParameter] internal EjsSchedule BaseParent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         ///<summary>
         /// It is used to show/hide the time indicator in the scheduler element. 
         ///</summary>

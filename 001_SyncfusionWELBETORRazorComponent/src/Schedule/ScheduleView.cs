@@ -40,7 +40,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule{
         /// <summary>
         /// List of views
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Last path segment used when this view has no index in a parent list.

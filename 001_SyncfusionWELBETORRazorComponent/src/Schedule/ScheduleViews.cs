@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule{
         /// <summary>
         /// List array of views
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "views";
 

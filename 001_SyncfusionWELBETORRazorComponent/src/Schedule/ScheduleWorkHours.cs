@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule{
         /// <summary>
         /// List of views
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Path segment under which the widget holds these settings.

@@ -72,10 +72,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
 		/// A unique ID which is used to bind the current component with corresponding client side ejs object.
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
 		[Parameter]
 		[DefaultValue("")]
@@ -606,228 +606,228 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
 		/// Triggers when the value of the button is changed.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Onchange	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Onchange	{ get; set; }
 
 		/// <summary>
 		/// Triggers when value of the button gets Updated.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Oninput	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Oninput	{ get; set; }
 
 		/// <summary>
 		/// Triggers when button is out of focus.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onblur	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onblur	{ get; set; }
 
 		/// <summary>
 		/// Triggers when button is focused.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocus	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocus	{ get; set; }
 
 		/// <summary>
 		/// Fires when button loses focus.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusout	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusout	{ get; set; }
 
 		/// <summary>
 		/// Fires when button get focus.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusin	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusin	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a left-click on this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onclick	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onclick	{ get; set; }
 
 		/// <summary>
 		/// Triggers when mouse pointer is moving over the button.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousemove	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousemove	{ get; set; }
 
 		/// <summary>
 		/// Triggers when mouse pointer is over the button.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseover	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseover	{ get; set; }
 
 		/// <summary>
 		/// Triggers when Mouse pointer is moved out of button.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseout	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseout	{ get; set; }
 
 		/// <summary>
 		/// Triggers when mouse button is pressed down over the button.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousedown	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousedown	{ get; set; }
 
 		/// <summary>
 		/// Triggers when mouse button is released over the button.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseup	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseup	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a double-click is fired on this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Ondblclick	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Ondblclick	{ get; set; }
 
 		/// <summary>
 		/// Triggers while pressing down a key.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeydown	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeydown	{ get; set; }
 
 		/// <summary>
 		/// Triggers while releasing a key.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeyup	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeyup	{ get; set; }
 
 		/// <summary>
 		/// Triggers while pressing a key.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeypress	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeypress	{ get; set; }
 
 		/// <summary>
 		/// Triggers when this element is selected.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselect	{ get; set; }
+		public EventCallback<System.EventArgs> Onselect	{ get; set; }
 
 		/// <summary>
 		/// Triggers when form is submit.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onsubmit	{ get; set; }
+		public EventCallback<System.EventArgs> Onsubmit	{ get; set; }
 
 		/// <summary>
 		/// Triggers when form is invalid.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Oninvalid	{ get; set; }
+		public EventCallback<System.EventArgs> Oninvalid	{ get; set; }
 
 		/// <summary>
 		/// Triggers when form is reset.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onreset	{ get; set; }
+		public EventCallback<System.EventArgs> Onreset	{ get; set; }
 
 		/// <summary>
 		/// Triggers when text selection is started.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectstart	{ get; set; }
+		public EventCallback<System.EventArgs> Onselectstart	{ get; set; }
 
 		/// <summary>
 		/// Triggers when the text selection is changed.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectionchange	{ get; set; }
+		public EventCallback<System.EventArgs> Onselectionchange	{ get; set; }
 
 		/// <summary>
 		/// Triggers while the element is being dragged.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrag	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrag	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a drag operation ends.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragend	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragend	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a dragged element enters this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragenter	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragenter	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a dragged element leaves this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragleave	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragleave	{ get; set; }
 
 		/// <summary>
 		/// Triggers while a dragged element is over this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragover	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragover	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a drag operation starts.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragstart	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragstart	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a dragged element is dropped on this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrop	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrop	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a touch is cancelled.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchcancel	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchcancel	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a touch ends on this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchend	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchend	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a touch point moves over this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchmove	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchmove	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a touch starts on this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchstart	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchstart	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a touch point enters this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchenter	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchenter	{ get; set; }
 
 		/// <summary>
 		/// Triggers when a touch point leaves this element.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchleave	{ get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchleave	{ get; set; }
 		/// <summary>
 		/// Triggers when Copy event gets triggered.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncopy { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncopy { get; set; }
 
 		/// <summary>
 		/// Triggers when Cut event gets triggered.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncut { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncut { get; set; }
 
 		/// <summary>
 		/// Triggers when Paste event gets triggered.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Onpaste { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Onpaste { get; set; }
 
 
 		protected override void OnInit()

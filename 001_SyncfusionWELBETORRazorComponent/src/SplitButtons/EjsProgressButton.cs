@@ -79,10 +79,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
         #pragma warning disable 1591
 
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies animation settings for the Progress Button.	
@@ -568,118 +568,118 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
         #pragma warning disable 1591
 
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; } 
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; } 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
         
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }       
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }       
         
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
         
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
         
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
         
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
         
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
         [Parameter] 
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
         
         [Parameter] 
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
         
         [Parameter] 
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
         
         [Parameter] 
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
         
         [Parameter] 
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
         
         [Parameter] 
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
         
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
         
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
         protected override void OnInit()
         {

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
         
         [CascadingParameter] internal EjsProgressButton BaseParent {get;set;}
         
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         
         protected override void OnInit()
         {

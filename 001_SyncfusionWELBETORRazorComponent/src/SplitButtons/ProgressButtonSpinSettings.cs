@@ -14,13 +14,13 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
     /// </summary>
     public class ProgressButtonSpinSettings : BaseComponent
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance so nested tags inside ChildContent can reach these spin
             // settings as their parent.
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.RazorComponents.SplitButtons.ProgressButtonSpinSettings>>(0);
             builder.AddAttribute(1, "Value", this);
-            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
                 builder2.AddMarkupContent(3, "\r\n    ");
                 builder2.AddContent(4, ChildContent);
                 builder2.AddMarkupContent(5, "\r\n");
@@ -60,7 +60,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
         /// For internal use only - Get the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #endregion Cascaded Parameter
         #region Parameters

@@ -18,12 +18,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// Specifies the id of the element that hosts the tree grid.
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 		/// <summary>
 		/// Specifies the child content of the tree grid.
 		/// </summary>
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Sequence numbers 0 to 8 are fixed literals, as the render-tree diff requires; changing
 		/// or reusing them makes the diff treat content as new.
@@ -556,7 +556,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// Grid gets refresh when dataSource is changed.
 		/// </summary>
 		[Parameter]
-		protected EventCallback<object> DataSourceChanged {get; set;}
+		public EventCallback<object> DataSourceChanged {get; set;}
 		/// <summary>
 		/// The `editSettings` allow you to perform various editing (`insert`, `update` and `delete` records) operations.
 		/// </summary>

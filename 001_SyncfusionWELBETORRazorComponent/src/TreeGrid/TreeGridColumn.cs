@@ -52,7 +52,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// </summary>
 		[CascadingParameter] internal EjsTreeGrid BaseParent { get; set; }
 
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Registration order fixes this column's index in the client settings: the first column

@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 
 		[CascadingParameter] internal EjsTreeGrid BaseParent { get; set; }
 
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		private string JSNamespace = "columns";
 		private string JSProperty = string.Empty;

@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         ///	Content property of TreeGridEditSettings Component.
         ///	
         ///</summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "editSettings";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

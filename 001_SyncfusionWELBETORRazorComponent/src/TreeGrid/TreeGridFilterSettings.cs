@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         ///	Content property of TreeGridFilterSettings Component.
         ///	
         ///</summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "filterSettings";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

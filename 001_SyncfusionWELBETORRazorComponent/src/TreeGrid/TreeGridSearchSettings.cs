@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         ///	Content property of TreeGridSearchSettings Component.
         ///	
         ///</summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "searchSettings";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;

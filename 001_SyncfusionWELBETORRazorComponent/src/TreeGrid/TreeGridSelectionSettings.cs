@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// Wraps the child content in a cascading value of this settings object, so nested tags
         /// inside the selection settings tag can find it as their parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeGridSelectionSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the child contents.
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent{ get; set; }
+        [Parameter] public RenderFragment ChildContent{ get; set; }
 
         /// <summary>
         /// Defines the mode of cell selection.

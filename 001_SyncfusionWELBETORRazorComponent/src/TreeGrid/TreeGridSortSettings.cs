@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Cascades this sort settings instance to nested content such as column tags.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeGridSortSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the child contents.
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent{ get; set; }
+        [Parameter] public RenderFragment ChildContent{ get; set; }
 
         /// <summary>
         /// If `allowUnsort` set to false, actions like sorting, paging, etc will not be allowed for unsorting. set to true by default.

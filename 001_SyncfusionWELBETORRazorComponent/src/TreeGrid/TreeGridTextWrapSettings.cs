@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Cascades this text wrap settings instance to its child content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeGridTextWrapSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the child contents.
 		/// </summary>
-        [Parameter] protected RenderFragment ChildContent{ get; set; }
+        [Parameter] public RenderFragment ChildContent{ get; set; }
 
         private int EjsTagIndex { get; set; } = -1;
 

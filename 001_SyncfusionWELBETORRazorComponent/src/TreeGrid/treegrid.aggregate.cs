@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the content of block component as template expression to be rendered.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies a collection of columns for which the aggregate need to be calculated. Each column have name of the field for which the aggregates to be calculated along with their type and corresponding aggregate footer template.
         ///</summary>
@@ -167,7 +167,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the content of block component as template expression to be rendered.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the name of the field.  To display aggregates in Grouped records, set the `ColumnName` from grouped columns.
         ///</summary>
@@ -372,7 +372,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the content of block component as template expression to be rendered.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This method is invoked when component is ready to start, having received its initial parameters from its parent in the render tree.
         /// </summary>
@@ -437,7 +437,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
         /// <summary>
         /// Specifies the content of block component as template expression to be rendered.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This method is invoked when component is ready to start, having received its initial parameters from its parent in the render tree.
         /// </summary>

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         /// script mounts onto that div by its id, so ID must be set before the first render, which
         /// OnInit ensures.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The div stays empty on the .NET side; all treemap markup inside it is produced by
             // the browser-side script, so adding child content here would sit beside, not inside,
@@ -53,10 +53,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
 
 // Properties ----
         [Parameter]
-        protected override string ID { get; set; } 
+        public override string ID { get; set; } 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
     
         [Parameter]

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter]
         internal EjsTreeMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 		private string JSNamespace="border";
 		private string JSProperty=string.Empty;
         private int EjsTagIndex { get; set; } = -1;

@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter]
         internal EjsTreeMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Last segment of the browser-side option path built by GetJSNamespace.
         /// </summary>

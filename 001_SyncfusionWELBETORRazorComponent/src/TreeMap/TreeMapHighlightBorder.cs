@@ -15,7 +15,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter]
         protected object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "border";
 
         protected override void OnInit()

@@ -23,7 +23,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter]
         internal EjsTreeMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "highlightSettings";
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter]
         internal EjsTreeMap BaseParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "initialDrillDown";
 
         /// <summary>

@@ -656,7 +656,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         internal EjsTreeMap BaseParent { get; set; }
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         protected object DynamicParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Hands this instance to the cascaded parent's TitleStyle property by reflection, so the

@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         /// find this object as their parent.
         /// </summary>
         [Parameter()]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Last segment of the client-side property path; GetJSNamespace may prefix it with the
@@ -163,7 +163,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         /// Wraps the child content in a CascadingValue of this instance, so nested text style tags
         /// receive it as their parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapTitleSettings>>(0);
             builder.AddAttribute(1, "Value", (System.Object)(this));

@@ -22,10 +22,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter()]
         protected object DynamicParent { get; set; }
         [Parameter()]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         private string JSNamespace = "border";
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapTooltipBorder>>(0);
             builder.AddAttribute(1, "Value", (System.Object)(this));

@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         [CascadingParameter()]
         internal EjsTreeMap BaseParent { get; set; }
         [Parameter()]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Client option name; GetJSNamespace decides whether a parent path or index is prepended.
@@ -223,7 +223,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
         } 
         protected bool _visible { get; set; } = false;
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapTooltipSettings>>(0);
             builder.AddAttribute(1, "Value", (System.Object)(this));

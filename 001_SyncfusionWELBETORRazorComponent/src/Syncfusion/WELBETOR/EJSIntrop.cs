@@ -18,11 +18,11 @@ namespace Syncfusion.WELBETOR {
         const string EJS_UPDATEMODEL = "ejsIntrop.setModel";
 
         // component class initialization
-        public static Task<T> Init<T>(IJSRuntime jsRuntime, string id, object model, string[] events, string nameSpace, DotNetObjectRef<object> helper, string bindableProps) {
+        public static Task<T> Init<T>(IJSRuntime jsRuntime, string id, object model, string[] events, string nameSpace, object helper, string bindableProps) {
             // Only synchronous throws from InvokeAsync are caught here; a faulted returned task
             // passes straight to the caller.
             try {
-                return jsRuntime.InvokeAsync<T>(EJS_INIT, id, model, events, nameSpace, helper, bindableProps);
+                return jsRuntime.InvokeAsync<T>(EJS_INIT, id, model, events, nameSpace, helper, bindableProps).AsTask();
             } catch (Exception e) {
                 // The message prefix names the component and its element id, e.g. "Grid - #grid1 -
                 // ", so console output shows which widget failed.
@@ -32,9 +32,9 @@ namespace Syncfusion.WELBETOR {
         }
 
         // update model
-        public static Task<T> Update<T>(IJSRuntime jsRuntime, string id, object model, string[] events, string nameSpace, DotNetObjectRef<object> helper, string bindableProps) {
+        public static Task<T> Update<T>(IJSRuntime jsRuntime, string id, object model, string[] events, string nameSpace, object helper, string bindableProps) {
             try {
-                return jsRuntime.InvokeAsync<T>(EJS_UPDATEMODEL, id, model, events, nameSpace, helper, bindableProps);
+                return jsRuntime.InvokeAsync<T>(EJS_UPDATEMODEL, id, model, events, nameSpace, helper, bindableProps).AsTask();
             } catch (Exception e) {
                 string errorMessage = nameSpace + " - #" + id + " - " + "Update model had internal server error \n";
                 return LogError<T>(jsRuntime, e, errorMessage);
@@ -42,9 +42,9 @@ namespace Syncfusion.WELBETOR {
         }
 
         // To call any method in EJ
-        public static Task<T> Invoke<T>(IJSRuntime jsRuntime, string id, string methodName, object[] args, string nameSpace, DotNetObjectRef<object> helper) {
+        public static Task<T> Invoke<T>(IJSRuntime jsRuntime, string id, string methodName, object[] args, string nameSpace, object helper) {
             try {
-                return jsRuntime.InvokeAsync<T>(EJS_CALL, id, methodName, args, nameSpace, helper);
+                return jsRuntime.InvokeAsync<T>(EJS_CALL, id, methodName, args, nameSpace, helper).AsTask();
             } catch (Exception e) {
                 string errorMessage = nameSpace + " - #" + id + " - " + "Method call had internal server error \n";
                 return LogError<T>(jsRuntime, e, errorMessage);
@@ -55,7 +55,7 @@ namespace Syncfusion.WELBETOR {
         public static Task<T> Prompt<T>(IJSRuntime jsRuntime, string msg) {
             try {
                 // Calls the browser's global alert directly rather than an ejsIntrop function.
-                return jsRuntime.InvokeAsync<T>("alert", msg);
+                return jsRuntime.InvokeAsync<T>("alert", msg).AsTask();
             } catch (Exception e) {
                 return LogError<T>(jsRuntime, e);
             }
@@ -78,7 +78,7 @@ namespace Syncfusion.WELBETOR {
                     errorMessage.Message = message + e.InnerException.Message;
                     errorMessage.Stack = e.InnerException.StackTrace;
                 }
-                return jsRuntime.InvokeAsync<T>(EJS_ERROR, errorMessage);
+                return jsRuntime.InvokeAsync<T>(EJS_ERROR, errorMessage).AsTask();
             } catch {
                 return null;
             }

@@ -74,7 +74,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
                 
                 if (!this.IsRendered)
                 {
-                    var bindableProperties = JsonConvert.SerializeObject(this.BindableProperties);
+                    var bindableProperties = JsonConvert.SerializeObject(this.BindableProperties, new JsonSerializerSettings { ContractResolver = ModelResolver });
                     
                     EJSIntrop.Init<string>(this.jsRuntime, ID, this.GetUpdateModel(true), this.GetEventList(), NameSpace, this.CreateDotNetObjectRef<object>(this), bindableProperties);
                     this.BindableProperties.Clear();
@@ -113,7 +113,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
         {
             if (this.IsRendered && NameSpace != null && this.BindableProperties.Count() > 0)
             {
-                var bindableProperties = JsonConvert.SerializeObject(this.BindableProperties);
+                var bindableProperties = JsonConvert.SerializeObject(this.BindableProperties, new JsonSerializerSettings { ContractResolver = ModelResolver });
                 EJSIntrop.Update<object>(this.jsRuntime, ID, this.GetUpdateModel(), null, NameSpace, this.CreateDotNetObjectRef<object>(this), bindableProperties);
                 this.BindableProperties.Clear();
                 StateHasChanged();
@@ -258,6 +258,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
         {
             return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented, new JsonSerializerSettings
             {
+                ContractResolver = ModelResolver,
                 DefaultValueHandling = DefaultValueHandling.Ignore,
                 NullValueHandling = NullValueHandling.Ignore,
                 DateFormatHandling = DateFormatHandling.IsoDateFormat
@@ -289,7 +290,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
                 }
                 else return model;
             }
-            else return JsonConvert.SerializeObject(this.BindableProperties, Newtonsoft.Json.Formatting.Indented);
+            else return JsonConvert.SerializeObject(this.BindableProperties, Newtonsoft.Json.Formatting.Indented, new JsonSerializerSettings { ContractResolver = ModelResolver });
         }
 
         [JSInvokable]
@@ -518,6 +519,30 @@ namespace Syncfusion.WELBETOR.RazorComponents
                 else return JsonConvert.SerializeObject(new DefaultAdaptor());
             }
             else return JsonConvert.SerializeObject(new DefaultAdaptor());
+        }
+
+        internal static readonly IContractResolver ModelResolver = new ModelContractResolver();
+
+        /// <summary>
+        /// Leaves out of the widget's model what Blazor needs public as a parameter but the widget
+        /// never had: the component's ID, its child content, event callbacks and binding expressions.
+        /// </summary>
+        private class ModelContractResolver : DefaultContractResolver
+        {
+            protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
+            {
+                var property = base.CreateProperty(member, memberSerialization);
+                var type = property.PropertyType;
+                var generic = type.IsGenericType ? type.GetGenericTypeDefinition() : null;
+                if ((member.Name == nameof(ID) && member.GetCustomAttribute<JsonPropertyAttribute>() == null)
+                    || type == typeof(RenderFragment) || generic == typeof(RenderFragment<>)
+                    || type == typeof(EventCallback) || generic == typeof(EventCallback<>)
+                    || typeof(System.Linq.Expressions.Expression).IsAssignableFrom(type))
+                {
+                    property.Ignored = true;
+                }
+                return property;
+            }
         }
 
         public class DataRequest

@@ -2,7 +2,6 @@
 
 namespace WebApplication1
 {
-    using Microsoft.AspNetCore.Components.Layouts;
     /// <summary>
     /// The body is empty, so this class contributes only its namespace and usings.
     /// </summary>

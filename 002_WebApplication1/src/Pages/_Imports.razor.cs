@@ -7,7 +7,6 @@ namespace WebApplication1.Pages
     using global::System.Linq;
     using global::System.Threading.Tasks;
     using global::Microsoft.AspNetCore.Components;
-    using global::Microsoft.AspNetCore.Components.Layouts;
     /// <summary>
     /// Applying MainLayout here makes it the default layout for every page in this namespace unless
     /// a page sets its own.

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Bunit;
 using Newtonsoft.Json.Linq;
@@ -55,6 +56,139 @@ namespace Tests
             Assert.NotNull(clicked);
             Assert.Equal("clicked", clicked.Name);
             Assert.Equal("clicked", (string)JObject.Parse(reply)["name"]);
+        }
+        [Fact]
+        public void SidebarSendsItsModelKeepsItsContentAndAnswersItsMethods()
+        {
+            ChangeEventArgs changed = null;
+            var cut = Render<EjsSidebar>(p => p
+                .Add(s => s.ID, "sidebar")
+                .Add(s => s.Type, SidebarType.Over)
+                .Add(s => s.CloseOnDocumentClick, true)
+                .Add(s => s.Change, e => changed = e)
+                .AddChildContent("<nav>menu</nav>"));
+
+            var init = Init();
+            Assert.Equal("sidebar", init.Arguments[0]);
+            Assert.Equal("ejs.navigations.Sidebar", init.Arguments[3]);
+            var model = JObject.Parse((string)init.Arguments[1]);
+            Assert.Equal("Over", (string)model["type"]);
+            Assert.True((bool)model["closeOnDocumentClick"]);
+            Assert.Equal(new[] { "change" }, (string[])init.Arguments[2]);
+            Assert.Equal("menu", cut.Find("#sidebar nav").TextContent);
+
+            cut.Instance.Trigger("change", "{\"name\":\"change\",\"isInteracted\":true}");
+            Assert.NotNull(changed);
+
+            cut.Instance.Toggle();
+            var call = JSInterop.Invocations["ejsIntrop.call"].Single();
+            Assert.Equal("sidebar", call.Arguments[0]);
+            Assert.Equal("toggle", call.Arguments[1]);
+        }
+
+        [Fact]
+        public void SidebarSendsAChangedParameterThroughSetModel()
+        {
+            var cut = Render<EjsSidebar>(p => p.Add(s => s.ID, "sidebar").Add(s => s.Type, SidebarType.Over));
+            cut.Render(p => p.Add(s => s.Type, SidebarType.Auto));
+
+            var update = JSInterop.Invocations["ejsIntrop.setModel"].Single();
+            Assert.Equal("Auto", (string)JObject.Parse((string)update.Arguments[1])["type"]);
+        }
+
+        [Fact]
+        public void AccordionSendsItsItemsAndRunsItsHandler()
+        {
+            ExpandEventArgs expanded = null;
+            var cut = Render<EjsAccordion>(p => p
+                .Add(a => a.Expanded, e => expanded = e)
+                .AddChildContent<AccordionItems>(items => items.AddChildContent<AccordionItem>(i => i.Add(x => x.Header, "First"))));
+
+            var init = Init();
+            Assert.Equal("ejs.navigations.Accordion", init.Arguments[3]);
+            Assert.Equal("First", (string)JObject.Parse((string)init.Arguments[1])["items"][0]["header"]);
+            Assert.Contains("expanded", (string[])init.Arguments[2]);
+            cut.Instance.Trigger("expanded", "{\"isExpanded\":true}");
+            Assert.NotNull(expanded);
+        }
+
+        [Fact]
+        public void ContextMenuSendsItsItemsAndRunsItsHandler()
+        {
+            MenuEventArgs selected = null;
+            var cut = Render<EjsContextMenu>(p => p
+                .Add(m => m.Select, e => selected = e)
+                .AddChildContent<ContextMenuItem>(i => i.Add(x => x.Text, "Cut")));
+
+            var init = Init();
+            Assert.Equal("ejs.navigations.ContextMenu", init.Arguments[3]);
+            Assert.Equal("Cut", (string)JObject.Parse((string)init.Arguments[1])["items"]["text"]);
+            Assert.Contains("select", (string[])init.Arguments[2]);
+            cut.Instance.Trigger("select", "{\"name\":\"select\"}");
+            Assert.NotNull(selected);
+        }
+
+        [Fact]
+        public void MenuSendsItsFieldsAndRunsItsHandler()
+        {
+            MenuEventArgs selected = null;
+            var cut = Render<EjsMenu>(p => p
+                .Add(m => m.Items, new List<object> { new { label = "File" } })
+                .Add(m => m.Select, e => selected = e)
+                .AddChildContent<MenuFieldSettings>(f => f.Add(x => x.Text, "label")));
+
+            var init = Init();
+            Assert.Equal("ejs.navigations.Menu", init.Arguments[3]);
+            var model = JObject.Parse((string)init.Arguments[1]);
+            Assert.Equal("File", (string)model["items"][0]["label"]);
+            Assert.Equal("label", (string)model["fields"]["text"]);
+            cut.Instance.Trigger("select", "{\"name\":\"select\"}");
+            Assert.NotNull(selected);
+        }
+
+        [Fact]
+        public void TabSendsItsItemHeadersAndRunsItsHandler()
+        {
+            SelectEventArgs selected = null;
+            var cut = Render<EjsTab>(p => p
+                .Add(t => t.Selected, e => selected = e)
+                .AddChildContent<TabItems>(items => items.AddChildContent<TabItem>(i => i
+                    .Add(x => x.Content, "Body")
+                    .AddChildContent<TabHeader>(h => h.Add(x => x.Text, "One")))));
+
+            var init = Init();
+            Assert.Equal("ejs.navigations.Tab", init.Arguments[3]);
+            var item = JObject.Parse((string)init.Arguments[1])["items"][0];
+            Assert.Equal("Body", (string)item["content"]);
+            Assert.Equal("One", (string)item["header"]["text"]);
+            cut.Instance.Trigger("selected", "{\"selectedIndex\":0}");
+            Assert.NotNull(selected);
+        }
+
+        [Fact]
+        public void TreeViewServesTheRowsOfItsFieldsTag()
+        {
+            NodeClickEventArgs clicked = null;
+            var rows = new List<Node> { new Node { Id = 1, Name = "Root" }, new Node { Id = 2, Name = "Leaf" } };
+            var cut = Render<EjsTreeView>(p => p
+                .Add(t => t.NodeClicked, e => clicked = e)
+                .AddChildContent<TreeViewFieldsSettings>(f => f.Add(x => x.DataSource, rows).Add(x => x.Text, "Name")));
+
+            var init = Init();
+            Assert.Equal("ejs.navigations.TreeView", init.Arguments[3]);
+            var fields = JObject.Parse((string)init.Arguments[1])["fields"];
+            Assert.Equal("Name", (string)fields["text"]);
+            Assert.Contains("BlazorAdaptor", (string)fields["dataSource"]);
+            var reply = JArray.Parse((string)cut.Instance.DataProcess("{}"));
+            Assert.Equal(new[] { "Root", "Leaf" }, reply.Select(r => (string)r["Name"]));
+            cut.Instance.Trigger("nodeClicked", "{\"node\":{}}");
+            Assert.NotNull(clicked.Node);
+        }
+
+        public class Node
+        {
+            public int Id { get; set; }
+            public string Name { get; set; }
         }
     }
 }

@@ -293,6 +293,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         protected object _fields { get; set; } = null;
 
         /// <summary>
+        /// The rows are kept by the fields tag, so the browser's row requests are served from there.
+        /// </summary>
+        internal override object DataModel { get { return (Fields as TreeViewCommonFieldsSettings)?.DataModel; } }
+
+        /// <summary>
         /// Select node(s) when text in node is selected. When disabled, node(s) would be selected only by clicking on node's icon.
         /// </summary>
         ///<remarks>

@@ -97,5 +97,22 @@ namespace Tests
             Assert.Equal(2, (int)reply["result"].Single()["Id"]);
             Assert.Equal(4, JArray.Parse((string)cut.Instance.DataProcess("{}")).Count);
         }
+        [Fact]
+        public void EditsFromTheBrowserReachTheBoundList()
+        {
+            var orders = Orders.Select(o => new Order { Id = o.Id, Customer = o.Customer, Freight = o.Freight }).ToList();
+            using var ctx = new BunitContext();
+            ctx.JSInterop.Mode = JSRuntimeMode.Loose;
+            var tree = ctx.Render<EjsTreeView>(p => p.AddChildContent<TreeViewFieldsSettings>(f => f.Add(x => x.DataSource, orders))).Instance;
+
+            tree.Insert("{'Id':5,'Customer':'Blonp'}");
+            tree.Update("{'Id':2,'Customer':'Bottm','Freight':11}", "Id");
+            tree.Remove(1, "Id");
+            tree.BatchUpdate("[{'Id':3,'Customer':'Chops'}]", "[{'Id':6}]", "[{'Id':4}]", "Id");
+
+            Assert.Equal(new[] { 2, 3, 5, 6 }, orders.Select(o => o.Id));
+            Assert.Equal(new[] { "Bottm", "Chops", "Blonp", null }, orders.Select(o => o.Customer));
+            Assert.Equal(11, orders[0].Freight);
+        }
     }
 }

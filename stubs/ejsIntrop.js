@@ -145,7 +145,12 @@
         bar.style.overflowX = mode === 'Scrollable' ? 'auto' : 'hidden';
         var left = document.createElement('div');
         var right = document.createElement('div');
-        [left, right].forEach(function (group) { group.style.display = 'flex'; group.style.alignItems = 'center'; group.style.gap = '4px'; });
+        [left, right].forEach(function (group) {
+            group.style.display = 'flex';
+            group.style.alignItems = 'center';
+            group.style.gap = '4px';
+            group.style.flexShrink = '0';
+        });
         right.style.marginLeft = 'auto';
         var popup = [];
         items.forEach(function (item, index) {
@@ -176,6 +181,8 @@
                     });
                 });
             }
+            el.style.flexShrink = '0';
+            el.style.whiteSpace = 'nowrap';
             if (item.id) { el.id = item.id; }
             if (item.width && item.width !== 'auto') { el.style.width = item.width; }
             if (mode === 'Popup' && item.showAlwaysInPopup) {

@@ -19,3 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Internal { }
 namespace Syncfusion.WELBETOR.RazorComponents.PivotGrid { }
 // Imported by Sort.cs; the Grids folder declares it once it is in the build.
 namespace Syncfusion.WELBETOR.RazorComponents.Grids { }
+// Imported by Calendars and DropDowns files; their folders declare them once they are in the build.
+namespace Syncfusion.WELBETOR.RazorComponents.Buttons { }
+namespace Syncfusion.WELBETOR.RazorComponents.Lists { }
+namespace Syncfusion.WELBETOR.RazorComponents.Popups { }

@@ -8,7 +8,7 @@ using System;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using Syncfusion.WELBETOR.RazorComponents.Base;
-using interopfile = Syncfusion.WELBETOR.RazorComponents.EJSIntrop;
+using interopfile = Syncfusion.WELBETOR.EJSIntrop;
 using Syncfusion.WELBETOR.RazorComponents.Inputs;
 using System.IO;
 

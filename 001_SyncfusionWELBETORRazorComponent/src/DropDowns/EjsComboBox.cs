@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using Syncfusion.WELBETOR.RazorComponents.Base;
-using interopfile = Syncfusion.WELBETOR.RazorComponents.EJSIntrop;
+using interopfile = Syncfusion.WELBETOR.EJSIntrop;
 using Syncfusion.WELBETOR.RazorComponents.Inputs;
 
 namespace Syncfusion.WELBETOR.RazorComponents.DropDowns

@@ -8,6 +8,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.Grids
     public enum SortDirection
     {
         /// <summary>
+        /// No sorting direction is given (the query builder's default).
+        /// </summary>
+        [EnumMember(Value = "Default")]
+        Default,
+
+        /// <summary>
         /// triggers when specify the column sorting to be Ascending.
         /// </summary>
         [EnumMember(Value = "Ascending")]

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
+using SortDirection = Syncfusion.WELBETOR.RazorComponents.Grids.SortDirection;
 namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
 {
     /// <summary>

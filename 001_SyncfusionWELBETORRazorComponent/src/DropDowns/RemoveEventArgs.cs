@@ -1,0 +1,58 @@
+using System;
+using Newtonsoft.Json;
+using Microsoft.JSInterop;
+namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
+{
+    /// <summary>
+    /// Event data of the MultiSelect's Removing and Removed events: a value is removed.
+    /// </summary>
+    public class RemoveEventArgs
+    {
+        /// <summary>
+        /// Set to true in Removing to keep the value.
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+        /// <summary>
+        /// Returns the JavaScript event data.
+        /// </summary>
+        [JsonProperty("event")]
+        public object Event { get; set; }
+        /// <summary>
+        /// Tells a removal by the user apart from one made by code.
+        /// </summary>
+        [JsonProperty("isInteracted")]
+        public bool IsInteracted { get; set; }
+        /// <summary>
+        /// Returns the list item of the value.
+        /// </summary>
+        [JsonProperty("item")]
+        public DOM Item { get; set; }
+        /// <summary>
+        /// Returns the data of the removed item.
+        /// </summary>
+        [JsonProperty("itemData")]
+        public object ItemData { get; set; }
+
+        /// <summary>
+        /// To set the jsruntime; Item gets it only when already set.
+        /// </summary>
+        [JsonIgnore()]
+        internal IJSRuntime JsRuntime
+        {
+            set
+            {
+                if (this.Item != null)
+                {
+                    this.Item.JsRuntime = value;
+                }
+                this._jsRuntime = value;
+            }
+            get
+            {
+                return this._jsRuntime;
+            }
+        }
+        internal IJSRuntime _jsRuntime { get; set; }
+    }
+}

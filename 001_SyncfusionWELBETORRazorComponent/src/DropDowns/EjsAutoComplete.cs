@@ -323,7 +323,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
                 }
             }
         }
-        protected FilterType _filterType { get ; set; }
+        protected FilterType _filterType { get ; set; } = FilterType.Contains;
 
         [Parameter]
         [System.ComponentModel.DefaultValue(FloatLabelType.Never)]

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the SymbolPreview.Offset component
     /// </summary>
-    public class SymbolPreviewOffset : Syncfusion.WELBETOR.RazorComponents.Diagrams.Coordinates
+    public class SymbolPreviewOffset : Syncfusion.WELBETOR.RazorComponents.Coordinates
     {
         private string JSNamespace = "offset";
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the TargetDecorator.Pivot component
     /// </summary>
-    public class TargetDecoratorPivot : Syncfusion.WELBETOR.RazorComponents.Diagrams.Coordinates
+    public class TargetDecoratorPivot : Syncfusion.WELBETOR.RazorComponents.Coordinates
     {
         private string JSNamespace = "pivot";
 		/// <summary>

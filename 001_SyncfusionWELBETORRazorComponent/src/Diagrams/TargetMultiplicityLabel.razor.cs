@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the TargetMultiplicityLabel.Target component
     /// </summary>
-    public class TargetMultiplicityLabel : Syncfusion.WELBETOR.RazorComponents.Diagrams.ConnectorsMultiplicityLabel
+    public class TargetMultiplicityLabel : Syncfusion.WELBETOR.RazorComponents.ConnectorsMultiplicityLabel
     {
         private string JSNamespace = "target";
 		/// <summary>

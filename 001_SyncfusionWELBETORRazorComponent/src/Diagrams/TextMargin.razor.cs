@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the Text.Margin component
     /// </summary>
-    public class TextMargin : Syncfusion.WELBETOR.RazorComponents.Diagrams.Margin
+    public class TextMargin : Syncfusion.WELBETOR.RazorComponents.Margin
     {
         private string JSNamespace = "margin";
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UmlClass.Gradient component
     /// </summary>
-    public class UMLClassGradient : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGradient
+    public class UMLClassGradient : Syncfusion.WELBETOR.RazorComponents.DiagramsGradient
     {
         private string JSNamespace = "gradient";
 		/// <summary>

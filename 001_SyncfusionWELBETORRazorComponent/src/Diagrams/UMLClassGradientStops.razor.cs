@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UmlClass.Gradient.Stops component
     /// </summary>
-    public class UMLClassGradientStops : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGradientStop
+    public class UMLClassGradientStops : Syncfusion.WELBETOR.RazorComponents.DiagramsGradientStop
     {
         private string JSNamespace = "stops";
 		/// <summary>

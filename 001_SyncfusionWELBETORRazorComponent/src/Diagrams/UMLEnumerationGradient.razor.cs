@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UmlEnumeration.Gradient component
     /// </summary>
-    public class UMLEnumerationGradient : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGradient
+    public class UMLEnumerationGradient : Syncfusion.WELBETOR.RazorComponents.DiagramsGradient
     {
         private string JSNamespace = "gradient";
 		/// <summary>

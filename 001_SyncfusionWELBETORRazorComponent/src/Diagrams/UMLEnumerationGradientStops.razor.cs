@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UmlEnumeration.Gradient.Stops component
     /// </summary>
-    public class UMLEnumerationGradientStops : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGradientStop
+    public class UMLEnumerationGradientStops : Syncfusion.WELBETOR.RazorComponents.DiagramsGradientStop
     {
         private string JSNamespace = "stops";
 		/// <summary>

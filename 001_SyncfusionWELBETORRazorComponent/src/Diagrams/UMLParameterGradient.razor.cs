@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UmlParameter.Gradient component
     /// </summary>
-    public class UMLParameterGradient : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGradient
+    public class UMLParameterGradient : Syncfusion.WELBETOR.RazorComponents.DiagramsGradient
     {
         private string JSNamespace = "gradient";
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UmlParameter.Gradient.Stops component
     /// </summary>
-    public class UMLParameterGradientStops : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGradientStop
+    public class UMLParameterGradientStops : Syncfusion.WELBETOR.RazorComponents.DiagramsGradientStop
     {
         private string JSNamespace = "stops";
 		/// <summary>

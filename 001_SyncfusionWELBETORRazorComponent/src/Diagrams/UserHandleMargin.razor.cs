@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UserHandle.Margin component
     /// </summary>
-    public class UserHandleMargin : Syncfusion.WELBETOR.RazorComponents.Diagrams.Margin
+    public class UserHandleMargin : Syncfusion.WELBETOR.RazorComponents.Margin
     {
         private string JSNamespace = "margin";
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the UserHandle.Pivot component
     /// </summary>
-    public class UserHandlePivot : Syncfusion.WELBETOR.RazorComponents.Diagrams.Coordinates
+    public class UserHandlePivot : Syncfusion.WELBETOR.RazorComponents.Coordinates
     {
         private string JSNamespace = "pivot";
 		/// <summary>

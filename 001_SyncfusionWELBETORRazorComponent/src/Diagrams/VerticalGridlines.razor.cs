@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
     /// <summary>
     /// Represents the Gridlines.VerticalGridlines component
     /// </summary>
-    public class VerticalGridlines : Syncfusion.WELBETOR.RazorComponents.Diagrams.DiagramsGridLines
+    public class VerticalGridlines : Syncfusion.WELBETOR.RazorComponents.DiagramsGridLines
     {
         private string JSNamespace = "verticalGridlines";
 		/// <summary>

@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
+{
+    /// <summary>
+    /// The vertical alignment of an element within its parent.
+    /// </summary>
+    public enum VerticalAlignment
+    {
+        [EnumMember(Value = "Stretch")]
+        Stretch,
+        [EnumMember(Value = "Auto")]
+        Auto,
+        [EnumMember(Value = "Center")]
+        Center
+    }
+}

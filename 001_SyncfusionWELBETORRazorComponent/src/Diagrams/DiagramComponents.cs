@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter]
         protected DiagramConnector Parent { get; set; }
-        [CascadingParameter(Name = "BaseParent")]
+        [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -212,7 +212,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter]
         protected DiagramRelationShip Parent { get; set; }
-        [CascadingParameter(Name = "BaseParent")]
+        [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -329,7 +329,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter]
         protected DiagramCommands Parent { get; set; }
-        [CascadingParameter(Name = "BaseParent")]
+        [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -499,7 +499,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter]
         protected EjsDiagram Parent { get; set; }
-        [CascadingParameter(Name = "BaseParent")]
+        [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -574,7 +574,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter]
         protected DiagramCommandManager Parent { get; set; }
-        [CascadingParameter(Name = "BaseParent")]
+        [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -628,7 +628,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         }
         [CascadingParameter]
         protected DiagramDataSource Parent { get; set; }
-        [CascadingParameter(Name = "BaseParent")]
+        [CascadingParameter]
         internal EjsDiagram BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }

@@ -51,13 +51,13 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// </summary>
         protected override void OnInit()
         {
-            // The parent is found by reflection, so any cascaded object with a writable "Points"
-            // property of a compatible type works. If no such property exists, GetProperty returns
-            // null and SetValue throws.
+            // The parent is found by reflection: a cascaded object with a writable "Points" list of
+            // NodePolygonPoint (the basic shape). If no such property exists, GetProperty returns
+            // null and the call throws.
             var parent = DynamicParent.GetType().GetProperty("Points");
-            // Replaces whatever the parent held, so only the last polygon-points component under a
-            // parent stays registered.
-            parent.SetValue(DynamicParent, this);
+            // Each tag adds its point to the parent's list, in tag order.
+            if (parent.GetValue(DynamicParent) == null) parent.SetValue(DynamicParent, new System.Collections.Generic.List<NodePolygonPoint>());
+            ((System.Collections.Generic.List<NodePolygonPoint>)parent.GetValue(DynamicParent)).Add(new NodePolygonPoint { X = X, Y = Y });
         }
 
         string JSNamespace = "points";

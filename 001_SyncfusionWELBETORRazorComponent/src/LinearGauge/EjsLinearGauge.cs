@@ -290,7 +290,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         public void SetAnnotationValue(double annotationIndex,string content,double? axisValue=null)
         {
 
-            EJSIntrop.Invoke(jsRuntime,ID,"setAnnotationValue",new object[]{annotationIndex,content,axisValue},NameSpace,this.CreateDotNetObjectRef(this));
+            EJSIntrop.Invoke<object>(jsRuntime,ID,"setAnnotationValue",new object[]{annotationIndex,content,axisValue},NameSpace,this.CreateDotNetObjectRef(this));
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         public void SetPointerValue(double axisIndex,double pointerIndex,double value)
         {
 
-            EJSIntrop.Invoke(jsRuntime,ID,"setPointerValue",new object[]{axisIndex,pointerIndex,value},NameSpace,this.CreateDotNetObjectRef(this));
+            EJSIntrop.Invoke<object>(jsRuntime,ID,"setPointerValue",new object[]{axisIndex,pointerIndex,value},NameSpace,this.CreateDotNetObjectRef(this));
         }
 
         protected override void OnInit() 

@@ -1,0 +1,32 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+namespace Syncfusion.WELBETOR.RazorComponents.TreeMap
+{
+    /// <summary>
+    /// Carries the data of the mouse move and right click events.
+    /// </summary>
+    public class IMouseMoveEventArgs
+    {
+        /// <summary>
+        /// Defines the value that defines the event is canceled or not.
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+        /// <summary>
+        /// Defines the value that is the current mouse event.
+        /// </summary>
+        [JsonProperty("mouseEvent")]
+        public object MouseEvent { get; set; }
+        /// <summary>
+        /// Defines the string value that defines the event name string is returns.
+        /// </summary>
+        [JsonProperty("name")]
+        public string Name { get; set; }
+        /// <summary>
+        /// Defines the object that defines the TreeMap control object.
+        /// </summary>
+        [JsonProperty("treemap")]
+        public object Treemap { get; set; }
+    }
+}

@@ -139,7 +139,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.FileManager
 		//GEN-CODE
 		// Core Properties Declaration
 		/// Defines the search settings type either to be 'Wildcard'  for returning all files/folders against the match pattern or   'Startswith' which will imply returning the files/folders starting with the   respective search character.
-		[Parameter][JsonProperty("filterType"), DefaultValue(Syncfusion.WELBETOR.RazorComponents.FileManager.FilterType.Contains)][JsonConverter(typeof(StringEnumConverter))]public FilterType FilterType{
+		[Parameter][JsonProperty("filterType"), DefaultValue(Syncfusion.WELBETOR.RazorComponents.FilterType.Contains)][JsonConverter(typeof(StringEnumConverter))]public FilterType FilterType{
 			get {
 				return _filterType;
 			}

@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components;
-using Syncfusion.WELBETOR.RazorComponents.Buttons;
 using Newtonsoft.Json;
 using System.ComponentModel;
 

@@ -7,6 +7,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Threading.Tasks;
+using Syncfusion.WELBETOR.RazorComponents.Calendars;
 
 namespace Syncfusion.WELBETOR.RazorComponents.Schedule
 {

@@ -12,6 +12,7 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Syncfusion.WELBETOR.RazorComponents;
 using Syncfusion.WELBETOR.RazorComponents.Schedule;
+using Syncfusion.WELBETOR.RazorComponents.Calendars;
 using System.ComponentModel;
 
 namespace Syncfusion.WELBETOR.RazorComponents.Schedule

@@ -82,12 +82,27 @@ namespace Tests
         }
 
         [Fact]
-        public void EventDataStaysOnTheServerAndIsServedThroughDataProcess()
+        public void EventDataIsServedThroughDataProcessAndFieldTagsKeepTheirPath()
         {
             var data = new List<Appointment> { new Appointment { Id = 1, Subject = "Meeting" }, new Appointment { Id = 2, Subject = "Lunch" } };
-            var cut = Render<EjsSchedule>(p => p.AddChildContent<ScheduleEventSettings>(e => e
-                .Add(s => s.DataSource, data)
-                .AddChildContent<ScheduleField>(f => f.AddChildContent<FieldSubject>(s => s.Add(x => x.Name, "Subject")))));
+            RenderFragment settings(string subjectField) => b =>
+            {
+                b.OpenComponent<ScheduleEventSettings>(0);
+                b.AddAttribute(1, "DataSource", data);
+                b.AddAttribute(2, "ChildContent", (RenderFragment)(f =>
+                {
+                    f.OpenComponent<ScheduleField>(3);
+                    f.AddAttribute(4, "ChildContent", (RenderFragment)(s =>
+                    {
+                        s.OpenComponent<FieldSubject>(5);
+                        s.AddAttribute(6, "Name", subjectField);
+                        s.CloseComponent();
+                    }));
+                    f.CloseComponent();
+                }));
+                b.CloseComponent();
+            };
+            var cut = Render<EjsSchedule>(p => p.AddChildContent(settings("Subject")));
 
             var model = JObject.Parse((string)Init().Arguments[1]);
             Assert.Equal("BlazorAdaptor", (string)JObject.Parse((string)model["eventSettings"]["dataSource"])["adaptor"]);
@@ -95,6 +110,10 @@ namespace Tests
 
             var rows = JArray.Parse((string)cut.Instance.DataProcess("{\"skip\":1,\"take\":1}"));
             Assert.Equal("Lunch", (string)rows.Single()["Subject"]);
+
+            cut.Render(p => p.AddChildContent(settings("Title")));
+            var keys = JObject.Parse((string)JSInterop.Invocations["ejsIntrop.setModel"].Last().Arguments[1]);
+            Assert.Equal(new[] { "eventSettings.fields.subject.name" }, keys.Properties().Select(k => k.Name));
         }
 
         [Fact]

@@ -12,10 +12,11 @@ namespace Syncfusion.WELBETOR.RazorComponents
 	{
 		
 		/// <summary>
-		/// Fixed path segment under the parent field's path; for a parent path of
+		/// Path segment under the parent field's path; for a parent path of
 		/// "eventSettings.fields" the result is "eventSettings.fields.recurrenceException".
+		/// Each Field* tag overrides it with its own field name.
 		/// </summary>
-		private string JSNamespace = "recurrenceException";
+		protected virtual string JSNamespace { get; } = "recurrenceException";
 		private string JSProperty = string.Empty;
 		private int EjsTagIndex { get; set; } = -1;
 		[CascadingParameter]protected ScheduleField Parent { get; set; }

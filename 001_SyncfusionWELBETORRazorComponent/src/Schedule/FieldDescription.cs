@@ -38,13 +38,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "description";
+        protected override string JSNamespace { get; } = "description";
         // Initialization
         protected override void OnInit()
         {
             // Registers this tag on the parent by reflection; a parent without a Description
             // property makes GetProperty return null and this throws.
             DynamicParent.GetType().GetProperty("Description").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

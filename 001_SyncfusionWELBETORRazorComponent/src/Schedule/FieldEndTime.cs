@@ -36,13 +36,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "endTime";
+        protected override string JSNamespace { get; } = "endTime";
         // Initialization
         protected override void OnInit()
         {
             // Assigns this tag to the parent's EndTime property by reflection; a missing property
             // or null parent throws here.
             DynamicParent.GetType().GetProperty("EndTime").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

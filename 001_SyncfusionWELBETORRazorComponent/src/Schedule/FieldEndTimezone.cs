@@ -36,13 +36,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "endTimezone";
+        protected override string JSNamespace { get; } = "endTimezone";
         // Initialization
         protected override void OnInit()
         {
             // Sets the parent's EndTimezone property to this tag by reflection; fails with an
             // exception if the parent lacks that property.
             DynamicParent.GetType().GetProperty("EndTimezone").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

@@ -36,13 +36,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "isAllDay";
+        protected override string JSNamespace { get; } = "isAllDay";
         // Initialization
         protected override void OnInit()
         {
             // Registers on the parent's IsAllDay property by reflection; throws if the parent is
             // null or has no such property.
             DynamicParent.GetType().GetProperty("IsAllDay").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

@@ -35,13 +35,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "location";
+        protected override string JSNamespace { get; } = "location";
         // Initialization
         protected override void OnInit()
         {
             // Assigns this tag to the parent's Location property by reflection; a missing property
             // or null parent throws.
             DynamicParent.GetType().GetProperty("Location").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

@@ -36,13 +36,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "recurrenceException";
+        protected override string JSNamespace { get; } = "recurrenceException";
         // Initialization
         protected override void OnInit()
         {
             // Registers on the parent's RecurrenceException property by reflection; throws if the
             // property is absent or the parent is null.
             DynamicParent.GetType().GetProperty("RecurrenceException").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

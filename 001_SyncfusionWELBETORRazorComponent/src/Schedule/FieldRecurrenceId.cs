@@ -36,13 +36,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "recurrenceID";
+        protected override string JSNamespace { get; } = "recurrenceID";
         // Initialization
         protected override void OnInit()
         {
             // Looks up "RecurrenceID" with a capital D, not the class spelling; reflection names
             // are case-sensitive, so renaming either side breaks registration.
             DynamicParent.GetType().GetProperty("RecurrenceID").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

@@ -36,13 +36,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "recurrenceRule";
+        protected override string JSNamespace { get; } = "recurrenceRule";
         // Initialization
         protected override void OnInit()
         {
             // Assigns this tag to the parent's RecurrenceRule property by reflection; a null
             // parent or missing property throws.
             DynamicParent.GetType().GetProperty("RecurrenceRule").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

@@ -35,13 +35,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "startTime";
+        protected override string JSNamespace { get; } = "startTime";
         // Initialization
         protected override void OnInit()
         {
             // Registers on the parent's StartTime property by reflection; throws if the parent
             // lacks that property.
             DynamicParent.GetType().GetProperty("StartTime").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

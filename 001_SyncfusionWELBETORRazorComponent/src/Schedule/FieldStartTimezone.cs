@@ -35,13 +35,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "startTimezone";
+        protected override string JSNamespace { get; } = "startTimezone";
         // Initialization
         protected override void OnInit()
         {
             // Sets the parent's StartTimezone property to this tag by reflection; a missing
             // property or null parent throws.
             DynamicParent.GetType().GetProperty("StartTimezone").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

@@ -35,13 +35,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         [Parameter]
         public RenderFragment ChildContent { get; set; }
 
-        private string JSNamespace = "subject";
+        protected override string JSNamespace { get; } = "subject";
         // Initialization
         protected override void OnInit()
         {
             // Assigns this tag to the parent's Subject property by reflection; throws if the
             // parent is null or lacks the property.
             DynamicParent.GetType().GetProperty("Subject").SetValue(DynamicParent,this);
+            base.OnInit();
         }
     }
 }

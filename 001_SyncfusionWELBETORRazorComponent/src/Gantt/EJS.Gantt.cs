@@ -421,7 +421,7 @@ builder2.AddContent(7, ChildContent);
 				var dsJSON = JsonConvert.SerializeObject(this.DataModel);
 				// A DefaultAdaptor is never processed here. Only OnInit assigns one, and only
 				// after it has already stored the real data in DataModel.
-				if((JsonConvert.SerializeObject(value) != dsJSON)&& !(value is Syncfusion.WELBETOR.RazorComponents.Gantt.DefaultAdaptor))
+				if((JsonConvert.SerializeObject(value) != dsJSON)&& !(value is Syncfusion.WELBETOR.RazorComponents.DefaultAdaptor))
 				{
 					// The raw value goes into DataModel and the converted data manager goes into
 					// _dataSource. The getter therefore returns the converted form, not the value
@@ -746,7 +746,7 @@ builder2.AddContent(7, ChildContent);
 		[JsonProperty("gridLines")]
 		[JsonConverter(typeof(StringEnumConverter))]
 		[DefaultValue(null)]
-		public GridLine GridLines
+		public Grids.GridLine GridLines
 		{
 			get
 			{
@@ -765,7 +765,7 @@ builder2.AddContent(7, ChildContent);
 		/// This has no initializer, so it starts at the enum's zero value even though the attribute
 		/// says null.
 		/// </summary>
-		protected GridLine _gridLines {get;set;}
+		protected Grids.GridLine _gridLines {get;set;}
 		/// <summary>
 		/// Defines the height of the component.
 		/// </summary>
@@ -2842,7 +2842,7 @@ builder2.AddContent(7, ChildContent);
 				// Assigning the adaptor goes through the DataSource setter. That setter ignores
 				// DefaultAdaptor values, so _dataSource keeps whatever it held before and
 				// DataSourceChanged is not raised.
-				this.DataSource = new Syncfusion.WELBETOR.RazorComponents.Gantt.DefaultAdaptor();
+				this.DataSource = new Syncfusion.WELBETOR.RazorComponents.DefaultAdaptor();
 // The setter above did not push the change, so it is pushed here. The value sent is what the
 // DataSource getter returns, which is _dataSource, not the adaptor object.
 this.UpdateBindableProperties("dataSource", this.DataSource);

@@ -29,12 +29,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
         }
 
         private string JSNamespace = "bottomTier";
-        /// <summary>
-        /// Typed as object, so this tier can sit under any parent type that exposes a BottomTier
-        /// property.
-        /// </summary>
-        [CascadingParameter] protected object Parent { get; set; }
-        [CascadingParameter] internal EjsGantt BaseParent { get; set; }
         [Parameter] public RenderFragment ChildContent { get; set; }
 
 

@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
        [Parameter]
        [JsonProperty("direction")]
        [JsonConverter(typeof(StringEnumConverter))]
-        public  SortDirection Direction
+        public  Grids.SortDirection Direction
         {
             get
             {
@@ -53,7 +53,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
 
             }
         }
-        protected SortDirection _direction { get; set; }
+        protected Grids.SortDirection _direction { get; set; }
 
 
 

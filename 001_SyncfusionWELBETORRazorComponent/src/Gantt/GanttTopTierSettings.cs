@@ -26,12 +26,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
             builder.CloseComponent();
         }
 
-        /// <summary>
-        /// Typed as object so the tier can sit under any tag that exposes a TopTier property, not
-        /// only GanttTimelineSettings.
-        /// </summary>
-        [CascadingParameter] protected object Parent { get; set; }
-        [CascadingParameter] internal EjsGantt BaseParent { get; set; }
         private string JSNamespace = "topTier";
         [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()

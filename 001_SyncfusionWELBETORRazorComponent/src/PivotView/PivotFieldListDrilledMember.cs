@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components;
-using Syncfusion.WELBETOR.RazorComponents.Popups;
 using System;
 
 using System.ComponentModel;

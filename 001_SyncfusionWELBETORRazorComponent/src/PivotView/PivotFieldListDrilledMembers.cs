@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components;
-using Syncfusion.WELBETOR.RazorComponents.Popups;
 
 using System.Collections.Generic;
 using Newtonsoft.Json;

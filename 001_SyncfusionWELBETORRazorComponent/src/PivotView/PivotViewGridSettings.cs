@@ -661,8 +661,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
         }
         /// <summary>
         /// Registers every stored event handler on the pivot view under its full path, for example
-        /// "gridSettings.cellSelected", so the client can route the event back here; this runs
-        /// again on each parameter update.
+        /// "gridSettings.cellSelected", with the type its arguments arrive as, so the client can
+        /// route the event back here; this runs again on each parameter update.
         /// </summary>
         protected override void OnParametersSet()
         {
@@ -670,7 +670,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
             {
                 foreach(KeyValuePair<string, object> item in EventList)
                 {
-                    BaseParent.SetEvent(GetJSNamespace() + "." + item.Key, EventList[item.Key], DelegateList[item.Key]);
+                    BaseParent.SetEvent(GetJSNamespace() + "." + item.Key, EventList[item.Key], DelegateList[item.Key], DelegateTypeList[item.Key]);
                 }
             }
         }

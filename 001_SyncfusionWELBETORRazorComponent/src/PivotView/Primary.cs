@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+
+namespace Syncfusion.WELBETOR.RazorComponents.PivotView
+{
+    /// <summary>
+    /// What the PivotView shows first: table, chart, both or none.
+    /// </summary>
+    public enum Primary
+    {
+        [EnumMember(Value = "Table")]
+        Table,
+        [EnumMember(Value = "Chart")]
+        Chart,
+        [EnumMember(Value = "Both")]
+        Both,
+        [EnumMember(Value = "None")]
+        None
+    }
+}

@@ -104,7 +104,7 @@ using Newtonsoft.Json.Converters;
         }
         protected Syncfusion.WELBETOR.RazorComponents.Gantt.TimelineViewMode _unit { get; set; }
 
-        private string JSNamespace = "bottomTier";
+        protected virtual string JSNamespace { get; } = "bottomTier";
         private string JSProperty = string.Empty;
         private int EjsTagIndex { get; set; } = -1;
         protected double _count { get; set; } = 1d;

@@ -37,6 +37,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
             // Assigns itself to the parent's BottomTier property by reflection. If the parent has
             // no public property with that name, GetProperty returns null and this line throws.
             Parent.GetType().GetProperty("BottomTier").SetValue(Parent, this);
+            base.OnInit();
         }
     }
 }

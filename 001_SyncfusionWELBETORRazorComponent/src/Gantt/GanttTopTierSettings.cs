@@ -26,13 +26,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Gantt
             builder.CloseComponent();
         }
 
-        private string JSNamespace = "topTier";
+        protected override string JSNamespace { get; } = "topTier";
         [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Uses reflection to set the parent's TopTier property. If the parent has no TopTier
             // property, GetProperty returns null and this throws; a null Parent also throws.
             Parent.GetType().GetProperty("TopTier").SetValue(Parent, this);
+            base.OnInit();
         }
     }
 }

@@ -360,7 +360,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
 		{
 			// Needs ID to be set, which OnInit ensures, and a live JS runtime; null means no
 			// arguments are passed to the widget's click method.
-			EJSIntrop.Invoke(jsRuntime, ID, "click", null, NameSpace, this.CreateDotNetObjectRef(this));
+			EJSIntrop.Invoke<object>(jsRuntime, ID, "click", null, NameSpace, this.CreateDotNetObjectRef(this));
 		}
 
 		/// <summary>
@@ -369,7 +369,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
 		public void FocusIn()
 		{
 			// Same requirements as Click: a set ID and an available JS runtime.
-			EJSIntrop.Invoke(jsRuntime, ID, "focusIn", null, NameSpace, this.CreateDotNetObjectRef(this));
+			EJSIntrop.Invoke<object>(jsRuntime, ID, "focusIn", null, NameSpace, this.CreateDotNetObjectRef(this));
 		}
 
 		/// <summary>

@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
             [JsonProperty("cancel")]
             public bool Cancel { get; set; }
             [JsonProperty("element")]
-            public Inputs.DOM Element { get; set; }
+            public DOM Element { get; set; }
             [JsonProperty("event")]
             public System.EventArgs Event { get; set; }
             [JsonProperty("name")]
@@ -38,7 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
         public class ModeSwitchEventArgs
         {
             [JsonProperty("element")]
-            public Inputs.DOM Element { get; set; }
+            public DOM Element { get; set; }
             [JsonProperty("mode")]
             public string Mode { get; set; }
             [JsonProperty("name")]

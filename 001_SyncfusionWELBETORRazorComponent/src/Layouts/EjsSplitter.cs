@@ -168,26 +168,26 @@ namespace Syncfusion.WELBETOR.RazorComponents.Layouts
         {
             // Each call passes a fresh object reference to this component so the browser side can
             // call back into it.
-            this.EJSIntrop.Invoke<object>(jsRuntime, ID, "addPane", new Object[]
+            EJSIntrop.Invoke<object>(jsRuntime, ID, "addPane", new Object[]
             {paneProperties,
             index}, NameSpace, CreateDotNetObjectRef<object>(this));
         }
 
         public void Collapse(double index)
         {
-            this.EJSIntrop.Invoke<object>(jsRuntime, ID, "collapse", new Object[]
+            EJSIntrop.Invoke<object>(jsRuntime, ID, "collapse", new Object[]
             {index}, NameSpace, CreateDotNetObjectRef<object>(this));
         }
 
         public void Expand(double index)
         {
-            this.EJSIntrop.Invoke<object>(jsRuntime, ID, "expand", new Object[]
+            EJSIntrop.Invoke<object>(jsRuntime, ID, "expand", new Object[]
             {index}, NameSpace, CreateDotNetObjectRef<object>(this));
         }
 
         public void RemovePane(double index)
         {
-            this.EJSIntrop.Invoke<object>(jsRuntime, ID, "removePane", new Object[]
+            EJSIntrop.Invoke<object>(jsRuntime, ID, "removePane", new Object[]
             {index}, NameSpace, CreateDotNetObjectRef<object>(this));
         }
         protected override void OnInit()

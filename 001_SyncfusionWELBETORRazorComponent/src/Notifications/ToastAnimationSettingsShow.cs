@@ -31,6 +31,8 @@ protected override void OnInit()
 {
   // If the parent has no public Show property, GetProperty returns null and SetValue throws.
   DynamicParent.GetType().GetProperty("Show").SetValue(DynamicParent, this);
+  // The base sets the path (e.g. "animation.show") that later property changes are sent under.
+  base.OnInit();
 }
 }
 }

@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace Syncfusion.WELBETOR.RazorComponents.Inputs
 {
     /// <summary>
-    /// How the floating label of an input behaves; Never is the default.
+    /// When the label of an input floats above it.
     /// </summary>
     public enum FloatLabelType
     {

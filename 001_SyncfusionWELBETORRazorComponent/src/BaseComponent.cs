@@ -120,6 +120,8 @@ namespace Syncfusion.WELBETOR.RazorComponents
            }
         }
 
+        public void UpdateBindableProperties(object key, object value) { UpdateBindableProperties(key.ToString(), value); }
+
         public void UpdateBindableProperties(string key, object value)
         {
             if (this.BindableProperties.ContainsKey(key))

@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Components;
 using Syncfusion.WELBETOR.RazorComponents.Charts;
-using static Syncfusion.WELBETOR.RazorComponents.EJConverter.CustomConverter;
 using System.ComponentModel;
 using Newtonsoft.Json;
 namespace Syncfusion.WELBETOR.RazorComponents

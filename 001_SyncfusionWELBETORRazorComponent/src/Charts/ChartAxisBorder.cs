@@ -17,10 +17,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     public class ChartAxisBorder : ChartBorder
     {
         private string JSNamespace = "border";
-        [CascadingParameter]
-        protected new object DynamicParent { get; set; }
-        [Parameter]
-        public new RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // The cascaded parent must expose a public writable property named Border of a

@@ -19,8 +19,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         private string JSNamespace = "labelStyle";
         [CascadingParameter]
         protected new object DynamicParent { get; set; }
-        [Parameter]
-        public new RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // The cascaded parent must expose a public writable property named LabelStyle of a

@@ -33,10 +33,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             ));
             builder.CloseComponent();
         }
-        [CascadingParameter]
-        protected object DynamicParent { get; set; }
-        [Parameter]
-        public RenderFragment ChildContent { get; set; }
         private string JSNamespace = "border";
         /// <summary>
         /// Uses reflection to assign itself to the parent's "Border" property. Inside

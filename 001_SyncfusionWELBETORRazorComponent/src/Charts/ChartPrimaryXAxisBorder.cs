@@ -39,16 +39,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </summary>
         [CascadingParameter]
         protected object DynamicParent { get; set; }
-
-        /// <summary>
-        /// Specifies the RenderFragment of child Core.</br>
-        /// 
-        /// <para>
-        /// This property holds the RenderFragment of child compnent
-        /// </para>
-        /// </summary>
-        [Parameter]
-        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// This field hides the base class's private field of the same name and is never read here.
         /// </summary>

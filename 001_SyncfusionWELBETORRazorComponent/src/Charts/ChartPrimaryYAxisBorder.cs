@@ -23,7 +23,6 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter] protected object DynamicParent { get; set; }
-        [Parameter] public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             // Depends on the parent exposing a writable Border property; otherwise the reflection

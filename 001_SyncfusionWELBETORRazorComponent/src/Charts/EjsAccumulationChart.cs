@@ -1270,7 +1270,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         {
             // The call is awaited, so the JS return value comes back as a string. ID must already
             // be set.
-            return await this.EJSIntrop.Invoke<string>(this.jsRuntime, ID, "getModuleName", null, NameSpace, CreateDotNetObjectRef(this));
+            return await EJSIntrop.Invoke<string>(this.jsRuntime, ID, "getModuleName", null, NameSpace, CreateDotNetObjectRef(this));
         }
 
         /// <summary>

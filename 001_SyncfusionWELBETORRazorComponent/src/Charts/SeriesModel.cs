@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.RazorComponents.Popups;
 using Syncfusion.WELBETOR.RazorComponents.Charts;
 using Syncfusion.WELBETOR.RazorComponents.Base;
 using System;

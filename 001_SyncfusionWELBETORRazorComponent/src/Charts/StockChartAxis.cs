@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// and, once the owning chart has rendered, a changed value is also sent to the chart on the
     /// page under the path held in JSProperty.
     /// </summary>
-    public class StockChartAxis : Syncfusion.WELBETOR.RazorComponents.Charts.BaseComponent
+    public class StockChartAxis : Syncfusion.WELBETOR.RazorComponents.BaseComponent
     {
         /// <summary>
         /// Wraps the child content in a CascadingValue carrying this axis, so nested components can

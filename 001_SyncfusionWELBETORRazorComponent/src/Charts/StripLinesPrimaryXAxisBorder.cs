@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// <summary>
     /// Configures the border of the strip line.
     /// </summary> 
-    public class StripLinesPrimaryXAxisBorder : Syncfusion.WELBETOR.RazorComponents.Charts.BaseComponent
+    public class StripLinesPrimaryXAxisBorder : Syncfusion.WELBETOR.RazorComponents.BaseComponent
     {
         /// <summary>
         /// Builds the required layout for border of the strip line.

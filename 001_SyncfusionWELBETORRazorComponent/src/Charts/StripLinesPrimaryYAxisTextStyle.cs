@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// <summary>
     /// Configures the text style of the strip line.
     /// </summary> 
-    public class StripLinesPrimaryYAxisTextStyle : Syncfusion.WELBETOR.RazorComponents.Charts.BaseComponent
+    public class StripLinesPrimaryYAxisTextStyle : Syncfusion.WELBETOR.RazorComponents.BaseComponent
     {
         /// <summary>
         /// Builds the required layout for text style of the strip line.

@@ -1,0 +1,25 @@
+using Newtonsoft.Json;
+namespace Syncfusion.WELBETOR.RazorComponents.Charts
+{
+    /// <summary>
+    /// Arguments of the Smithchart's loaded event, raised after the Smithchart is rendered.
+    /// </summary>
+    public class ISmithchartLoadedEventArgs
+    {
+        /// <summary>
+        /// Option to cancel the event.
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+        /// <summary>
+        /// Name of the event.
+        /// </summary>
+        [JsonProperty("name")]
+        public string Name { get; set; }
+        /// <summary>
+        /// Instance of the Smithchart.
+        /// </summary>
+        [JsonProperty("smithchart")]
+        public object Smithchart { get; set; }
+    }
+}

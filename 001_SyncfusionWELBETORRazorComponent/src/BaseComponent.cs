@@ -285,6 +285,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
                     }
                     return JsonConvert.SerializeObject(serializedModel, Newtonsoft.Json.Formatting.Indented, new JsonSerializerSettings
                     {
+                        ContractResolver = ModelResolver,
                         DefaultValueHandling = DefaultValueHandling.Ignore,
                         NullValueHandling = NullValueHandling.Ignore,
                         DateFormatHandling = DateFormatHandling.IsoDateFormat

@@ -3,6 +3,7 @@
 namespace NewEJ2Core { }
 namespace Syncfusion.WELBETOR.Base { }
 namespace Syncfusion.WELBETOR.Blazor { }
+namespace Syncfusion.WELBETOR.Charts { }
 namespace Syncfusion.WELBETOR.Grids { }
 namespace Syncfusion.WELBETOR.Internal { }
 namespace Syncfusion.WELBETOR.JSInterop { }
@@ -17,9 +18,3 @@ namespace Syncfusion.WELBETOR.RazorComponents.Interface { }
 namespace Syncfusion.WELBETOR.RazorComponents.Interfaces { }
 namespace Syncfusion.WELBETOR.RazorComponents.Internal { }
 namespace Syncfusion.WELBETOR.RazorComponents.PivotGrid { }
-// Imported by Sort.cs; the Grids folder declares it once it is in the build.
-namespace Syncfusion.WELBETOR.RazorComponents.Grids { }
-// Imported by Calendars and DropDowns files; their folders declare them once they are in the build.
-namespace Syncfusion.WELBETOR.RazorComponents.Buttons { }
-namespace Syncfusion.WELBETOR.RazorComponents.Lists { }
-namespace Syncfusion.WELBETOR.RazorComponents.Popups { }

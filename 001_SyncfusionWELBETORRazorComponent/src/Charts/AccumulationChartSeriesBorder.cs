@@ -6,8 +6,14 @@ using Microsoft.JSInterop;
 using System = global::System;
 using Syncfusion.WELBETOR.RazorComponents;
 using Syncfusion.WELBETOR.RazorComponents.Charts;
+using Syncfusion.WELBETOR.RazorComponents.Maps;
+using Syncfusion.WELBETOR.RazorComponents.Popups;
 using Syncfusion.WELBETOR.RazorComponents.PivotGrid;
+using Syncfusion.WELBETOR.RazorComponents.Schedule;
 using Syncfusion.WELBETOR.RazorComponents.Navigations;
+using Syncfusion.WELBETOR.RazorComponents.DropDowns;
+using Syncfusion.WELBETOR.RazorComponents.HeatMap;
+using Syncfusion.WELBETOR.RazorComponents.Lists;
 namespace Syncfusion.WELBETOR.RazorComponents.Charts
 {
     using Microsoft.AspNetCore.Components;

@@ -1,3 +1,4 @@
+using Syncfusion.WELBETOR.RazorComponents.Popups;
 using Syncfusion.WELBETOR.RazorComponents.Charts;
 using Syncfusion.WELBETOR.RazorComponents.Base;
 using System;

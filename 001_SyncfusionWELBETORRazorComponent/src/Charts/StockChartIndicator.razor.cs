@@ -215,7 +215,7 @@ builder2.AddMarkupContent(5, "\r\n");
         /// Defines the type of the connector line.
         /// </summary>
         [Microsoft.AspNetCore.Components.Parameter]
-        [DefaultValue(Syncfusion.WELBETOR.Charts.ConnectorType.Line)]
+        [DefaultValue(ConnectorType.Line)]
         [JsonProperty("type")]
         [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public ConnectorType Type { 

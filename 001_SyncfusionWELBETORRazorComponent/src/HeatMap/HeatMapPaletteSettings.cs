@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Syncfusion.WELBETOR.Charts;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Newtonsoft.Json;
+using Syncfusion.WELBETOR.Charts;
 
 namespace Syncfusion.WELBETOR.RazorComponents.HeatMap
 {

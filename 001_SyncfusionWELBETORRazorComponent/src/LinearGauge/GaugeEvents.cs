@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
+using Syncfusion.WELBETOR.RazorComponents.Buttons;
 using System;
 
 namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge

@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Syncfusion.WELBETOR.RazorComponents.Popups;
 using System;
 
 using System.ComponentModel;

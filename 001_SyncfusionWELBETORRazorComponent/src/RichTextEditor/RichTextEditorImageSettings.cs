@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Syncfusion.WELBETOR.RazorComponents.Buttons;
 using Newtonsoft.Json;
 using System.ComponentModel;
 

@@ -1,3 +1,4 @@
+using Syncfusion.WELBETOR.RazorComponents.DropDowns;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.JSInterop;
@@ -5,11 +6,14 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using Syncfusion.WELBETOR.RazorComponents;
+using Syncfusion.WELBETOR.RazorComponents.Buttons;
 using Syncfusion.WELBETOR.RazorComponents.Grids;
+using Syncfusion.WELBETOR.RazorComponents.Popups;
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.ComponentModel;
+using Syncfusion.WELBETOR.RazorComponents.Lists;
 
 namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 {

@@ -13,7 +13,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Grids
     /// the grid has rendered, each changed value is sent under that path. The members are those
     /// of the grid's column model (ColumnModel.cs), typed as TreeGridColumn types them.
     /// </summary>
-    public partial class GridColumn : BaseComponent
+    public class GridColumn : BaseComponent
     {
         /// <summary>
         /// Cascades this column to its child content.

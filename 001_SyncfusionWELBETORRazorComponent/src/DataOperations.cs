@@ -128,7 +128,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
         {
             if (actual == null || expected == null)
             {
-                return (actual == null ? 0 : 1) - (expected == null ? 0 : 1);
+                return ValueComparer.Instance.Compare(actual, expected);
             }
             var converted = ConvertTo(expected, actual.GetType());
             if (actual is string || converted == null)

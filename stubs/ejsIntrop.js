@@ -89,6 +89,11 @@
         dataPaths(widget.model, '', []).forEach(function (source) {
             var pageSize = (widget.model.pageSettings && widget.model.pageSettings.pageSize) || 12;
             var request = { requiresCounts: true, skip: 0, take: pageSize };
+            // A self-referencing tree asks for its root rows; DataProcess adds their children.
+            if (widget.model.idMapping && widget.model.parentIdMapping) {
+                request.idMapping = widget.model.idMapping;
+                request.where = [{ field: widget.model.parentIdMapping, operator: 'equal', value: null }];
+            }
             widget.helper.invokeMethodAsync('DataProcess', JSON.stringify(request)).then(function (reply) {
                 reply = parse(reply);
                 widget.rows[source.path] = {

@@ -118,11 +118,13 @@ namespace Tests
             MenuEventArgs selected = null;
             var cut = Render<EjsContextMenu>(p => p
                 .Add(m => m.Select, e => selected = e)
-                .AddChildContent<ContextMenuItem>(i => i.Add(x => x.Text, "Cut")));
+                .AddChildContent<ContextMenuItem>(i => i.Add(x => x.Text, "Cut"))
+                .AddChildContent<ContextMenuItem>(i => i.Add(x => x.Text, "Copy")));
 
             var init = Init();
             Assert.Equal("ejs.navigations.ContextMenu", init.Arguments[3]);
-            Assert.Equal("Cut", (string)JObject.Parse((string)init.Arguments[1])["items"]["text"]);
+            var items = (JArray)JObject.Parse((string)init.Arguments[1])["items"];
+            Assert.Equal(new[] { "Cut", "Copy" }, items.Select(i => (string)i["text"]));
             Assert.Contains("select", (string[])init.Arguments[2]);
             cut.Instance.Trigger("select", "{\"name\":\"select\"}");
             Assert.NotNull(selected);

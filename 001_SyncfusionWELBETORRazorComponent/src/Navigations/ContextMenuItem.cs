@@ -36,13 +36,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         public string GetJSNamespace()
         {
-            // Within a parent whose path is non-empty, an item with a tag index non-negative
-            // addresses its own slot in the parent's array, e.g. parent path "items" and index 2
-            // give "items[2]". EjsTagIndex starts at -1 and nothing shown changes it, so this
-            // branch only runs if it is set elsewhere.
+            // An item registered in the menu's Items list addresses its own slot there, e.g.
+            // index 2 gives "items[2]".
             if (EjsTagIndex >= 0 && this.Parent.GetJSNamespace() != string.Empty)
             {
-                return this.Parent.GetJSNamespace() + "[" + EjsTagIndex + "]";
+                return this.JSNamespace + "[" + EjsTagIndex + "]";
             }
             else if (Parent.GetJSNamespace() != string.Empty && this.Parent.GetType().ToString() != this.BaseParent.GetType().ToString())
             {
@@ -50,8 +48,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
             }
             else
             {
-                // A top-level item, or one under a parent with an empty path, reports just
-                // "items". Every property update for it is then sent under that name.
+                // An item not yet registered, or one under a parent with an empty path, reports
+                // just "items".
                 return this.JSNamespace;
             }
         }
@@ -94,8 +92,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
                     && this.BaseParent != null
                     && this.BaseParent.IsRendered)
                 {
-                    // The key is the item path plus the client field name, e.g. "items.iconCss"
-                    // for a top-level item.
+                    // The key is the item path plus the client field name, e.g. "items[0].iconCss"
+                    // for the first item.
                     this.BaseParent.UpdateBindableProperties($"{JSProperty}.iconCss",value);
                 }
                 _iconCss = value;
@@ -256,10 +254,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         protected override void OnInit()
         {
-            // The item registers itself as the menu's Items value, so each item initialised
-            // replaces the one before. Once the menu has rendered, this assignment also triggers
-            // the menu's own "items" update.
-            this.Parent.Items = this;
+            // Each item adds itself, in order, to the list held in the menu's Items and takes
+            // its index there.
+            if (!(this.Parent.Items is List<ContextMenuItem>)) this.Parent.Items = new List<ContextMenuItem>();
+            ((List<ContextMenuItem>)this.Parent.Items).Add(this);
+            EjsTagIndex = ((List<ContextMenuItem>)this.Parent.Items).Count - 1;
 
             // The path has to be resolved here, after the cascading parameters are set. Before
             // this point Parent is null and JSProperty is empty.

@@ -226,8 +226,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
             }
             set
             {
-                // Each ContextMenuItem's OnInit assigns itself here, so the value changes once per
-                // item as the items initialise.
+                // The first ContextMenuItem's OnInit sets here the list that the items add
+                // themselves to.
                 if (_items != value)
                 {
                     _items = value;

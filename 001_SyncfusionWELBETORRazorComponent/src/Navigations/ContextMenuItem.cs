@@ -256,9 +256,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         {
             // Each item adds itself, in order, to the list held in the menu's Items and takes
             // its index there.
-            if (!(this.Parent.Items is List<ContextMenuItem>)) this.Parent.Items = new List<ContextMenuItem>();
-            ((List<ContextMenuItem>)this.Parent.Items).Add(this);
-            EjsTagIndex = ((List<ContextMenuItem>)this.Parent.Items).Count - 1;
+            if (!(this.Parent.Items is List<ContextMenuItem> items)) this.Parent.Items = items = new List<ContextMenuItem>();
+            items.Add(this);
+            EjsTagIndex = items.Count - 1;
 
             // The path has to be resolved here, after the cascading parameters are set. Before
             // this point Parent is null and JSProperty is empty.

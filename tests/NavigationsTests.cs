@@ -149,6 +149,20 @@ namespace Tests
         }
 
         [Fact]
+        public void MenuItemTagsNestInOrder()
+        {
+            var cut = Render<EjsMenu>(p => p
+                .Add(m => m.ID, "menu")
+                .AddChildContent<MenuItem>(i => i.Add(x => x.Text, "File")
+                    .AddChildContent<MenuItem>(o => o.Add(x => x.Text, "Open")))
+                .AddChildContent<MenuItem>(i => i.Add(x => x.Text, "Edit")));
+
+            var items = JObject.Parse((string)Init().Arguments[1])["items"];
+            Assert.Equal("[{\"items\":[{\"text\":\"Open\"}],\"text\":\"File\"},{\"text\":\"Edit\"}]", items.ToString(Newtonsoft.Json.Formatting.None));
+            Assert.Equal("items[0].items[0]", cut.FindComponents<MenuItem>()[1].Instance.GetJSNamespace());
+        }
+
+        [Fact]
         public void TabSendsItsItemHeadersAndRunsItsHandler()
         {
             SelectEventArgs selected = null;

@@ -10,8 +10,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
 {
     
     /// <summary>
-    /// One menu entry. It adds itself to the enclosing item's Items list and records its position,
-    /// so later changes can be addressed by index.
+    /// One menu entry. It adds itself to the enclosing item's Items list, or to the menu's for a
+    /// top-level item, and records its position, so later changes can be addressed by index.
     /// </summary>
     public class MenuItem : BaseComponent
     {
@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         string JSProperty = string.Empty;
 
         /// <summary>
-        /// The cascaded parent is another MenuItem, so this item is read as a child of that item.
+        /// The enclosing MenuItem of a nested item; null for an item placed directly in the menu.
         /// </summary>
         [CascadingParameter]
         protected MenuItem Parent { get; set; }
@@ -64,8 +64,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         [JsonProperty("items")]
         public List<MenuItem> Items { get { return _items; } set { if (_items != value && BaseParent != null && BaseParent.IsRendered) { BaseParent.UpdateBindableProperties(JSProperty + ".items", value); } _items = value; } }
         /// <summary>
-        /// Child item list. The parent-side Parent.Items.Add call assumes this list already exists;
-        /// if it is null, a child's init throws.
+        /// Child item list. The first nested item's init creates it when it is null.
         /// </summary>
         protected List<MenuItem> _items { get; set; }
         /// <summary>
@@ -120,22 +119,26 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         protected override void OnInit()
         {
-            Parent.Items.Add(this);
+            List<MenuItem> items;
+            if (Parent != null) items = Parent.Items ?? (Parent.Items = new List<MenuItem>());
+            else if (!(BaseParent.Items is List<MenuItem> menuItems)) BaseParent.Items = items = new List<MenuItem>();
+            else items = menuItems;
+            items.Add(this);
             // The index reflects the order in which items initialize. Removing an earlier item is
             // not reflected here, so paths can stop matching the list.
-            EjsTagIndex = Parent.Items.Count() - 1;
+            EjsTagIndex = items.Count() - 1;
             JSProperty = GetJSNamespace();
         }
         /// <summary>
-        /// Example: parent namespace "items[1]" and index 2 give "items[1][2]", and a text change
-        /// is sent as "items[1][2].text".
+        /// Example: parent path "items[1]" and index 2 give "items[1].items[2]", and a text change
+        /// is sent as "items[1].items[2].text". A top-level item at index 1 gives "items[1]".
         /// </summary>
         public string GetJSNamespace()
         {
-            if (EjsTagIndex >= 0 && Parent.GetJSNamespace() != string.Empty)
-                return Parent.GetJSNamespace() + "[" + EjsTagIndex + "]";
-            else if (Parent.GetJSNamespace() != string.Empty && Parent.GetType().ToString() != BaseParent.GetType().ToString())
-                return Parent.GetJSNamespace() + "." + JSNamespace;
+            if (EjsTagIndex >= 0 && Parent == null)
+                return JSNamespace + "[" + EjsTagIndex + "]";
+            else if (EjsTagIndex >= 0)
+                return Parent.GetJSNamespace() + "." + JSNamespace + "[" + EjsTagIndex + "]";
 
             return JSNamespace;
         }

@@ -119,14 +119,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         protected override void OnInit()
         {
-            List<MenuItem> items;
-            if (Parent != null) items = Parent.Items ?? (Parent.Items = new List<MenuItem>());
-            else if (!(BaseParent.Items is List<MenuItem> menuItems)) BaseParent.Items = items = new List<MenuItem>();
-            else items = menuItems;
+            var items = Parent != null ? Parent.Items ?? (Parent.Items = new List<MenuItem>()) : BaseParent.Items as List<MenuItem>;
+            if (items == null) BaseParent.Items = items = new List<MenuItem>();
             items.Add(this);
             // The index reflects the order in which items initialize. Removing an earlier item is
             // not reflected here, so paths can stop matching the list.
-            EjsTagIndex = items.Count() - 1;
+            EjsTagIndex = items.Count - 1;
             JSProperty = GetJSNamespace();
         }
         /// <summary>
@@ -135,12 +133,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// </summary>
         public string GetJSNamespace()
         {
-            if (EjsTagIndex >= 0 && Parent == null)
-                return JSNamespace + "[" + EjsTagIndex + "]";
-            else if (EjsTagIndex >= 0)
-                return Parent.GetJSNamespace() + "." + JSNamespace + "[" + EjsTagIndex + "]";
-
-            return JSNamespace;
+            if (EjsTagIndex < 0)
+                return JSNamespace;
+            var slot = JSNamespace + "[" + EjsTagIndex + "]";
+            return Parent == null ? slot : Parent.GetJSNamespace() + "." + slot;
         }
     }
 }

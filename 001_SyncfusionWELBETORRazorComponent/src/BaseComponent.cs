@@ -141,9 +141,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
                 var valueType = value.GetType();
                 if (valueType.IsEnum)
                 {
-                    var underlyingType = Enum.GetUnderlyingType(valueType);
-                    var underlyingTypeValue = Convert.ChangeType(value, underlyingType);
-                    return valueType.UnderlyingSystemType.GetEnumValues().GetValue((int)underlyingTypeValue).ToString();
+                    return value.ToString();
                 }
                 else
                 {
@@ -227,6 +225,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
             else
             {
                 this.DelegateList.Add(name, action);
+                this.DelegateTypeList[name] = new object().GetType();
             }
            
         }

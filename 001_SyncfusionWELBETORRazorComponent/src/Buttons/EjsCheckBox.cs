@@ -128,7 +128,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
                     // The task is not awaited, so the setter returns before the parent's handler
                     // finishes.
                     CheckedChanged.InvokeAsync(value);
-                    if (EditContext != null)
+                    if (EditContext != null && CheckedExpression != null)
                     {
                         // The field is identified from CheckedExpression, so validation messages
                         // attach to the bound field. This runs only inside an EditForm, where
@@ -257,7 +257,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
                     UpdateBindableProperties("indeterminate", value);
                     // This is not awaited, which matches Checked.
                     IndeterminateChanged.InvokeAsync(value);
-                    if (EditContext != null)
+                    if (EditContext != null && IndeterminateExpression != null)
                     {
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create(IndeterminateExpression));
                     }

@@ -110,9 +110,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
 					// The returned task is not awaited, so the setter continues before the
 					// parent's handler finishes.
 					CheckedChanged.InvokeAsync(value);
-					// Validation is told only inside a form that supplies an EditContext.
-					// Standalone switches skip this step.
-					if(EditContext!=null)
+					// Validation is told only inside a form that supplies an EditContext, and only
+					// when a CheckedExpression is given. Standalone switches skip this step.
+					if(EditContext!=null && CheckedExpression!=null)
 					{ 
 						EditContext.NotifyFieldChanged(FieldIdentifier.Create(CheckedExpression));
 					}

@@ -450,7 +450,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                     _value = value;
                     UpdateBindableProperties("value",value);
                     ValueChanged.InvokeAsync(value); 
-                    EditContext?.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
+                    if (ValueExpression != null)
+                    {
+                        EditContext?.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
+                    }
                 }
             }
         }

@@ -360,7 +360,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
           ValueChanged.InvokeAsync(value);
           // Validation is notified only when the calendar is inside a form that provides an
           // EditContext.
-          if (EditContext != null)
+          if (EditContext != null && ValueExpression != null)
           {
             EditContext.NotifyFieldChanged((FieldIdentifier)FieldIdentifier.Create(ValueExpression));
           }
@@ -392,7 +392,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
           _values = value;
           UpdateBindableProperties("values", value);
           ValuesChanged.InvokeAsync(value);
-          if (EditContext != null)
+          if (EditContext != null && ValuesExpression != null)
           {
             // Uses ValuesExpression rather than ValueExpression, so validation messages are
             // attached to the multi-date field.

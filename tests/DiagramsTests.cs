@@ -141,6 +141,21 @@ namespace Tests
         }
 
         [Fact]
+        public void RulersTakeTheSlotOfTheirOrientation()
+        {
+            RenderFragment Rulers(double interval) => Tag<DiagramRulerSettings>(
+                Tag<DiagramRuler>(("Orientation", (object)RulerOrientation.Horizontal), ("Interval", (object)interval)),
+                Tag<DiagramRuler>(("Orientation", (object)RulerOrientation.Vertical), ("Interval", (object)7.0)));
+            var cut = Render<EjsDiagram>(p => p.AddChildContent(Rulers(10)));
+            var rulers = InitModel()["rulerSettings"];
+            Assert.Equal(10.0, (double)rulers["horizontalRuler"]["interval"]);
+            Assert.Equal(7.0, (double)rulers["verticalRuler"]["interval"]);
+
+            cut.Render(p => p.AddChildContent(Rulers(20)));
+            Assert.Equal(20.0, (double)LastSetModel()["rulerSettings.horizontalRuler.interval"]);
+        }
+
+        [Fact]
         public void PublicMethodsCallTheWidgetByTheirCamelCaseName()
         {
             var cut = Render<EjsDiagram>(p => p.Add(d => d.ID, "diagram1"));

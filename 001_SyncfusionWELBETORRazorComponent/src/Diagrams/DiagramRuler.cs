@@ -56,13 +56,21 @@ namespace Syncfusion.WELBETOR.RazorComponents.Diagrams
         /// </summary>
         protected override void OnInit()
         {
-            // Always stores this component into the settings' VerticalRuler, whatever Orientation
-            // is set to. This setter runs before render, so IsRendered is normally false and
+            // Stores this component into the settings' HorizontalRuler or VerticalRuler, according
+            // to Orientation. This setter runs before render, so IsRendered is normally false and
             // nothing is pushed.
-            this.Parent.VerticalRuler = this;
+            if (this.Orientation == RulerOrientation.Horizontal)
+            {
+                this.JSNamespace = "horizontalRuler";
+                this.Parent.HorizontalRuler = this;
+            }
+            else
+            {
+                this.Parent.VerticalRuler = this;
+            }
             // With EjsTagIndex left at -1 and the parent's path being "rulerSettings", this
-            // resolves to "rulerSettings.verticalRuler", provided that parent's type name differs
-            // from the diagram's.
+            // resolves to "rulerSettings.horizontalRuler" or "rulerSettings.verticalRuler", provided
+            // that parent's type name differs from the diagram's.
             this.JSProperty = GetJSNamespace();
         }
 

@@ -770,9 +770,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
                     // the parent handler has finished.
                     ValueChanged.InvokeAsync(value);
                     // Form validation is told about the change only when the component sits inside
-                    // an edit context; ValueExpression must then be set, because
+                    // an edit context and ValueExpression is set, because
                     // FieldIdentifier.Create reads the bound member from it.
-                    if(EditContext!=null)
+                    if(EditContext!=null && ValueExpression!=null)
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                 }
             }

@@ -734,9 +734,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
                     // parent's handler does, and any exception from that handler is not seen here.
                     this.ValueChanged.InvokeAsync(value);
                     // Validation is notified only inside a form that cascades an EditContext.
-                    // ValueExpression must then be set, which @bind-Value does, because
-                    // FieldIdentifier.Create needs a member expression to name the field.
-                    if (this.EditContext != null)
+                    // It is also skipped when ValueExpression is not set; @bind-Value sets it,
+                    // and FieldIdentifier.Create needs a member expression to name the field.
+                    if (this.EditContext != null && this.ValueExpression != null)
                     {
                         // Runs after ValueChanged has been started, so validators see the field
                         // change after the binding callback has begun.

@@ -32,6 +32,9 @@ namespace Tests
 
             cut.Instance.Trigger("queryTaskbarInfo", "{\"taskbarBgColor\":\"red\"}");
             Assert.Equal("red", queried.TaskbarBgColor);
+
+            cut.Instance.ShowColumn("TaskName");
+            Assert.Equal("showColumn", JSInterop.Invocations["ejsIntrop.call"].Single().Arguments[1]);
         }
 
         [Fact]

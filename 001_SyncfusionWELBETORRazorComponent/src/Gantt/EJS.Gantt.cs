@@ -2221,7 +2221,7 @@ builder2.AddContent(7, ChildContent);
 			// The array order is the argument order the browser method receives. Optional
 			// arguments left null are still sent in their positions.
 			Object[] parameters = new Object[]{ keys, showBy };
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "ShowColumn", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			EJSIntrop.Invoke<object>(jsRuntime, ID, "showColumn", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Add a new predecessor record for Gantt.

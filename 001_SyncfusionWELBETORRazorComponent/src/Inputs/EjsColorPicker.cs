@@ -454,7 +454,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
                     // Validation is notified only when the component sits inside an EditForm. That
                     // path needs ValueExpression, which two-way binding of Value normally
                     // supplies, to name the field being validated.
-                    if (EditContext != null)
+                    if (EditContext != null && ValueExpression != null)
                     {
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                     }

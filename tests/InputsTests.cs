@@ -100,6 +100,17 @@ namespace Tests
         }
 
         [Fact]
+        public void NumericTextBoxTakesANewBoxOfTheSameNumberAsNoChange()
+        {
+            var raised = 0;
+            var cut = Render<EjsNumericTextBox>(p => p.Add(n => n.Value, (object)5.0).Add(n => n.ValueChanged, v => raised++));
+            var before = raised;
+
+            cut.Render(p => p.Add(n => n.Value, (object)5.0).Add(n => n.ValueChanged, v => raised++));
+            Assert.Equal(before, raised);
+        }
+
+        [Fact]
         public void ColorPickerSendsItsModeAndRaisesChange()
         {
             ColorPickerEventArgs changed = null;

@@ -502,9 +502,9 @@ public partial class EjsNumericTextBox : Syncfusion.WELBETOR.RazorComponents.Bas
         }
         set
         {
-            // Value is an object, so != compares references. Two separately boxed copies of the
-            // same number count as a change and trigger the whole notification chain again.
-            if(_value != value)
+            // Value is an object, so the check uses Equals. Two separately boxed copies of the
+            // same number do not count as a change and do not trigger the notification chain.
+            if(!Equals(_value, value))
             {
                 _value = value;
                 // The order matters: the script side is updated first, then the two-way binding

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Bunit;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Forms;
 using Newtonsoft.Json.Linq;
 using Syncfusion.WELBETOR.RazorComponents.Inputs;
 using Xunit;
@@ -60,6 +61,18 @@ namespace Tests
             cut.InvokeAsync(() => cut.Instance.UpdateModel("{\"value\":\"ab\"}"));
             Assert.Equal("ab", cut.Instance.Value);
             Assert.Equal("ab", bound);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TextBoxInAFormTakesBackAValueThatIsNotBound()
+        {
+            var cut = Render<CascadingValue<EditContext>>(p => p
+                .Add(c => c.Value, new EditContext(new object()))
+                .AddChildContent<EjsTextBox>(t => t.Add(x => x.Value, "a")));
+            var box = cut.FindComponent<EjsTextBox>();
+
+            await box.InvokeAsync(() => box.Instance.UpdateModel("{\"value\":\"ab\"}"));
+            Assert.Equal("ab", box.Instance.Value);
         }
 
         [Fact]

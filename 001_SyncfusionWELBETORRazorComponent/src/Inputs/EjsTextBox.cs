@@ -302,9 +302,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
                     ValueChanged.InvokeAsync(value);
                     // Marks the field as changed for form validation only when the box sits inside
                     // a form with an EditContext. FieldIdentifier.Create needs ValueExpression,
-                    // which the binding syntax supplies. Without it, a box inside a form fails
-                    // here.
-                    if (EditContext != null)
+                    // which the binding syntax supplies. Without it, the notification is
+                    // skipped.
+                    if (EditContext != null && ValueExpression != null)
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                 }
             }

@@ -295,8 +295,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
                         // an extra render pass.
                         ValueChanged.InvokeAsync(value);
                         // Validation is notified only when the slider sits inside a form that
-                        // supplies an EditContext; outside a form this step is skipped.
-                        if (this.EditContext != null) {
+                        // supplies an EditContext and Value is bound two-way; otherwise this step
+                        // is skipped.
+                        if (this.EditContext != null && this.ValueExpression != null) {
                             // FieldIdentifier.Create reads ValueExpression, which the framework
                             // supplies when Value is bound with two-way binding; the field being
                             // reported comes from that expression.

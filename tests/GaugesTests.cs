@@ -94,6 +94,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ChangedTooltipTextColorReachesSetModelUnderItsPath()
+        {
+            RenderFragment Tooltip(string color) => Tag<LinearGaugeTooltipSettings>(Tag<LinearGaugeTooltipTextStyle>(null, ("Color", color)));
+            var cut = Render<EjsLinearGauge>(p => p.AddChildContent(Tooltip("red")));
+
+            cut.Render(p => p.AddChildContent(Tooltip("blue")));
+
+            var model = JObject.Parse((string)JSInterop.Invocations["ejsIntrop.setModel"].Single().Arguments[1]);
+            Assert.Equal(new[] { "tooltip.textStyle.color" }, model.Properties().Select(x => x.Name));
+        }
+
+        [Fact]
         public void SetPointerValueCallsTheWidgetMethod()
         {
             var cut = Render<EjsLinearGauge>();

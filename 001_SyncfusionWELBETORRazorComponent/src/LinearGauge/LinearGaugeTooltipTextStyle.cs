@@ -33,6 +33,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         /// </summary>
         protected override void OnInit()
         {
+            base.OnInit();
             DynamicParent.GetType().GetProperty("TextStyle").SetValue(DynamicParent, this);
         }
         private string JSNamespace = "textStyle";

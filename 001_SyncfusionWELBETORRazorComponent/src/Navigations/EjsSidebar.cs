@@ -363,9 +363,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
             // The returned task is not awaited. The setter does not wait for the handler, and
             // exceptions from the handler are not seen here.
             IsOpenChanged.InvokeAsync(value);
-                    // Form notification only happens inside an EditContext. In that case
-                    // IsOpenExpression must be set so the FieldIdentifier can be created.
-                    if (this.EditContext != null)
+                    // Form notification only happens inside an EditContext and when
+                    // IsOpenExpression is set, since the FieldIdentifier is built from it.
+                    if (this.EditContext != null && IsOpenExpression != null)
                     {
                         var identifier = Microsoft.AspNetCore.Components.Forms.FieldIdentifier.Create(IsOpenExpression);
                         this.EditContext.NotifyFieldChanged(identifier);

@@ -733,7 +733,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.PivotView
             {
                 return Parent.GetJSNamespace() + "[" + EjsTagIndex + "]";
             }
-            else if (Parent.GetJSNamespace() != string.Empty && this.Parent.GetType().ToString() != this.BaseParent.GetType().ToString())
+            else if (Parent.GetJSNamespace() != string.Empty && this.Parent.GetType().ToString() != this.BaseParent?.GetType().ToString())
             {
                 return Parent.GetJSNamespace() + "." + JSNamespace;
             }

@@ -386,8 +386,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Popups
                     VisibleChanged.InvokeAsync(value);
                     {
                         // Field validation is notified only when the dialog sits inside an edit
-                        // context.
-                        if (this.EditContext != null)
+                        // context and Visible is bound.
+                        if (this.EditContext != null && VisibleExpression != null)
                         {
                             this.EditContext.NotifyFieldChanged(FieldIdentifier.Create(VisibleExpression));
                         }

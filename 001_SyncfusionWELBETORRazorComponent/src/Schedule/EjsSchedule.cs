@@ -270,7 +270,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
                     // Field change notification happens only inside a form that supplies an
                     // EditContext. The bound expression names the field that validation should
                     // recheck.
-                    if (EditContext != null)
+                    if (EditContext != null && CurrentViewExpression != null)
                     {
                         // Builds the field identity from the bound expression.
                         FieldIdentifier fieldIdentifier = FieldIdentifier.Create(CurrentViewExpression);
@@ -755,7 +755,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
                     SelectedDateChanged.InvokeAsync(value);
                     // Validation notification applies only inside a form. The field is identified
                     // through the bound date expression.
-                    if (EditContext != null)
+                    if (EditContext != null && SelectedDateExpression != null)
                     {
                         FieldIdentifier fieldIdentifier = FieldIdentifier.Create(SelectedDateExpression);
                         EditContext.NotifyFieldChanged(fieldIdentifier);

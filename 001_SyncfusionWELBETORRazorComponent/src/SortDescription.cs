@@ -21,13 +21,13 @@ namespace Syncfusion.WELBETOR.RazorComponents
         /// Not Equal operator</summary>
         public static bool operator !=(SortDescription sd1, SortDescription sd2)
         {
-            return false;
+            return !(sd1 == sd2);
         }
         /// <summary>
         /// Equal operator</summary>
         public static bool operator ==(SortDescription sd1, SortDescription sd2)
         {
-            return false;
+            return sd1.propertyName == sd2.propertyName && sd1.direction == sd2.direction;
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
 
         public override bool Equals(object obj)
         {
-            return true;
+            return obj is SortDescription && this == (SortDescription)obj;
         }
 
         public override int GetHashCode()

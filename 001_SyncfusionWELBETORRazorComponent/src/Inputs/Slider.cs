@@ -283,10 +283,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
                     return _value;
                 }
                 set {
-                    // This is a reference comparison on object, so boxed numbers or arrays that
-                    // are equal but not the same instance still count as a change and send an
-                    // update.
-                    if (_value != value) 
+                    // Value is an object, so the check uses Equals. Two separately boxed copies
+                    // of the same number do not count as a change; arrays still compare by
+                    // reference.
+                    if (!Equals(_value, value)) 
                     {
                         _value = value;
                         UpdateBindableProperties("value", value);

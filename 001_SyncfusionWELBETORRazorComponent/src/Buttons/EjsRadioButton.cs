@@ -123,11 +123,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
                     // Validation is notified only when the component sits inside a form that
                     // supplies an EditContext. Outside a form, changing Checked only updates the
                     // bindable state and raises CheckedChanged.
-                    if (EditContext != null)
+                    if (EditContext != null && CheckedExpression != null)
                     {
-                        // FieldIdentifier.Create builds the field from CheckedExpression, so
-                        // inside a form this relies on CheckedExpression being supplied, normally
-                        // by binding Checked. Its model and member name are what the form's
+                        // FieldIdentifier.Create builds the field from CheckedExpression, which
+                        // binding Checked supplies; without it this step is skipped. Its model and member name are what the form's
                         // validation messages are keyed on.
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create(CheckedExpression));
                     }

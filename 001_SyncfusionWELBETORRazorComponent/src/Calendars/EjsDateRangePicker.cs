@@ -193,11 +193,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                     EndDateChanged.InvokeAsync(value);
                     // The form is notified only when an EditContext is available. Outside an
                     // EditForm the date changes without any validation trigger.
-                    if (EditContext != null)
+                    if (EditContext != null && EndDateExpression != null)
                     {
                         // Relies on EndDateExpression being the member access the framework
-                        // generates for @bind-EndDate. Without it, this notification cannot build
-                        // a field identifier.
+                        // generates for @bind-EndDate. Without it, this notification is skipped.
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create<DateTime?>(EndDateExpression));
                     }
                 }
@@ -584,10 +583,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                     // Same order as EndDate: the binding callback first, then the validation
                     // notification. Neither waits for the other.
                     StartDateChanged.InvokeAsync(value);
-                    if (EditContext != null)
+                    if (EditContext != null && StartDateExpression != null)
                     {
-                        // StartDateExpression must be present when an EditContext exists, as for
-                        // EndDate.
+                        // Skipped without StartDateExpression, as for EndDate.
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create<DateTime?>(StartDateExpression));
                     }
                 }
@@ -647,11 +645,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                     // The callback task is not awaited. The setter returns before the parent's
                     // handler finishes, and the setter cannot see an exception from that handler.
                     ValueChanged.InvokeAsync(value);
-                    if (EditContext != null)
+                    if (EditContext != null && ValueExpression != null)
                     {
                         // FieldIdentifier.Create requires ValueExpression to be a member access.
-                        // When bound through two-way binding the framework supplies it, but with
-                        // an EditContext present and no ValueExpression set, this call fails.
+                        // When bound through two-way binding the framework supplies it; without
+                        // it this step is skipped.
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create<object>(ValueExpression));
                     }
                 }

@@ -672,7 +672,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
                     ValueChanged.InvokeAsync(value);
                     // EditContext is present only when the picker sits inside an edit form.
                     // Outside a form, only the script and the binding are notified.
-                    if (EditContext != null)
+                    if (EditContext != null && ValueExpression != null)
                     {
                         // The field identifier is built from ValueExpression, which is supplied
                         // along with a bound Value. The field changed here must be the one the

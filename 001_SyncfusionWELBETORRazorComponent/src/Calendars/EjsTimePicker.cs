@@ -221,9 +221,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
             // Setting Value to the same value does nothing, so ValueChanged and the validation
             // notice fire only on a real change. Otherwise it pushes the value to the script
             // widget, raises ValueChanged without awaiting it, and notifies validation only inside
-            // an EditContext. ValueExpression must then be set, since the field identifier is
+            // an EditContext and when ValueExpression is set, since the field identifier is
             // built from it.
-            set { if (_value != value) { _value = value; UpdateBindableProperties("value", value); ValueChanged.InvokeAsync(value); if (EditContext != null) EditContext.NotifyFieldChanged(FieldIdentifier.Create<DateTime?>(ValueExpression)); } } }
+            set { if (_value != value) { _value = value; UpdateBindableProperties("value", value); ValueChanged.InvokeAsync(value); if (EditContext != null && ValueExpression != null) EditContext.NotifyFieldChanged(FieldIdentifier.Create<DateTime?>(ValueExpression)); } } }
 
         [Parameter]
         public EventCallback<DateTime?> ValueChanged { get; set; }

@@ -749,9 +749,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
                         // The returned task is not awaited, so the setter finishes before the
                         // parent's handler does.
                         this.ValueChanged.InvokeAsync(value);
-			// Validation is notified only inside an EditForm. It relies on ValueExpression being
+			// Validation is notified only inside an EditForm, and only when ValueExpression is
 			// supplied through @bind-Value.
-			if (EditContext != null)
+			if (EditContext != null && ValueExpression != null)
 			{
 			    EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
 			}

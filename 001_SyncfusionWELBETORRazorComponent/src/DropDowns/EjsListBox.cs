@@ -535,7 +535,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
             // The callback is not awaited, so the setter returns before any async work in the
             // handler has finished.
             ValueChanged.InvokeAsync(value);
-            if (this.EditContext != null)
+            if (this.EditContext != null && ValueExpression != null)
             {
                 // FieldIdentifier.Create needs ValueExpression, which Blazor supplies together
                 // with a two-way binding on Value inside an EditForm.

@@ -102,11 +102,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
                     // The returned task is not awaited, so the setter finishes before any async
                     // work in the bound handler completes.
                     this.ValueChanged.InvokeAsync(value);
-                    if (this.EditContext != null)
+                    if (this.EditContext != null && ValueExpression != null)
                     {
-                        // FieldIdentifier.Create needs ValueExpression whenever the component sits
-                        // inside an EditForm. Without it this line throws when an EditContext is
-                        // present.
+                        // FieldIdentifier.Create needs ValueExpression, so without it this step is
+                        // skipped.
                         this.EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                     }
                 }

@@ -348,11 +348,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.Inputs
                     // InvokeAsync is not awaited, so the setter returns before the bound parent
                     // has finished handling the change.
                     ValueChanged.InvokeAsync(value);
-                    if (EditContext != null)
+                    if (EditContext != null && ValueExpression != null)
                     {
                         // When an EditContext is present, FieldIdentifier.Create builds the field
-                        // from ValueExpression. That expression has to be supplied, as two-way
-                        // binding of Value does. Validation messages for this field are keyed by
+                        // from ValueExpression, which two-way binding of Value supplies; without
+                        // it this step is skipped. Validation messages for this field are keyed by
                         // that identifier.
                         EditContext.NotifyFieldChanged(Microsoft.AspNetCore.Components.Forms.FieldIdentifier.Create(ValueExpression));
                     }

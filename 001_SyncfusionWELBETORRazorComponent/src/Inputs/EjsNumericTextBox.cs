@@ -514,10 +514,9 @@ public partial class EjsNumericTextBox : Syncfusion.WELBETOR.RazorComponents.Bas
                 // The returned task is not awaited. The setter returns before the parent's binding
                 // handler finishes, and an exception from that handler is not seen here.
                 this.ValueChanged.InvokeAsync(value);
-                // Field notification runs only inside an EditContext. It builds the field identity
-                // from ValueExpression, so that parameter has to be present whenever the component
-                // sits in a form.
-                if(EditContext != null) EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
+                // Field notification runs only inside an EditContext and when ValueExpression is
+                // present, since it builds the field identity from it.
+                if(EditContext != null && ValueExpression != null) EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
             }
         }
     }

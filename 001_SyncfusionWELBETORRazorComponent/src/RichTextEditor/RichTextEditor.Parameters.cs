@@ -974,11 +974,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
                         ValueChanged.InvokeAsync(value);
                         // EditContext is present only inside a form. Outside one, validation
                         // notification is skipped.
-                        if (EditContext != null)
+                        if (EditContext != null && ValueExpression != null)
                         {
-                            // Builds the field identifier from ValueExpression, so inside an
-                            // EditContext the binding must supply ValueExpression, as @bind-Value
-                            // does. Validation messages for the field refresh from this call.
+                            // Builds the field identifier from ValueExpression, which the binding
+                            // supplies, as @bind-Value does. Validation messages for the field refresh from this call.
                             EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                         }
                 }

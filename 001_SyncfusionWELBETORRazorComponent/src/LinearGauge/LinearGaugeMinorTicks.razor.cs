@@ -38,6 +38,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         /// </summary>
         protected override void OnInit()
         {
+            base.OnInit();
             DynamicParent.GetType().GetProperty("MinorTicks").SetValue(DynamicParent, this);
         }
         #endregion

@@ -40,6 +40,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
         /// </summary>
         protected override void OnInit()
         {
+            base.OnInit();
             DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
         }
         #endregion

@@ -1,95 +1,137 @@
-using Microsoft.JSInterop;
+using Syncfusion.WELBETOR.RazorComponents.Base;
+using System;
+using System.Dynamic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using System;
-using Syncfusion.WELBETOR.RazorComponents.Base;
+using Syncfusion.WELBETOR.RazorComponents;
 
 namespace Syncfusion.WELBETOR.RazorComponents.SplitButtons
 {
-    ///<summary>
-    /// Defines the event interface for `AnimationSettings` of the ProgressButton.
-    /// </summary>
-    public class ProgressEventArgs
-    {
-        ///<summary>
-        /// Returns the collection of currentDuration for an event.
-        /// <br>
-        /// <b>Type:</b>
-        /// <libref>double</libref>
-        /// </br>
-        /// </summary>
-        [JsonProperty("currentDuration")]
-        public double CurrentDuration { get; set; }
-
-        ///<summary>
-        /// Defines the name of the event.
-        /// <br>
-        /// <b>Type:</b>
-        /// <libref>string</libref>
-        /// <para>
-        /// <b>Default-value:</b>
-        /// null
-        /// </para>
-        /// </br>
-        /// </summary>
-        [JsonProperty("name")]
-        public string Name { get; set; }
-
-        ///<summary>
-        /// Returns the collection of progess percent for an event.
-        /// <br>
-        /// <b>Type:</b>
-        /// <libref>double</libref>
-        /// </br>
-        /// </summary>
-        [JsonProperty("percent")]
-        public double Percent { get; set; }
-
-        ///<summary>
-        /// Returns the progress step.
-        /// <br>
-        /// <b>Type:</b>
-        /// <libref>double</libref>
-        /// </br>
-        /// </summary>
-        [JsonProperty("step")]
-        public double Step { get; set; }
-
-    }
     /// <summary>
     /// Specified the model to configure the Syncfusion.WELBETOR.RazorComponents.SplitButtons.
 	/// </summary>
-    public class AnimationSettingsModel
+    public class ProgressButtonModel
     {
         /// <summary>
-        /// Specifies the duration to animate.
+        /// Triggers while progress bar duration is started.
+        /// <br><b>Data:</b> <libref>Syncfusion.WELBETOR.RazorComponents.SplitButtons.ProgressEventArgs</libref></br>
+        /// </summary>
+        [JsonProperty("begin")]
+         public string Begin { get; set; }
+
+        /// <summary>
+        /// Triggers after the ProgressButton has been rendered.
+        /// <br><b>Data:</b> <c>null</c> <br>
+        /// </br>
+        /// </summary>
+        [JsonProperty("created")]
+         public string Created { get; set; }
+
+        /// <summary>
+        /// Triggers after process complete for the progress bar.
+        /// <br><b>Data:</b> <libref>Syncfusion.WELBETOR.RazorComponents.SplitButtons.ProgressEventArgs</libref></br>
+        /// </summary>
+        [JsonProperty("end")]
+         public string End { get; set; }
+
+        /// <summary>
+        /// Triggers if the action fails to complete the process.
+        /// <br><b>Event Data:</b> <c>null</c>
+        /// </summary>
+        [JsonProperty("fail")]
+         public string Fail { get; set; }
+
+        /// <summary>
+        /// Triggers when progress bar is animating with percent value.
+        /// <br><b>Data:</b> <libref>Syncfusion.WELBETOR.RazorComponents.SplitButtons.ProgressEventArgs</libref></br>
+        /// </summary>
+        [JsonProperty("progress")]
+         public string Progress { get; set; }
+
+        /// <summary>
+        /// Provides options to customize the animation effects that are to be applied while showing the progress.
+        /// <br><b>Type:</b> <libref>Syncfusion.WELBETOR.RazorComponents.SplitButtons.AnimationSettingsModel</libref></br>
+        /// </summary>
+        [JsonProperty("animationSettings")]
+         public object AnimationSettings { get; set; }
+
+        /// <summary>
+        /// Specifies the text content displayed on the button element.
+        /// <br><b>Type:</b> <libref>string</libref></br>
+		/// <para><b>Default Value:</b>null</para>
+        /// </summary>
+        [JsonProperty("content")]
+         public string Content { get; set; }
+
+        /// <summary>
+        /// Specifies the custom classes that are to be appended on the Progress Button element.
+        /// <br><b>Type:</b> <libref>string</libref></br>
+		/// <para><b>Default Value:</b>null</para>
+        /// </summary>
+        [JsonProperty("cssClass")]
+         public string CssClass { get; set; }
+
+        /// <summary>
+        /// Defines the specified ProgressButton is disabled or not.
+        /// <br><b>Type:</b> <libref>bool</libref></br>
+		/// <para><b>Default Value:</b>false</para>
+        /// </summary>
+        [JsonProperty("disabled")]
+         public bool Disabled { get; set; }
+
+        /// <summary>
+        /// Specifies the duration of progress that is to be reached.
         /// <br><b>Type:</b> <libref>double</libref></br>
-        /// <para>
-        /// <b>Default:</b>400
-        /// </para>
+		/// <para><b>Default Value:</b>0</para>
         /// </summary>
         [JsonProperty("duration")]
          public double Duration { get; set; }
 
         /// <summary>
-        /// Specifies the easing effect that needs to be applied while animating.
-        /// <br><b>Type:</b> <libref>string</libref></br>
-        /// <para>
-        /// <b>Default:</b>'linear'
-        /// </para>
+        /// Enables/Disables the progress bar which shows the processing status while before completing the process.
+        /// <br><b>Type:</b> <libref>bool</libref></br>
+		/// <para><b>Default Value:</b>false</para>
         /// </summary>
-        [JsonProperty("easing")]
-         public string Easing { get; set; }
+        [JsonProperty("enableProgress")]
+         public bool EnableProgress { get; set; }
 
         /// <summary>
-        /// Defines the effect that needs to be applied on showing the progress.
-        /// <br><b>Type:</b> <libref>Syncfusion.WELBETOR.RazorComponents.SplitButtons.AnimationEffect</libref></br>
-        /// <para>
-        /// <b>Default:</b>'SlideLeft'
-        /// </para>
+        /// Provides the options to customize the Progress Button with icons by accepting/specifying CSS classes.
+        /// <br><b>Type:</b> <libref>string</libref></br>
         /// </summary>
-        [JsonProperty("effect")]
-         public AnimationEffect Effect { get; set; }
+        [JsonProperty("iconCss")]
+         public string IconCss { get; set; }
+
+        /// <summary>
+        /// Present at two positions - left or right of the button.
+        /// <br><b>Type:</b> <libref>object</libref></br>
+		/// <para><b>Default Value:</b><c>Syncfusion.WELBETOR.RazorComponents.Buttons.IconPosition.Left</c></para>
+        /// </summary>
+        [JsonProperty("iconPosition")]
+         public object IconPosition { get; set; }
+
+        /// <summary>
+        /// Specifies the button as the primary button.
+        /// <br><b>Type:</b> <libref>bool</libref></br>
+		/// <para><b>Default Value:</b>false</para>
+        /// </summary>
+        [JsonProperty("isPrimary")]
+         public bool IsPrimary { get; set; }
+
+        /// <summary>
+        /// Specifies the button toggling state. If true, the button acts as toggle button.
+        /// <br><b>Type:</b> <libref>bool</libref></br>
+		/// <para><b>Default Value:</b>false</para>
+        /// </summary>
+        [JsonProperty("isToggle")]
+         public bool IsToggle { get; set; }
+
+        /// <summary>
+        /// Provides the options to customize the loading indicators.
+        /// <br><b>Type:</b> <libref>Syncfusion.WELBETOR.RazorComponents.SplitButtons.SpinSettingsModel</libref></br>
+        /// </summary>
+        [JsonProperty("spinSettings")]
+         public object SpinSettings { get; set; }
 
     }
 }

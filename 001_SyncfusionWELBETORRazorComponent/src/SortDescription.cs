@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.RazorComponents
 
         public override bool Equals(object obj)
         {
-            return obj is SortDescription && this == (SortDescription)obj;
+            return obj is SortDescription other && this == other;
         }
 
         public override int GetHashCode()

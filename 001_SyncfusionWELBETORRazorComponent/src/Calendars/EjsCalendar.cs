@@ -362,7 +362,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
           // EditContext.
           if (EditContext != null && ValueExpression != null)
           {
-            EditContext.NotifyFieldChanged((FieldIdentifier)FieldIdentifier.Create(ValueExpression));
+            EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
           }
         }
       }
@@ -396,7 +396,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
           {
             // Uses ValuesExpression rather than ValueExpression, so validation messages are
             // attached to the multi-date field.
-            EditContext.NotifyFieldChanged((FieldIdentifier)FieldIdentifier.Create(ValuesExpression));
+            EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValuesExpression));
           }
         }
       }

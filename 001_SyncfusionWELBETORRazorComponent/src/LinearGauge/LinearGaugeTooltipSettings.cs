@@ -57,7 +57,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.LinearGauge
             {
                 return this.Parent.GetJSNamespace() + "[" + EjsTagIndex + "]";
             }
-            else if ((this.Parent.GetJSNamespace()) != string.Empty && ((object)this.Parent).GetType().ToString() != ((object)this.BaseParent).GetType().ToString())
+            else if ((this.Parent.GetJSNamespace()) != string.Empty && this.Parent.GetType().ToString() != this.BaseParent.GetType().ToString())
             {
                 return (this.Parent.GetJSNamespace()) + "." + this.JSNamespace;
             }

@@ -516,8 +516,8 @@ namespace Syncfusion.WELBETOR.RazorComponents
         {
             if (dataSource.GetType().Name == "String")
             {
-                var isdataManater = JsonConvert.DeserializeObject<Dictionary<string, Object>>(dataSource.ToString()).ContainsKey("isDataManager");
-                if (isdataManater) return dataSource;
+                var isDataManager = JsonConvert.DeserializeObject<Dictionary<string, Object>>(dataSource.ToString()).ContainsKey("isDataManager");
+                if (isDataManager) return dataSource;
                 else return JsonConvert.SerializeObject(new DefaultAdaptor());
             }
             else return JsonConvert.SerializeObject(new DefaultAdaptor());

@@ -126,8 +126,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
                     if (EditContext != null && CheckedExpression != null)
                     {
                         // FieldIdentifier.Create builds the field from CheckedExpression, which
-                        // binding Checked supplies; without it this step is skipped. Its model and member name are what the form's
-                        // validation messages are keyed on.
+                        // binding Checked supplies; without it this step is skipped. Its model and
+                        // member name are what the form's validation messages are keyed on.
                         EditContext.NotifyFieldChanged(FieldIdentifier.Create(CheckedExpression));
                     }
                 }

@@ -977,7 +977,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.RichTextEditor
                         if (EditContext != null && ValueExpression != null)
                         {
                             // Builds the field identifier from ValueExpression, which the binding
-                            // supplies, as @bind-Value does. Validation messages for the field refresh from this call.
+                            // supplies, as @bind-Value does. Validation messages for the field
+                            // refresh from this call.
                             EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                         }
                 }

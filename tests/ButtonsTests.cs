@@ -119,7 +119,7 @@ namespace Tests
         };
 
         [Fact]
-        public void ChipListSendsItsChipTagsAndRaisesClick()
+        public async System.Threading.Tasks.Task ChipListSendsItsChipTagsAndRaisesClick()
         {
             ClickEventArgs clicked = null;
             var cut = Render<EjsChipList>(p => p
@@ -138,6 +138,11 @@ namespace Tests
             cut.Instance.Trigger("click", "{\"text\":\"Pear\",\"index\":1,\"selected\":true}");
             Assert.Equal("Pear", clicked.Text);
             Assert.Equal(1, clicked.Index);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getSelectedChips").SetResult("Pear");
+            Assert.Equal("Pear", await cut.Instance.GetSelectedChips());
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "find").SetResult("Apple");
+            Assert.Equal("Apple", await cut.Instance.Find("Apple"));
         }
 
         [Fact]

@@ -64,7 +64,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DateRangePickerSendsPresetsAndRunsTheChangeHandler()
+        public async System.Threading.Tasks.Task DateRangePickerSendsPresetsAndRunsTheChangeHandler()
         {
             RangeEventArgs changed = null;
             var cut = Render<EjsDateRangePicker>(p => p
@@ -85,6 +85,9 @@ namespace Tests
             cut.Instance.Trigger("change", "{\"startDate\":\"2020-01-01T00:00:00\",\"endDate\":\"2020-01-07T00:00:00\",\"daySpan\":7}");
             Assert.Equal(7, changed.DaySpan);
             Assert.Equal(new DateTime(2020, 1, 7), changed.EndDate);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getSelectedRange").SetResult("2020-01-01/2020-01-07");
+            Assert.Equal("2020-01-01/2020-01-07", await cut.Instance.GetSelectedRange());
         }
 
         [Fact]

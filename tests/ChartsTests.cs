@@ -87,12 +87,14 @@ namespace Tests
             IAccLoadedEventArgs loaded = null;
             var cut = Render<EjsAccumulationChart>(p => p
                 .Add(c => c.Loaded, e => loaded = e)
-                .AddChildContent(Tag<AccumulationSeries>(Tag<AccumulationChartAccumulationSeries>(null,
-                    ("DataSource", Data), ("XName", "X"), ("YName", "Y"), ("InnerRadius", "40%")))));
+                .AddChildContent(Both(Tag<AccumulationSeries>(Tag<AccumulationChartAccumulationSeries>(null,
+                    ("DataSource", Data), ("XName", "X"), ("YName", "Y"), ("InnerRadius", "40%"))),
+                    Tag<AccumulationChartTitleStyle>(null, ("Color", "red")))));
 
             AssertInit("ejs.charts.AccumulationChart", "loaded");
             var series = (JObject)Model()["series"][0];
             Assert.Equal("40%", (string)series["innerRadius"]);
+            Assert.Equal("red", (string)Model()["titleStyle"]["color"]);
             Assert.Equal("Y", (string)series["yName"]);
 
             cut.Instance.Trigger("loaded", "{\"name\":\"loaded\"}");
@@ -217,6 +219,19 @@ namespace Tests
 
             var update = JObject.Parse((string)JSInterop.Invocations["ejsIntrop.setModel"].Last().Arguments[1]);
             Assert.Equal("blue", (string)update["series[0].fill"]);
+        }
+
+        [Fact]
+        public void MultiLevelLabelCategoriesSitUnderEitherPrimaryAxis()
+        {
+            RenderFragment Labels<TCategories>() where TCategories : IComponent =>
+                Tag<ChartMultiLevelLabels>(Tag<ChartMultiLevelLabel>(Tag<TCategories>(Tag<ChartCategory>(null, ("Text", "Q1")))));
+            Render<EjsChart>(p => p.AddChildContent(Both(
+                Tag<ChartPrimaryXAxis>(Labels<ChartCategories>()),
+                Tag<ChartPrimaryYAxis>(Labels<MultiLevelLabelsPrimaryYAxisCategories>()))));
+
+            Assert.Equal("Q1", (string)Model()["primaryXAxis"]["multiLevelLabels"][0]["categories"][0]["text"]);
+            Assert.Equal("Q1", (string)Model()["primaryYAxis"]["multiLevelLabels"][0]["categories"][0]["text"]);
         }
 
         [Fact]

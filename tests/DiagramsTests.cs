@@ -156,7 +156,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PublicMethodsCallTheWidgetByTheirCamelCaseName()
+        public async System.Threading.Tasks.Task PublicMethodsCallTheWidgetByTheirCamelCaseName()
         {
             var cut = Render<EjsDiagram>(p => p.Add(d => d.ID, "diagram1"));
             cut.Instance.Zoom(1.5);
@@ -166,6 +166,9 @@ namespace Tests
             Assert.Equal("zoom", call.Arguments[1]);
             Assert.Equal(1.5, ((object[])call.Arguments[2])[0]);
             Assert.Equal("ejs.diagrams.Diagram", call.Arguments[3]);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getObject").SetResult("node1");
+            Assert.Equal("node1", await cut.Instance.GetObject("node1"));
         }
     }
 }

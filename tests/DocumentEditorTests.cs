@@ -65,6 +65,9 @@ namespace Tests
 
             JSInterop.Setup<string>("ejsIntrop.call", i => (string)i.Arguments[1] == "serialize").SetResult("{\"sections\":[]}");
             Assert.Equal("{\"sections\":[]}", await cut.Instance.Serialize());
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getBookmarks").SetResult("mark1");
+            Assert.Equal("mark1", await cut.Instance.GetBookmarks());
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AutoCompleteSendsItsFieldsAndRunsTheChangeHandler()
+        public async System.Threading.Tasks.Task AutoCompleteSendsItsFieldsAndRunsTheChangeHandler()
         {
             ChangeEventArgs changed = null;
             var cut = Render<EjsAutoComplete>(p => p
@@ -43,6 +43,9 @@ namespace Tests
             cut.Instance.Trigger("change", "{\"value\":\"Norway\",\"isInteracted\":true,\"item\":{}}");
             Assert.Equal("Norway", changed.Value);
             Assert.True(changed.IsInteracted);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getDataByValue").SetResult("Chile");
+            Assert.Equal("Chile", await cut.Instance.GetDataByValue(1));
         }
 
         [Fact]
@@ -63,7 +66,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DropDownListSendsItsFieldsAndRunsTheChangeHandler()
+        public async System.Threading.Tasks.Task DropDownListSendsItsFieldsAndRunsTheChangeHandler()
         {
             ChangeEventArgs changed = null;
             var cut = Render<EjsDropDownList>(p => p
@@ -79,10 +82,13 @@ namespace Tests
 
             cut.Instance.Trigger("change", "{\"value\":2,\"itemData\":{\"Id\":2}}");
             Assert.Equal(2L, changed.Value);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getDataByValue").SetResult("Chile");
+            Assert.Equal("Chile", await cut.Instance.GetDataByValue(1));
         }
 
         [Fact]
-        public void MultiSelectSendsItsFieldsAndRunsTheChangeHandler()
+        public async System.Threading.Tasks.Task MultiSelectSendsItsFieldsAndRunsTheChangeHandler()
         {
             MultiSelectChangeEventArgs changed = null;
             var cut = Render<EjsMultiSelect>(p => p
@@ -99,10 +105,13 @@ namespace Tests
 
             cut.Instance.Trigger("change", "{\"value\":[\"a\",\"b\"],\"isInteracted\":true}");
             Assert.Equal(new[] { "a", "b" }, ((JArray)changed.Value).Select(v => (string)v));
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getDataByValue").SetResult("Chile");
+            Assert.Equal("Chile", await cut.Instance.GetDataByValue(1));
         }
 
         [Fact]
-        public void ListBoxSendsItsSettingsAndRunsTheDropHandler()
+        public async System.Threading.Tasks.Task ListBoxSendsItsSettingsAndRunsTheDropHandler()
         {
             DragEventArgs dropped = null;
             var cut = Render<EjsListBox>(p => p
@@ -121,6 +130,9 @@ namespace Tests
             cut.Instance.Trigger("drop", "{\"name\":\"drop\",\"items\":[{\"Id\":1}],\"target\":{}}");
             Assert.Equal("drop", dropped.Name);
             Assert.NotNull(dropped.Target);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getDataByValue").SetResult("Chile");
+            Assert.Equal("Chile", await cut.Instance.GetDataByValue(1));
         }
 
         [Fact]
@@ -137,7 +149,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ComboBoxMethodReachesTheWidget()
+        public async System.Threading.Tasks.Task ComboBoxMethodReachesTheWidget()
         {
             var cut = Render<EjsComboBox>();
 
@@ -147,6 +159,22 @@ namespace Tests
             Assert.Equal(cut.Instance.ID, call.Arguments[0]);
             Assert.Equal("showPopup", call.Arguments[1]);
             Assert.Equal("ejs.dropdowns.ComboBox", call.Arguments[3]);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getDataByValue").SetResult("Chile");
+            Assert.Equal("Chile", await cut.Instance.GetDataByValue(1));
+        }
+
+        [Fact]
+        public void ComboBoxAndAutoCompleteTakeANewBoxOfTheSameNumberAsNoChange()
+        {
+            var raised = 0;
+            var combo = Render<EjsComboBox>(p => p.Add(c => c.Value, (object)5.0).Add(c => c.ValueChanged, v => raised++));
+            var auto = Render<EjsAutoComplete>(p => p.Add(c => c.Value, (object)5.0).Add(c => c.ValueChanged, v => raised++));
+            var before = raised;
+
+            combo.Render(p => p.Add(c => c.Value, (object)5.0).Add(c => c.ValueChanged, v => raised++));
+            auto.Render(p => p.Add(c => c.Value, (object)5.0).Add(c => c.ValueChanged, v => raised++));
+            Assert.Equal(before, raised);
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace Tests
             .AddChildContent<GanttBottomTierSettings>(t => t.Add(x => x.Unit, TimelineViewMode.Hour));
 
         [Fact]
-        public void GanttSendsItsColumnsAndRunsTheQueryTaskbarInfoHandler()
+        public async System.Threading.Tasks.Task GanttSendsItsColumnsAndRunsTheQueryTaskbarInfoHandler()
         {
             IQueryTaskbarInfoEventArgs queried = null;
             var cut = Render<EjsGantt>(p => p
@@ -35,6 +35,9 @@ namespace Tests
 
             cut.Instance.ShowColumn("TaskName");
             Assert.Equal("showColumn", JSInterop.Invocations["ejsIntrop.call"].Single().Arguments[1]);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getRecordByID").SetResult("TaskName");
+            Assert.Equal("TaskName", await cut.Instance.GetRecordByID("1"));
         }
 
         [Fact]

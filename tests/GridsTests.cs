@@ -32,7 +32,7 @@ namespace Tests
             .AddChildContent<GridColumn>(col => col.Add(x => x.Field, "Name").Add(x => x.Width, secondWidth));
 
         [Fact]
-        public void GridSendsItsColumnsAndDataAdaptorAndRunsTheRowSelectedHandler()
+        public async System.Threading.Tasks.Task GridSendsItsColumnsAndDataAdaptorAndRunsTheRowSelectedHandler()
         {
             RowSelectEventArgs selected = null;
             var cut = Render<EjsGrid>(p => p
@@ -51,6 +51,9 @@ namespace Tests
 
             cut.Instance.Trigger("rowSelected", "{\"rowIndex\":1,\"data\":{\"Id\":2}}");
             Assert.Equal(1, selected.RowIndex);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getSelectedRecords").SetResult("2");
+            Assert.Equal("2", await cut.Instance.GetSelectedRecords());
         }
 
         [Fact]

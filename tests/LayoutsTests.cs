@@ -114,7 +114,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ListViewHandsItsRowsToTheWidgetAndRaisesSelect()
+        public async System.Threading.Tasks.Task ListViewHandsItsRowsToTheWidgetAndRaisesSelect()
         {
             Syncfusion.WELBETOR.RazorComponents.Lists.SelectEventArgs selected = null;
             var rows = new List<Fruit> { new Fruit { Id = 1, Name = "Apple" }, new Fruit { Id = 2, Name = "Pear" }, new Fruit { Id = 3, Name = "Plum" } };
@@ -136,6 +136,9 @@ namespace Tests
             cut.Instance.Trigger("select", "{\"text\":\"Pear\",\"index\":1,\"data\":{\"Id\":2}}");
             Assert.Equal("Pear", selected.Text);
             Assert.Equal(1, selected.Index);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getSelectedItems").SetResult("Pear");
+            Assert.Equal("Pear", await cut.Instance.GetSelectedItems());
         }
     }
 }

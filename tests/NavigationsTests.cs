@@ -182,7 +182,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TreeViewServesTheRowsOfItsFieldsTag()
+        public async System.Threading.Tasks.Task TreeViewServesTheRowsOfItsFieldsTag()
         {
             NodeClickEventArgs clicked = null;
             var rows = new List<Node> { new Node { Id = 1, Name = "Root" }, new Node { Id = 2, Name = "Leaf" } };
@@ -199,6 +199,13 @@ namespace Tests
             Assert.Equal(new[] { "Root", "Leaf" }, reply.Select(r => (string)r["Name"]));
             cut.Instance.Trigger("nodeClicked", "{\"node\":{}}");
             Assert.NotNull(clicked.Node);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getAllCheckedNodes").SetResult("1");
+            Assert.Equal("1", await cut.Instance.GetAllCheckedNodes());
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getNode").SetResult("Root");
+            Assert.Equal("Root", await cut.Instance.GetNode("1"));
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getTreeData").SetResult("Leaf");
+            Assert.Equal("Leaf", await cut.Instance.GetTreeData());
         }
 
         public class Node

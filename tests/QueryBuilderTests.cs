@@ -34,7 +34,7 @@ namespace Tests
         };
 
         [Fact]
-        public void QueryBuilderSendsItsColumnsAndRunsTheRuleChangeHandler()
+        public async System.Threading.Tasks.Task QueryBuilderSendsItsColumnsAndRunsTheRuleChangeHandler()
         {
             RuleChangeEventArgs changed = null;
             var cut = Render<EjsQueryBuilder>(p => p
@@ -52,6 +52,11 @@ namespace Tests
 
             cut.Instance.Trigger("ruleChange", "{\"type\":\"insertRule\",\"rule\":{\"condition\":\"and\"}}");
             Assert.Equal("insertRule", changed.Type);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getRules").SetResult("and");
+            Assert.Equal("and", await cut.Instance.GetRules());
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getFilteredRecords").SetResult("none");
+            Assert.Equal("none", await cut.Instance.GetFilteredRecords());
         }
 
         [Fact]

@@ -63,7 +63,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RecurrenceEditorSendsItsRuleAndRunsTheChangeHandler()
+        public async System.Threading.Tasks.Task RecurrenceEditorSendsItsRuleAndRunsTheChangeHandler()
         {
             RecurrenceEditorChangeEventArgs changed = null;
             var cut = Render<EjsRecurrenceEditor>(p => p
@@ -79,6 +79,9 @@ namespace Tests
 
             cut.Instance.Trigger("change", "{\"value\":\"FREQ=WEEKLY\"}");
             Assert.Equal("FREQ=WEEKLY", changed.Value);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getRecurrenceDates").SetResult("2026-01-01");
+            Assert.Equal("2026-01-01", await cut.Instance.GetRecurrenceDates(new DateTime(2026, 1, 1), "FREQ=DAILY;COUNT=1"));
         }
 
         [Fact]

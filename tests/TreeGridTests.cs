@@ -27,7 +27,7 @@ namespace Tests
         };
 
         [Fact]
-        public void TreeGridSendsItsColumnsAndRunsTheExpandedHandler()
+        public async System.Threading.Tasks.Task TreeGridSendsItsColumnsAndRunsTheExpandedHandler()
         {
             RowExpandedEventArgs expanded = null;
             var cut = Render<EjsTreeGrid>(p => p
@@ -44,6 +44,11 @@ namespace Tests
 
             cut.Instance.Trigger("expanded", "{\"data\":{\"Id\":1}}");
             Assert.Equal(1, (int)((JObject)expanded.Data)["Id"]);
+
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getSelectedRecords").SetResult("1");
+            Assert.Equal("1", await cut.Instance.GetSelectedRecords());
+            JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == "getCheckedRowIndexes").SetResult("0");
+            Assert.Equal("0", await cut.Instance.GetCheckedRowIndexes());
         }
 
         [Fact]

@@ -471,10 +471,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
         /// Find the requested chip fields availability in the ChipList component.
         /// <param name="fields"> Accepts the chips fields which need to be found </param>
         /// </summary>
-        public void Find(object fields)
+        public async Task<object> Find(object fields)
         {
-        // The result of "find" is discarded here, so Find gives the caller no value back.
-        EJSIntrop.Invoke<object>(jsRuntime, ID, "find", new object []{fields},NameSpace, this.CreateDotNetObjectRef<object>(this));
+        return await EJSIntrop.Invoke<object>(jsRuntime, ID, "find", new object []{fields},NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
 
         /// <summary>
@@ -501,11 +500,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.Buttons
         /// Get the selected chips details.
         /// <returns>It will return the selected chips data.</returns>
         /// </summary>
-        public void GetSelectedChips()
+        public async Task<object> GetSelectedChips()
         { 
-            // The browser result is not returned to the caller, although the summary says it
-            // returns selected chips data.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedChips", null,NameSpace, this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedChips", null,NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
 
         /// <summary>

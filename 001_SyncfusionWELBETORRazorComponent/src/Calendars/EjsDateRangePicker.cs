@@ -904,19 +904,17 @@ namespace Syncfusion.WELBETOR.RazorComponents.Calendars
         /// </summary>
         public async Task<string> GetPersistData()
         {
-            // This is the only method here that awaits its result. The others fire the call and
-            // drop the returned task, so failures on the client side go unobserved.
+            // This and GetSelectedRange await their result. The others fire the call and drop the
+            // returned task, so failures on the client side go unobserved.
             return await EJSIntrop.Invoke<string>(jsRuntime, this.ID, "getPersistData", null,NameSpace,this.CreateDotNetObjectRef(this));
         }
 
         /// <summary>
         /// <i>(Default: null)</i><br>Gets the selected dates from the DateRangePicker.</br>
         /// </summary>
-        public void GetSelectedRange()
+        public async Task<object> GetSelectedRange()
         {
-            // The selected range is requested, but the result is discarded, so the caller gets
-            // nothing back.
-            EJSIntrop.Invoke<object>(jsRuntime,this.ID, "getSelectedRange", null,NameSpace,this.CreateDotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime,this.ID, "getSelectedRange", null,NameSpace,this.CreateDotNetObjectRef(this));
         }
 
         /// <summary>

@@ -21,18 +21,17 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     
 #pragma warning restore 1573, 1591
     /// <summary>
-    /// Derives from ChartCommonMargin and attaches itself to the cascading parent's Margin
-    /// property.
+    /// Title font that attaches itself to the cascading parent's TitleStyle property.
     /// </summary>
-    public class AccumulationChartTitleStyle : ChartCommonMargin
+    public class AccumulationChartTitleStyle : ChartCommonFont
     {
         /// <summary>
-        /// Untyped so any parent that exposes Margin can host this component.
+        /// Untyped so any parent that exposes TitleStyle can host this component.
         /// </summary>
         [CascadingParameter]
         protected object DynamicParent { get; set; }
 
-        string JSNamespace = "margin";
+        string JSNamespace = "titleStyle";
 
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -54,14 +53,14 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         }
 
         /// <summary>
-        /// Sets the parent's Margin, not a title-style property, by reflection.
+        /// Binds this instance to the parent's TitleStyle by reflection.
         /// </summary>
         protected override void OnInit()
         {
-            // Throws if the parent is null or lacks a public Margin property. Throws
+            // Throws if the parent is null or lacks a public TitleStyle property. Throws
             // ArgumentException if that property's type is incompatible with this object.
             this.DynamicParent.GetType()
-                .GetProperty("Margin").SetValue(this.DynamicParent, this);
+                .GetProperty("TitleStyle").SetValue(this.DynamicParent, this);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// </summary>
         private string JSProperty = string.Empty;
         [CascadingParameter]
-        protected MultiLevelLabelsPrimaryYAxisCategories Parent { get; set; }
+        protected dynamic Parent { get; set; }
         [CascadingParameter] internal EjsChart BaseParent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -114,7 +114,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
             // Registration order decides the index: the third category to initialise gets
             // EjsTagIndex 2, matching declaration order.
             Parent.Categories.Add(this);
-            EjsTagIndex = Parent.Categories.Count() - 1;
+            EjsTagIndex = Parent.Categories.Count - 1;
             // Computed after the entry is added so the index is already set; with parent path
             // "categories" and index 1 the result is "categories[1]", and a later Text change
             // posts "categories[1].text".

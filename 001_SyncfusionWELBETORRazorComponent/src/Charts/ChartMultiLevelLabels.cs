@@ -35,7 +35,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
         /// Holds the Parent intance of the ChartMultiLevelLabels
         /// </summary>
         [CascadingParameter]
-        protected ChartPrimaryYAxis Parent { get; set; }
+        protected ChartCommonAxis Parent { get; set; }
 
         /// <summary>
         /// Holds the BaseParent intance of the ChartMultiLevelLabels
@@ -71,7 +71,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.Charts
     /// </summary>
     protected override void OnInit()
         {
-            // Parent must be a cascaded ChartPrimaryYAxis, otherwise this throws. Assigning
+            // Parent must be a cascaded primary X or Y axis, otherwise this throws. Assigning
             // replaces any list the axis held before.
             Parent.MultiLevelLabels = MultiLevelLabels;
 

@@ -1694,11 +1694,9 @@ public void FitToPage(object options = null)
 /// 
 /// 
 /// </summary>
-public void GetActiveLayer()
+public async Task<object> GetActiveLayer()
 {
-    // The result of this call is not returned to the caller. Use one of the Task-returning methods
-    // when a value is needed.
-    EJSIntrop.Invoke<dynamic>(jsRuntime, ID, "getActiveLayer", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+    return await EJSIntrop.Invoke<dynamic>(jsRuntime, ID, "getActiveLayer", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 }
 
 /// <summary>
@@ -1731,9 +1729,9 @@ public async Task<string> GetCursor(string action, bool active)
 /// 
 /// 
 /// </summary>
-public void GetDiagramBounds()
+public async Task<object> GetDiagramBounds()
 {
-    EJSIntrop.Invoke<dynamic>(jsRuntime, ID, "getDiagramBounds", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+    return await EJSIntrop.Invoke<dynamic>(jsRuntime, ID, "getDiagramBounds", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 }
 
 /// <summary>
@@ -1779,10 +1777,9 @@ public async Task<string> GetModuleName()
 /// <param name="name">
 /// - Specifies the name.
 /// </param>
-public void GetObject(string name)
+public async Task<object> GetObject(string name)
 {
-    // The looked-up object is not returned to .NET, because the call is not awaited.
-    EJSIntrop.Invoke<dynamic>(jsRuntime, ID, "getObject", new object[]{name}, NameSpace, this.CreateDotNetObjectRef<object>(this));
+    return await EJSIntrop.Invoke<dynamic>(jsRuntime, ID, "getObject", new object[]{name}, NameSpace, this.CreateDotNetObjectRef<object>(this));
 }
 
 /// <summary>

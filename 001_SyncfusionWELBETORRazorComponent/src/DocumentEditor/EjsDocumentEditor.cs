@@ -695,18 +695,18 @@ namespace Syncfusion.WELBETOR.RazorComponents.DocumentEditor
             EJSIntrop.Invoke<object>(jsRuntime, ID, "focusIn", null, NameSpace,this.CreateDotNetObjectRef<object>(this));
         
         }
-        public void GetBookmarks() {
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getBookmarks", null, NameSpace,this.CreateDotNetObjectRef<object>(this));
+        public async System.Threading.Tasks.Task<object> GetBookmarks() {
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getBookmarks", null, NameSpace,this.CreateDotNetObjectRef<object>(this));
         
         }
-        public void GetStyleNames(object styleType = null) {
+        public async System.Threading.Tasks.Task<object> GetStyleNames(object styleType = null) {
             object[] parameter = new object[1] {styleType};
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getStyleNames", parameter, NameSpace,this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getStyleNames", parameter, NameSpace,this.CreateDotNetObjectRef<object>(this));
         
         }
-        public void GetStyles(object styleType = null) {
+        public async System.Threading.Tasks.Task<object> GetStyles(object styleType = null) {
             object[] parameter = new object[1] {styleType};
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getStyles", parameter, NameSpace,this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getStyles", parameter, NameSpace,this.CreateDotNetObjectRef<object>(this));
         
         }
         /// <summary>

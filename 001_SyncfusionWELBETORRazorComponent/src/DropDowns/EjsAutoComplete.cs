@@ -760,9 +760,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
             }
             set
             {
-                // The change test uses reference equality on object, so a boxed number or a new
-                // string with the same text counts as a change and raises ValueChanged again.
-                if (_value != value)
+                // Value is an object, so the check uses Equals. A newly boxed number or a new
+                // string with the same text is not a change.
+                if (!Equals(_value, value))
                 {
                     _value = value;
                     UpdateBindableProperties("value", value);
@@ -1086,12 +1086,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 			EJSIntrop.Invoke<object>(jsRuntime, ID, "focusOut", null, NameSpace ,  this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
-		/// Calls are made without awaiting a result, so this method returns nothing to the caller;
-		/// the same holds for GetItems.
+		/// Returns the data object that matches the given value. GetItems below makes its call
+		/// without awaiting a result, so it returns nothing to the caller.
 		/// </summary>
-		public void GetDataByValue(object value)
+		public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace ,  this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace ,  this.CreateDotNetObjectRef<object>(this));
 		}
 		public void GetItems()
 		{

@@ -23,9 +23,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
 	    /// </summary>
             public void AddItem(object items, double? itemIndex = default)
 	    {
-	      // Every method is fire-and-forget. It calls the client-side method with the same name on
-	      // the element found by ID, and the result is discarded. The component must already be
-	      // rendered so that the element and the client instance exist.
+	      // Every method but GetDataByValue is fire-and-forget. It calls the client-side method with
+	      // the same name on the element found by ID, and the result is discarded. The component
+	      // must already be rendered so that the element and the client instance exist.
 	      interopfile.Invoke<object>(this.jsRuntime, this.ID, "addItem", new object[]{items, itemIndex}, this.NameSpace, this.CreateDotNetObjectRef(this));
 	    }
             /// <summary>
@@ -46,11 +46,10 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
             /// <summary>
 	    /// Requests the data object for the given value from the client-side component.
 	    /// </summary>
-            public void GetDataByValue(object value)
+            public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
 	    {
-	      // The value is serialized as the single argument. Nothing is returned to the caller from
-	      // this method.
-	      interopfile.Invoke<object>(this.jsRuntime, this.ID, "getDataByValue", new object[]{value}, this.NameSpace, this.CreateDotNetObjectRef(this));
+	      // The value is serialized as the single argument.
+	      return await interopfile.Invoke<object>(this.jsRuntime, this.ID, "getDataByValue", new object[]{value}, this.NameSpace, this.CreateDotNetObjectRef(this));
 	    }
             /// <summary>
 	    /// Requests the list items from the client-side component.

@@ -735,12 +735,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
             [JsonProperty("value")]
             public object Value
 	    {
-		// Value is typed object, so the guard compares references. A boxed number equal to the
-		// current one still counts as a change and is pushed again.
+		// Value is typed object, so the guard uses Equals. A newly boxed number equal to the
+		// current one is not a change.
 		get { return _value; } 
 		set 
 		{
-		    if (_value != value)
+		    if (!Equals(_value, value))
 		    {
 			_value = value;
 			// The new value is sent to the client script first. Then the two-way binding callback

@@ -957,7 +957,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// 
         /// <para>Object : Specifies the key value pair of the data based on value.</para>
         /// </summary>
-        public void GetDataByValue(object value) { object[] arg = new object[] { value }; EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getDataByValue", arg, NameSpace, this.CreateDotNetObjectRef<object>(this)); }
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value) { object[] arg = new object[] { value }; return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getDataByValue", arg, NameSpace, this.CreateDotNetObjectRef<object>(this)); }
         /// <summary>
         /// To get data object of currently rendered list items.
         /// 

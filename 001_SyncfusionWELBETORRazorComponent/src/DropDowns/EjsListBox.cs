@@ -876,12 +876,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         }
 
         /// <summary>
-        /// Nothing from the script call is returned to the caller, because this wrapper returns
-        /// void.
+        /// Returns the data object that matches the given value.
         /// </summary>
-        public void GetDataByValue(object value)
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
         {
-            EJSIntrop.Invoke<object>(this.jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace, this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
 
         public void GetItems()

@@ -1149,11 +1149,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         /// </summary>
         /// <param name="value">The item value to find in the list.</param>
         /// 
-        public void GetDataByValue(object value)
+        public async Task<object> GetDataByValue(object value)
         {
-            // The interop result is discarded, so the matched items are not returned to the
-            // caller.
-            EJSIntrop.Invoke<object>(this.jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace, CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace, CreateDotNetObjectRef<object>(this));
         }
 
         /// <summary><para>Returns the items that available in the list.</para>
@@ -1166,8 +1164,7 @@ namespace Syncfusion.WELBETOR.RazorComponents.DropDowns
         }
 
         /// <summary>
-        /// This is the only method wrapper that awaits the interop call and returns its result to
-        /// the caller.
+        /// Like GetDataByValue, this awaits the interop call and returns its result to the caller.
         /// </summary>
         public async  Task<string> GetModuleName()
         {

@@ -2368,11 +2368,9 @@ builder2.AddContent(7, ChildContent);
 		/// <summary>
 		/// Gets the default locale value of Gantt.
 		/// </summary>
-		public void GetDefaultLocale()
+		public async Task<object> GetDefaultLocale()
 		{
-			// The result of the browser call is not returned to the caller; only methods typed as
-			// Task expose a value.
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getDefaultLocale", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDefaultLocale", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets duration in string based on its duration value and duration type.
@@ -2399,12 +2397,10 @@ builder2.AddContent(7, ChildContent);
         /// <seealso cref="records"/>
         /// </paramdesc></param>
 		/// </summary>
-		public void GetExpandedRecords(object records)
+		public async Task<object> GetExpandedRecords(object records)
 		{
 			Object[] parameters = new Object[]{ records };
-			// This only starts the browser call; the expanded records are not given back to the
-			// caller.
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getExpandedRecords", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getExpandedRecords", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets date in string with the given format.
@@ -2425,16 +2421,16 @@ builder2.AddContent(7, ChildContent);
 		/// <summary>
 		/// Gets the columns associated with columns settings of Gantt Chart.
 		/// </summary>
-		public void GetGanttColumns()
+		public async Task<object> GetGanttColumns()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getGanttColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getGanttColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the Gantt columns associated with Treegrid configured.
 		/// </summary>
-		public void GetGridColumns()
+		public async Task<object> GetGridColumns()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getGridColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getGridColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the parent record of the child record based on its clone parent object.
@@ -2443,10 +2439,10 @@ builder2.AddContent(7, ChildContent);
 		/// <seealso cref="cloneParent"/>
 		/// </paramdesc></param>
 		/// </summary>
-		public void GetParentTask(object cloneParent)
+		public async Task<object> GetParentTask(object cloneParent)
 		{
 			Object[] parameters = new Object[]{ cloneParent };
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getParentTask", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getParentTask", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the record based on the id provided. `Id` represent the task id value in gantt model.
@@ -2455,10 +2451,10 @@ builder2.AddContent(7, ChildContent);
 		/// <seealso cref="id"/>
 		/// </paramdesc></param>
 		/// </summary>
-		public void GetRecordByID(string id)
+		public async Task<object> GetRecordByID(string id)
 		{
 			Object[] parameters = new Object[]{ id };
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getRecordByID", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRecordByID", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the Gantt table row based on its row id.
@@ -2491,10 +2487,10 @@ builder2.AddContent(7, ChildContent);
 		/// <seealso cref="id"/>
 		/// </paramdesc></param>
 		/// </summary>
-		public void GetTaskByUniqueID(string id)
+		public async Task<object> GetTaskByUniqueID(string id)
 		{
 			Object[] parameters = new Object[]{ id };
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getTaskByUniqueID", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getTaskByUniqueID", parameters, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets Gantt taskbar height.

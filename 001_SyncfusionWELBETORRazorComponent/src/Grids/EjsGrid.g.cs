@@ -2293,17 +2293,17 @@ public class EjsGrid : BaseComponent
 		{
 			EJSIntrop.Invoke<object>(jsRuntime, ID, "getCellFromIndex", new object[]{ rowIndex,columnIndex }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetColumnByField(string field)
+		public  async System.Threading.Tasks.Task<object> GetColumnByField(string field)
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumnByField", new object[]{ field }, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumnByField", new object[]{ field }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetColumnByUid(string uid)
+		public  async System.Threading.Tasks.Task<object> GetColumnByUid(string uid)
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumnByUid", new object[]{ uid }, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumnByUid", new object[]{ uid }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetColumnFieldNames()
+		public  async System.Threading.Tasks.Task<object> GetColumnFieldNames()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumnFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumnFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GetColumnHeaderByField(string field)
 		{
@@ -2325,9 +2325,9 @@ public class EjsGrid : BaseComponent
 		{
 			return await EJSIntrop.Invoke<double>(jsRuntime, ID, "getColumnIndexByUid", new object[]{ uid }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetColumns(bool? isRefresh = null)
+		public  async System.Threading.Tasks.Task<object> GetColumns(bool? isRefresh = null)
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumns", new object[]{ isRefresh }, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getColumns", new object[]{ isRefresh }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GetContent()
 		{
@@ -2353,9 +2353,9 @@ public class EjsGrid : BaseComponent
 		{
 			EJSIntrop.Invoke<object>(jsRuntime, ID, "getFooterContentTable", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetForeignKeyColumns()
+		public  async System.Threading.Tasks.Task<object> GetForeignKeyColumns()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getForeignKeyColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getForeignKeyColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GetHeaderContent()
 		{
@@ -2385,9 +2385,9 @@ public class EjsGrid : BaseComponent
 		{
 			EJSIntrop.Invoke<object>(jsRuntime, ID, "getPager", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetPrimaryKeyFieldNames()
+		public  async System.Threading.Tasks.Task<object> GetPrimaryKeyFieldNames()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getPrimaryKeyFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getPrimaryKeyFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GetRowByIndex(double index)
 		{
@@ -2397,25 +2397,25 @@ public class EjsGrid : BaseComponent
 		{
 			return await EJSIntrop.Invoke<double>(jsRuntime, ID, "getRowIndexByPrimaryKey", new object[]{ value }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetRowInfo(object target)
+		public  async System.Threading.Tasks.Task<object> GetRowInfo(object target)
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getRowInfo", new object[]{ target }, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRowInfo", new object[]{ target }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GetRows()
 		{
 			EJSIntrop.Invoke<object>(jsRuntime, ID, "getRows", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetSelectedRecords()
+		public  async System.Threading.Tasks.Task<object> GetSelectedRecords()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRecords", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRecords", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetSelectedRowCellIndexes()
+		public  async System.Threading.Tasks.Task<object> GetSelectedRowCellIndexes()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRowCellIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRowCellIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetSelectedRowIndexes()
+		public  async System.Threading.Tasks.Task<object> GetSelectedRowIndexes()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRowIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRowIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GetSelectedRows()
 		{
@@ -2425,9 +2425,9 @@ public class EjsGrid : BaseComponent
 		{
 			return await EJSIntrop.Invoke<string>(jsRuntime, ID, "getUidByColumnField", new object[]{ field }, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
-		public  void GetVisibleColumns()
+		public  async System.Threading.Tasks.Task<object> GetVisibleColumns()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID, "getVisibleColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getVisibleColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		public  void GoToPage(double pageNo)
 		{

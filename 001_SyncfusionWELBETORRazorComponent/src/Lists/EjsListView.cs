@@ -663,17 +663,17 @@ namespace Syncfusion.WELBETOR.RazorComponents.Lists
             object[] args = new[] { obj };
             EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "enableItem", args, this.NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
-        public void FindItem(object obj)
+        public async System.Threading.Tasks.Task<object> FindItem(object obj)
         {
             object[] args = new[] { obj };
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "findItem", args, this.NameSpace, this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "findItem", args, this.NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
         /// <summary>
-        /// The client result is discarded because the call returns nothing to the caller.
+        /// Returns the selected items that the client reports.
         /// </summary>
-        public void GetSelectedItems()
+        public async System.Threading.Tasks.Task<object> GetSelectedItems()
         {
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getSelectedItems", null, this.NameSpace, this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getSelectedItems", null, this.NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
         public void HideItem(object obj)
         {

@@ -1090,35 +1090,32 @@ namespace Syncfusion.WELBETOR.RazorComponents.Navigations
         /// <summary>
         /// Returns all the checked node information available in the TreeView.
         /// </summary>
-        public void GetAllCheckedNodes()
+        public async System.Threading.Tasks.Task<object> GetAllCheckedNodes()
         {
-            // Unlike the other methods, this one sends null instead of an argument array. The
-            // result of the query is discarded and this method returns nothing.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getAllCheckedNodes", null, NameSpace, CreateDotNetObjectRef(this));
+            // Unlike the other methods, this one sends null instead of an argument array.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getAllCheckedNodes", null, NameSpace, CreateDotNetObjectRef(this));
         }
 
         /// <summary>
         /// Returns the node information by passing the node ID.
         /// </summary>
         /// <param name="node">Specifies the node whose properties are returned.</param>
-        public void GetNode(object node)
+        public async System.Threading.Tasks.Task<object> GetNode(object node)
         {
             object[] args = { node };
-            // The node information is requested but not returned to the caller, because the method
-            // is void and the interop result is ignored.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getNode", args, NameSpace, CreateDotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getNode", args, NameSpace, CreateDotNetObjectRef(this));
         }
 
         /// <summary>  
         /// Gets all the node information added in the TreeView.   
         /// </summary>  
         /// <param name="node">Specifies the parent node whose child nodes information alone is required. If no value is passed, all the nodes information in the tree is returned.</param>  
-        public void GetTreeData(object node = null)
+        public async System.Threading.Tasks.Task<object> GetTreeData(object node = null)
         {
             object[] args = { node };
             // A null node is passed on as is. Per the parameter description, that asks for the
-            // data of the whole tree, but the result is still not returned here.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getTreeData", args, NameSpace, CreateDotNetObjectRef(this));
+            // data of the whole tree.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getTreeData", args, NameSpace, CreateDotNetObjectRef(this));
         }
 
         /// <summary>

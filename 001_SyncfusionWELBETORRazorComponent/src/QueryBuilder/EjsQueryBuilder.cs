@@ -428,26 +428,25 @@ namespace Syncfusion.WELBETOR.RazorComponents.QueryBuilder
             (GetEvent("ruleChange") as Action<RuleChangeEventArgs>).Invoke(arg as RuleChangeEventArgs);;
         }
         /// <summary>
-        /// These calls are fire-and-forget. The returned task is dropped, so the result and any
-        /// script error are not observed.
+        /// The calls that change the builder are fire-and-forget: the returned task is dropped, so
+        /// any script error is not observed. The getters await the script result and return it.
         /// </summary>
         public void AddGroups(object groups, string groupID) { EJSIntrop.Invoke<object>(jsRuntime, ID, "addGroups", new object[]{ groups, groupID}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         public void AddRules(object rule, string groupID) { EJSIntrop.Invoke<object>(jsRuntime, ID, "addRules", new object[]{ rule, groupID}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         public void DeleteGroups(object groupIdColl) { EJSIntrop.Invoke<object>(jsRuntime, ID, "deleteGroups", new object[]{ groupIdColl}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         public void DeleteRules(object ruleIdColl) { EJSIntrop.Invoke<object>(jsRuntime, ID, "deleteRules", new object[]{ ruleIdColl}, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetDataManagerQuery(object rule) { EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataManagerQuery", new object[]{ rule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetFilteredRecords() { EJSIntrop.Invoke<object>(jsRuntime, ID, "getFilteredRecords", null, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetGroup(object target) { EJSIntrop.Invoke<object>(jsRuntime, ID, "getGroup", new object[]{ target}, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetPredicate(object rule) { EJSIntrop.Invoke<object>(jsRuntime, ID, "getPredicate", new object[]{ rule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetRule(object elem) { EJSIntrop.Invoke<object>(jsRuntime, ID, "getRule", new object[]{ elem}, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetRules() { EJSIntrop.Invoke<object>(jsRuntime, ID, "getRules", null, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetRulesFromSql(string sqlString) { EJSIntrop.Invoke<object>(jsRuntime, ID, "getRulesFromSql", new object[]{ sqlString}, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetDataManagerQuery(object rule) { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataManagerQuery", new object[]{ rule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetFilteredRecords() { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getFilteredRecords", null, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetGroup(object target) { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getGroup", new object[]{ target}, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetPredicate(object rule) { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getPredicate", new object[]{ rule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetRule(object elem) { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRule", new object[]{ elem}, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetRules() { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRules", null, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetRulesFromSql(string sqlString) { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRulesFromSql", new object[]{ sqlString}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         /// <summary>
-        /// The only method that awaits the script result. It returns the SQL text built from the
-        /// rule.
+        /// Returns the SQL text built from the rule.
         /// </summary>
         public async Task<string> GetSqlFromRules(object rule) { return await EJSIntrop.Invoke<string>(jsRuntime, ID, "getSqlFromRules", new object[]{ rule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
-        public void GetValidRules(object currentRule) { EJSIntrop.Invoke<object>(jsRuntime, ID, "getValidRules", new object[]{ currentRule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
+        public async Task<object> GetValidRules(object currentRule) { return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getValidRules", new object[]{ currentRule}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         public void NotifyChange(object value, object element) { EJSIntrop.Invoke<object>(jsRuntime, ID, "notifyChange", new object[]{ value, element}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         public void OnPropertyChanged(object newProp, object oldProp) { EJSIntrop.Invoke<object>(jsRuntime, ID, "onPropertyChanged", new object[]{ newProp, oldProp}, NameSpace, CreateDotNetObjectRef<object>(this)); }
         public void Reset() { EJSIntrop.Invoke<object>(jsRuntime, ID, "reset", null, NameSpace, CreateDotNetObjectRef<object>(this)); }

@@ -287,13 +287,12 @@ namespace Syncfusion.WELBETOR.RazorComponents.Schedule
         }
 
         /// <summary>
-        /// The invoke is not awaited and its result is thrown away, so a caller cannot get the
-        /// dates or see failures through this method. The argument order is fixed by the script
-        /// call.
+        /// Returns the recurrence dates of the rule as the script gives them. The argument order is
+        /// fixed by the script call.
         /// </summary>
-        public void GetRecurrenceDates(DateTime startDate, string rule, string excludeDate = null, Nullable<double> maximumCount = null, Nullable<DateTime> viewDate = null)
+        public async Task<object> GetRecurrenceDates(DateTime startDate, string rule, string excludeDate = null, Nullable<double> maximumCount = null, Nullable<DateTime> viewDate = null)
         {
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getRecurrenceDates", new object[] { startDate, rule, excludeDate, maximumCount, viewDate }, NameSpace, this.CreateDotNetObjectRef<object>(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRecurrenceDates", new object[] { startDate, rule, excludeDate, maximumCount, viewDate }, NameSpace, this.CreateDotNetObjectRef<object>(this));
         }
 
         public async Task<string> GetRecurrenceRule()

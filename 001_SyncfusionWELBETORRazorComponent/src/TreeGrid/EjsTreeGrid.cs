@@ -2429,9 +2429,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getCheckedRowIndexes/" %}{% endcodeBlock %}
 		/// @hidden
 		/// </summary>
-		public void GetCheckedRowIndexes()
+		public async Task<object> GetCheckedRowIndexes()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getCheckedRowIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getCheckedRowIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the column object by column name. {% codeBlock src="treegrid/getColumnByField_api/" %}{% endcodeBlock %}
@@ -2440,11 +2440,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// @param {string} field - Specifies the column name.
 		/// @hidden
 		/// </summary>
-		public void GetColumnByField(string field)
+		public async Task<object> GetColumnByField(string field)
 		{
 			var parameters = new List<object>();
 			parameters.Add((field));
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumnByField", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumnByField", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets a column object by uid.
@@ -2454,11 +2454,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getColumnByUid_api/" %}{% endcodeBlock %}
 		/// @hidden
 		/// </summary>
-		public void GetColumnByUid(string uid)
+		public async Task<object> GetColumnByUid(string uid)
 		{
 			var parameters = new List<object>();
 			parameters.Add((uid));
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumnByUid", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumnByUid", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets a list of column names.
@@ -2466,9 +2466,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// @returns {string[]}
 		///  {% codeBlock src="treegrid/getColumnFieldNames/" %}{% endcodeBlock %}
 		/// </summary>
-		public void GetColumnFieldNames()
+		public async Task<object> GetColumnFieldNames()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumnFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumnFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Returns the column header element by field value. 
@@ -2546,11 +2546,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// @returns {Column[]}
 		///  {% codeBlock src="treegrid/getColumns/" %}{% endcodeBlock %}
 		/// </summary>
-		public void GetColumns(bool? isRefresh = default)
+		public async Task<object> GetColumns(bool? isRefresh = default)
 		{
 			var parameters = new List<object>();
 			parameters.Add((isRefresh));
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumns", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getColumns", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the Grid's content div.
@@ -2648,9 +2648,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		/// @returns {string[]}
 		/// @hidden
 		/// </summary>
-		public void GetPrimaryKeyFieldNames()
+		public async Task<object> GetPrimaryKeyFieldNames()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getPrimaryKeyFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getPrimaryKeyFieldNames", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets a movable row by index.
@@ -2672,11 +2672,11 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getRowInfo_api/" %}{% endcodeBlock %}
 		/// 
 		/// </summary>
-		public void GetRowInfo(object target)
+		public async Task<object> GetRowInfo(object target)
 		{
 			var parameters = new List<object>();
 			parameters.Add((target));
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getRowInfo", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getRowInfo", parameters.ToArray(), NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets all the Grid's movable rows of the current view.
@@ -2695,9 +2695,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getSelectedRecords/" %}{% endcodeBlock %}
 		/// 
 		/// </summary>
-		public void GetSelectedRecords()
+		public async Task<object> GetSelectedRecords()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getSelectedRecords", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getSelectedRecords", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the collection of selected row Cell indexes.
@@ -2706,9 +2706,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getSelectedRowCellIndexes/" %}{% endcodeBlock %}
 		/// 
 		/// </summary>
-		public void GetSelectedRowCellIndexes()
+		public async Task<object> GetSelectedRowCellIndexes()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getSelectedRowCellIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getSelectedRowCellIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the collection of selected row indexes.
@@ -2717,9 +2717,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getSelectedRowIndexes/" %}{% endcodeBlock %}
 		/// 
 		/// </summary>
-		public void GetSelectedRowIndexes()
+		public async Task<object> GetSelectedRowIndexes()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getSelectedRowIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getSelectedRowIndexes", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// Gets the collection of selected rows.
@@ -2752,9 +2752,9 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
 		///  {% codeBlock src="treegrid/getVisibleColumns/" %}{% endcodeBlock %}
 		/// @hidden
 		/// </summary>
-		public void GetVisibleColumns()
+		public async Task<object> GetVisibleColumns()
 		{
-			EJSIntrop.Invoke<object>(jsRuntime, ID,"getVisibleColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
+			return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getVisibleColumns", null, NameSpace, this.CreateDotNetObjectRef<object>(this));
 		}
 		/// <summary>
 		/// To navigate to the given page. 

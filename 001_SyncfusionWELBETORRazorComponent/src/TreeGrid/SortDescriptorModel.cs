@@ -11,12 +11,8 @@ namespace Syncfusion.WELBETOR.RazorComponents.TreeGrid
     public class SortDescriptorModel
     { 
         
-        /// <summary>
-        /// Direction is typed as the grid's SortSettingsModel class rather than a direction value,
-        /// so it serializes as an object.
-        /// </summary>
         [JsonProperty("direction")]
-        public Grids.SortSettingsModel Direction { get; set; }
+        public object Direction { get; set; }
         
         [JsonProperty("field")]
         public string Field { get; set; }
